@@ -1,0 +1,10 @@
+namespace Dialogs
+{
+    public enum MessageIcon
+    {
+        Warning,
+        WarningRond,
+        WarningTrianglePlein,
+        Information
+    }
+}

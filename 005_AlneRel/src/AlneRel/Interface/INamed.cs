@@ -1,0 +1,6 @@
+using GalroVik.FW.Classe;
+
+internal interface INamed
+{
+    string Nom { get; }
+}

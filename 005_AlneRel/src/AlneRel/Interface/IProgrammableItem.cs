@@ -1,0 +1,7 @@
+using GalroVik.FW.Classe;
+
+internal interface IProgrammableItem : IPersistable, GalroVik.FW.Interface.IIdentifiable, INamed
+{
+    MyMigrationProjectCore.AlneRel.MyEnum.EnumTypeProgramme GetProgrammeType();
+
+}  

@@ -1,0 +1,9 @@
+/// <summary>
+/// Enumérate DataSourceKind.
+/// </summary>
+internal enum DataSourceKind
+{
+    Source = 0,
+
+    Datawarehouse = 1,
+}

@@ -1,0 +1,15 @@
+/// <summary>
+/// Enumérate ExportFormat.
+/// </summary>
+internal enum ExportFormat
+{
+    /// <summary>
+    /// Format DW. 
+    /// </summary>
+    DW = 0,
+
+    /// <summary>
+    /// Format CSV. 
+    /// </summary>
+    CSV = 1,
+}

@@ -1,0 +1,11 @@
+/// <summary>
+/// Enumérate FieldSourceKind.
+/// </summary>
+internal enum FieldSourceKind
+{
+    Champ = 0,
+
+    Formule = 1,
+
+    Aucune = 2,
+}

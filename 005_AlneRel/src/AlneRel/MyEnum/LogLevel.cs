@@ -1,0 +1,11 @@
+/// <summary>
+/// Enumérate LogLevel.
+/// </summary>
+internal enum LogLevel
+{
+    Information = 0,
+
+    Warning = 1,
+
+    Erreur = 2,
+}

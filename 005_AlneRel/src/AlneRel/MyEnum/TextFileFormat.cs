@@ -1,0 +1,6 @@
+internal enum TextFileFormat
+{
+    Delimite = 0,
+
+    Fixe = 1,
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using System.Collections;
+using GalroVik.FW;
+using MyMigrationProjectCore.AlneRel;
+using MyMigrationProjectCore.AlneRel.MyEnum;
+
+
+// **** 
+// **** Classe OwnedFormule
+// **** 
+
+internal sealed class OwnedFormule  : FormuleBase
+{
+	
+	public override IEnumerable<FormuleBase> GetEnfantsDeep()
+	{
+		yield return this;
+	}
+	
+	public override IEnumerable<FormuleBase> GetEnfantsDeep(EnumFormule pExclu)
+	{
+		if (GetTypeFormule() == pExclu) yield break;
+		yield return this;
+	}
+}

@@ -1,0 +1,55 @@
+using GalroVik.FW;
+using GalroVik.FW.Classe;
+using MyMigrationProjectCore.AlneRel;
+using MyMigrationProjectCore.AlneRel.Interface;
+using MyMigrationProjectCore.AlneRel.MyEnum;
+
+[ClasseAutomatized]
+internal sealed class NamedItemDefinition : CopyableItemBase, ICopyable, IPersistable
+{
+	internal NamedItemDefinition(string nom)
+	{
+		this.crc = nom;
+	}
+
+	public override ICopyable CreerInstance()
+	{
+		return new NamedItemDefinition(string.Empty);
+	}
+
+	#region Persistance
+
+	#region Chargement
+	public override RetourAvecListErreur Charger(GroupePersistantDico element, EnumEnregistrerArgs enregistrerArgs, bool isRecursif)
+	{
+		RetourAvecListErreur result = new RetourAvecListErreur();
+		RetourAvecListErreur res = base.Charger(element, enregistrerArgs, isRecursif);
+		if ( ! res.IsOperationReussie ) return res;
+
+		this.crb = element.cdv("Project", null, string.Empty, null);
+		this.crc = element.cdv("Nom", null, string.Empty, null);
+
+		return result;
+	}
+	#endregion
+
+	#region Enregistrer
+	public override void Enregistrer(GroupePersistantDico element, EnumEnregistrerArgs enregistrerArgs)
+	{
+		base.Enregistrer(element, enregistrerArgs);
+		element.djf(this.crc, "Nom", string.Empty);
+	}
+
+	public override void Copy(ICopyable elementACopier, CopyArgs copyArgs)
+	{
+		base.Copy(elementACopier, copyArgs);
+
+		NamedItemDefinition item = elementACopier as NamedItemDefinition;
+		if (item == null) throw new InterneException("Recoit un objet copiable de type [" + elementACopier.GetType() + "] qui est incorrect pour le type [" + this.GetType());
+
+		this.crb = item.crb;
+		this.crc = item.crc;
+	}
+	#endregion
+	#endregion
+}

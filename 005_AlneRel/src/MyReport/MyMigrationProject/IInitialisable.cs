@@ -1,0 +1,4 @@
+internal interface IInitialisable
+{
+	void Initialiser();
+}

@@ -1,0 +1,9 @@
+sealed class SourceWrapper : ServerSourceAccess
+{
+    readonly BuilderProjet mProjet;
+
+    internal SourceWrapper(BuilderProjet aProjet)
+    {
+        mProjet = aProjet;
+    }
+}

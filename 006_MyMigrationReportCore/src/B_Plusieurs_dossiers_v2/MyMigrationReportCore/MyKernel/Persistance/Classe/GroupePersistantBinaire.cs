@@ -1,0 +1,56 @@
+using System;
+
+using GalroVik.FW.Helper;
+using System.IO;
+using System.Runtime.Serialization;
+
+namespace MyMigrationReportCore.MyKernel.Persistance.Classe
+{
+	[DataContract(Namespace = "MyReport.DataContract", Name = "BinaryGroup")]
+	public readonly struct GroupePersistantBinaire
+	{
+		[DataMember(Name = "Message")]
+		private readonly String _Message;
+
+		internal static readonly GroupePersistantBinaire Empty = new();
+
+		internal GroupePersistantBinaire(DonneePersistanteBase item)
+		{
+			if (item == null)
+			{
+				_Message = String.Empty;
+			}
+
+			using MemoryStream memoryStream = new();
+			using BinaryWriter binaryWriter = new(memoryStream);
+
+			BinarySerializer.WriteBinaire(item, binaryWriter);
+			memoryStream.Position = 0;
+
+			_Message = (memoryStream).Compresser();
+		}
+
+		internal GroupePersistantDico? AsDico()
+		{
+			return (GroupePersistantDico?) GetDonneePersistanteBase();
+		}
+
+		internal GroupePersistantList? AsList()
+		{
+			return (GroupePersistantList?) GetDonneePersistanteBase();
+		}
+
+		private DonneePersistanteBase? GetDonneePersistanteBase()
+		{
+			using Stream memoryStream = _Message.DecompresserToStream();
+			using BinaryReader binaryReader = new(memoryStream);
+
+			return BinaryDeserializer.FabriqueDonneePersistanteBinaire(binaryReader, String.Empty);
+		}
+
+		internal bool IsEmpty()
+		{
+			return String.IsNullOrEmpty(_Message);
+		}
+	}
+}

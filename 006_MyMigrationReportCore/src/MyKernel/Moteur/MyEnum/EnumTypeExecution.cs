@@ -1,0 +1,9 @@
+namespace MyMigrationReportCore.MyKernel.Moteur.MyEnum
+{
+    public enum EnumTypeExecution
+    {
+        ETL,
+        Report,
+        RequeteDW
+    }
+}

@@ -1,0 +1,8 @@
+namespace MyMigrationReportCore.MyKernel.BI.MyEnum
+{
+	public enum EnumIdentificationFichier
+	{
+		Arborescence,
+		Identifiant
+	}
+}

@@ -1,0 +1,11 @@
+namespace MyMigrationReportCore.MyKernel.BI.MyEnum
+{
+    public enum EnumTypeModele
+    {
+        Simple,
+        Conso,
+        Excel,
+        Texte,
+        WebService
+    }
+}

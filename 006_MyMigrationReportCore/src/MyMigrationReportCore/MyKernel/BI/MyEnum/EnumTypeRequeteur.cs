@@ -1,0 +1,10 @@
+namespace MyMigrationReportCore.MyKernel.BI.MyEnum
+{
+    public enum EnumTypeRequeteur
+    {
+        SQL,
+        Excel,
+        Texte,
+        WebService
+    }
+}

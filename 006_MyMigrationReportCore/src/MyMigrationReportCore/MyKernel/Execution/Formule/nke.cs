@@ -1,0 +1,703 @@
+using System;
+using MyMigrationReportCore.MyKernel.BI.MyEnum;
+using MyMigrationReportCore.MyKernel.Execution.Formule;
+using GalroVik.FW;
+using System.Collections.Generic;
+using GalroVik.FW.Classe;
+using GalroVik.FW.Interface;
+using System.Linq;
+
+namespace MyMigrationReportCore.MyKernel.Execution.Formule
+{
+	internal sealed partial class ComposedFormula : MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase
+	{
+		private readonly MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase firstArgument;
+		private readonly MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase secondArgument;
+		private readonly MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase thirdArgument;
+		internal ComposedFormula(MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule formuleType, MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase first, MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase second, MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase third) : base(formuleType)
+		{
+			firstArgument = first;
+			secondArgument = second;
+			thirdArgument = third;
+		}
+		internal override MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp GetChamp()
+		{
+			switch (GetFormuleType2())
+			{
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Between:
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.NotBetween:
+					return MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Booleen;
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Delete:
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Mid:
+					return MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte;
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.EncodeDate:
+					return MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Date;
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Extract:
+					return MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte;
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.If:
+					switch (cmj().GetChamp())
+					{
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte:
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Decimal:
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Date:
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Heure:
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Booleen:
+							return cmj().GetChamp();
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Entier:
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.DateHeure:
+							return cmk().GetChamp();
+						default:
+							throw new InterneException(Traduction.rs_CasNonPrevu);
+					}
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Insert:
+					return MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte;
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.SearchFrom:
+					return MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Entier;
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.RepeatLeft:
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.RepeatRight:
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.StringReplace:
+					return MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte;
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.NormalizeMunicipality:
+					return MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte;
+				default:
+					throw new InterneException(Traduction.rs_CasNonPrevu);
+			}
+		}
+		internal override RetourAvecErreur<System.Nullable<bool>> EvaluateBoolean(IValueProvider valueProvider)
+		{
+			switch (GetFormuleType2())
+			{
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Between:
+					switch (cmi().GetChamp())
+					{
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Entier:
+							RetourAvecErreur<System.Nullable<System.Int32>> intValue = cmi().EvaluateInt(valueProvider);
+							if (intValue.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intValue);
+							}
+							RetourAvecErreur<System.Nullable<System.Int32>> intLower = cmj().EvaluateInt(valueProvider);
+							if (intLower.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intLower);
+							}
+							RetourAvecErreur<System.Nullable<System.Int32>> intUpper = cmk().EvaluateInt(valueProvider);
+							if (intUpper.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intUpper);
+							}
+							return (intValue.Retour == intLower.Retour || intLower.Retour <= intValue.Retour) && (intValue.Retour == intUpper.Retour || intValue.Retour <= intUpper.Retour);
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte:
+							RetourAvecErreur<System.String> textValue = cmi().EvaluateString(valueProvider);
+							if (textValue.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textValue);
+							}
+							RetourAvecErreur<System.String> textLower = cmj().EvaluateString(valueProvider);
+							if (textLower.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textLower);
+							}
+							RetourAvecErreur<System.String> textUpper = cmk().EvaluateString(valueProvider);
+							if (textUpper.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textUpper);
+							}
+							return String.Compare(textLower.Retour, textValue.Retour, StringComparison.Ordinal) <= 0 && String.Compare(textUpper.Retour, textValue.Retour, StringComparison.Ordinal) >= 0;
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Decimal:
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalValue = cmi().EvaluateDecimal(valueProvider);
+							if (decimalValue.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalValue);
+							}
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalLower = cmj().EvaluateDecimal(valueProvider);
+							if (decimalLower.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalLower);
+							}
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalUpper = cmk().EvaluateDecimal(valueProvider);
+							if (decimalUpper.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalUpper);
+							}
+							return (decimalValue.Retour == decimalLower.Retour || decimalLower.Retour <= decimalValue.Retour) && (decimalValue.Retour == decimalUpper.Retour || decimalValue.Retour <= decimalUpper.Retour);
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Date:
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.DateHeure:
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateValue = cmi().EvaluateDateTime(valueProvider);
+							if (dateValue.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateValue);
+							}
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateLower = cmj().EvaluateDateTime(valueProvider);
+							if (dateLower.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateLower);
+							}
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateUpper = cmk().EvaluateDateTime(valueProvider);
+							if (dateUpper.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateUpper);
+							}
+							return (dateValue.Retour == dateLower.Retour || dateLower.Retour <= dateValue.Retour) && (dateValue.Retour == dateUpper.Retour || dateValue.Retour <= dateUpper.Retour);
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Heure:
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeValue = cmi().EvaluateTimeSpan(valueProvider);
+							if (timeValue.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeValue);
+							}
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeLower = cmj().EvaluateTimeSpan(valueProvider);
+							if (timeLower.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeLower);
+							}
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeUpper = cmk().EvaluateTimeSpan(valueProvider);
+							if (timeUpper.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeUpper);
+							}
+							return (timeLower.Retour == timeValue.Retour || timeLower.Retour <= timeValue.Retour) && (timeValue.Retour == timeUpper.Retour || timeValue.Retour <= timeUpper.Retour);
+						default:
+							return false;
+					}
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.NotBetween:
+					switch (cmi().GetChamp())
+					{
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Entier:
+							RetourAvecErreur<System.Nullable<System.Int32>> intValue = cmi().EvaluateInt(valueProvider);
+							if (intValue.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intValue);
+							}
+							RetourAvecErreur<System.Nullable<System.Int32>> intLower = cmj().EvaluateInt(valueProvider);
+							if (intLower.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intLower);
+							}
+							RetourAvecErreur<System.Nullable<System.Int32>> intUpper = cmk().EvaluateInt(valueProvider);
+							if (intUpper.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intUpper);
+							}
+							return !(intValue.Retour == intLower.Retour || intLower.Retour <= intValue.Retour) || !(intValue.Retour == intUpper.Retour || intValue.Retour <= intUpper.Retour);
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte:
+							RetourAvecErreur<System.String> textValue = cmi().EvaluateString(valueProvider);
+							if (textValue.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textValue);
+							}
+							RetourAvecErreur<System.String> textLower = cmj().EvaluateString(valueProvider);
+							if (textLower.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textLower);
+							}
+							RetourAvecErreur<System.String> textUpper = cmk().EvaluateString(valueProvider);
+							if (textUpper.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textUpper);
+							}
+							return String.Compare(textLower.Retour, textValue.Retour, StringComparison.Ordinal) > 0 || String.Compare(textUpper.Retour, textValue.Retour, StringComparison.Ordinal) < 0;
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Decimal:
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalValue = cmi().EvaluateDecimal(valueProvider);
+							if (decimalValue.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalValue);
+							}
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalLower = cmj().EvaluateDecimal(valueProvider);
+							if (decimalLower.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalLower);
+							}
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalUpper = cmk().EvaluateDecimal(valueProvider);
+							if (decimalUpper.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalUpper);
+							}
+							return !(decimalValue.Retour == decimalLower.Retour || decimalLower.Retour <= decimalValue.Retour) || !(decimalValue.Retour == decimalUpper.Retour || decimalValue.Retour <= decimalUpper.Retour);
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Date:
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.DateHeure:
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateValue = cmi().EvaluateDateTime(valueProvider);
+							if (dateValue.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateValue);
+							}
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateLower = cmj().EvaluateDateTime(valueProvider);
+							if (dateLower.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateLower);
+							}
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateUpper = cmk().EvaluateDateTime(valueProvider);
+							if (dateUpper.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateUpper);
+							}
+							return !(dateValue.Retour == dateLower.Retour || dateLower.Retour <= dateValue.Retour) || !(dateValue.Retour == dateUpper.Retour || dateValue.Retour <= dateUpper.Retour);
+						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Heure:
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeValue = cmi().EvaluateTimeSpan(valueProvider);
+							if (timeValue.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeValue);
+							}
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeLower = cmj().EvaluateTimeSpan(valueProvider);
+							if (timeLower.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeLower);
+							}
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeUpper = cmk().EvaluateTimeSpan(valueProvider);
+							if (timeUpper.IsOperationReussie == false)
+							{
+								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeUpper);
+							}
+							return !(timeLower.Retour == timeValue.Retour || timeLower.Retour <= timeValue.Retour) || !(timeValue.Retour == timeUpper.Retour || timeValue.Retour <= timeUpper.Retour);
+						default:
+							return false;
+					}
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.If:
+					RetourAvecErreur<System.Nullable<System.Boolean>> condition = cmi().EvaluateBoolean(valueProvider);
+					if (condition.IsOperationReussie == false)
+					{
+						return condition;
+					}
+					if (condition.Retour == null)
+					{
+						return condition;
+					}
+					if (condition.Retour == false)
+					{
+						return cmk().EvaluateBoolean(valueProvider);
+					}
+					return cmj().EvaluateBoolean(valueProvider);
+				default:
+					return new RetourAvecErreur<System.Nullable<System.Boolean>>(Traduction.rs_CasNonPrevu);
+			}
+		}
+		internal override RetourAvecErreur<System.String> EvaluateString(IValueProvider valueProvider)
+		{
+			switch (GetFormuleType2())
+			{
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Mid:
+					RetourAvecErreur<System.String> midText = cmi().EvaluateString(valueProvider);
+					if (midText.IsOperationReussie == false)
+					{
+						return midText;
+					}
+					if (String.IsNullOrEmpty(midText.Retour))
+					{
+						return midText;
+					}
+					RetourAvecErreur<System.Nullable<System.Int32>> midStart = cmj().EvaluateInt(valueProvider);
+					if (midStart.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(midStart);
+					}
+					if (midStart.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.String>();
+					}
+					RetourAvecErreur<System.Nullable<System.Int32>> midLength = cmk().EvaluateInt(valueProvider);
+					if (midLength.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(midLength);
+					}
+					if (midLength.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.String>();
+					}
+					(int substringStart, int substringLength) = cmi(midText.Retour.Length, midStart.Retour.Value, midLength.Retour.Value);
+					return midText.Retour.Substring(substringStart, substringLength);
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Delete:
+					RetourAvecErreur<System.String> deleteText = cmi().EvaluateString(valueProvider);
+					if (deleteText.IsOperationReussie == false)
+					{
+						return deleteText;
+					}
+					if (deleteText.Retour == null)
+					{
+						return deleteText;
+					}
+					RetourAvecErreur<System.Nullable<System.Int32>> deletePosition = cmj().EvaluateInt(valueProvider);
+					if (deletePosition.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(deletePosition);
+					}
+					if (deletePosition.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.String>();
+					}
+					RetourAvecErreur<System.Nullable<System.Int32>> deleteCount = cmk().EvaluateInt(valueProvider);
+					if (deleteCount.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(deleteCount);
+					}
+					if (deleteCount.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.String>();
+					}
+					return deleteText.Retour.Remove(deletePosition.Retour.Value - 1, deleteCount.Retour.Value);
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Extract:
+					RetourAvecErreur<System.String> extractText = cmi().EvaluateString(valueProvider);
+					if (extractText.IsOperationReussie == false)
+					{
+						return extractText;
+					}
+					if (extractText.Retour == null)
+					{
+						return extractText;
+					}
+					RetourAvecErreur<System.String> separator = cmj().EvaluateString(valueProvider);
+					if (separator.IsOperationReussie == false)
+					{
+						return separator;
+					}
+					if (separator.Retour == null)
+					{
+						return separator;
+					}
+					RetourAvecErreur<System.Nullable<System.Int32>> extractIndex = cmk().EvaluateInt(valueProvider);
+					if (extractIndex.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(extractIndex);
+					}
+					if (extractIndex.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.String>();
+					}
+					String[] parts = extractText.Retour.Split(Convert.ToChar(separator.Retour.Substring(0, 1)), StringSplitOptions.None);
+					if (parts.Length >= extractIndex.Retour.Value)
+					{
+						return parts[extractIndex.Retour.Value - 1];
+					}
+					return String.Empty;
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.If:
+					RetourAvecErreur<System.Nullable<System.Boolean>> condition = cmi().EvaluateBoolean(valueProvider);
+					if (condition.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(condition);
+					}
+					if (condition.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.String>();
+					}
+					if (condition.Retour.Value == false)
+					{
+						return cmk().EvaluateString(valueProvider);
+					}
+					return cmj().EvaluateString(valueProvider);
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Insert:
+					RetourAvecErreur<System.String> insertedText = cmi().EvaluateString(valueProvider);
+					if (insertedText.IsOperationReussie == false)
+					{
+						return insertedText;
+					}
+					RetourAvecErreur<System.String> targetText = cmj().EvaluateString(valueProvider);
+					if (targetText.IsOperationReussie == false)
+					{
+						return targetText;
+					}
+					RetourAvecErreur<System.Nullable<System.Int32>> insertPosition = cmk().EvaluateInt(valueProvider);
+					if (insertPosition.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(insertPosition);
+					}
+					if (insertPosition.Retour.HasValue == false)
+					{
+						return new RetourAvecErreur<System.String>(insertPosition);
+					}
+					if (String.IsNullOrEmpty(insertedText.Retour) == false)
+					{
+						return (targetText.Retour ?? String.Empty).Insert(insertPosition.Retour.Value - 1, insertedText.Retour);
+					}
+					return targetText;
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.RepeatLeft:
+					RetourAvecErreur<System.String> leftText = cmi().EvaluateString(valueProvider);
+					if (leftText.IsOperationReussie == false)
+					{
+						return leftText;
+					}
+					RetourAvecErreur<System.String> leftPattern = cmj().EvaluateString(valueProvider);
+					if (leftPattern.IsOperationReussie == false)
+					{
+						return leftPattern;
+					}
+					RetourAvecErreur<System.Nullable<System.Int32>> leftLength = cmk().EvaluateInt(valueProvider);
+					if (leftLength.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(leftLength);
+					}
+					if (String.IsNullOrEmpty(leftText.Retour))
+					{
+						if (String.IsNullOrEmpty(leftPattern.Retour) == false && leftLength.Retour.HasValue)
+						{
+						}
+						else
+						{
+							return RetourAvecErreurHelper.Create<System.String>();
+						}
+					}
+					var leftResult = leftText.Retour;
+					while ((leftResult?.Length ?? 0) < leftLength.Retour && leftLength.Retour.HasValue && String.IsNullOrEmpty(leftPattern.Retour) == false)
+					{
+						leftResult = leftPattern.Retour + leftResult;
+					}
+					return leftResult;
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.RepeatRight:
+					RetourAvecErreur<System.String> rightText = cmi().EvaluateString(valueProvider);
+					if (rightText.IsOperationReussie == false)
+					{
+						return rightText;
+					}
+					RetourAvecErreur<System.String> rightPattern = cmj().EvaluateString(valueProvider);
+					if (rightPattern.IsOperationReussie == false)
+					{
+						return rightPattern;
+					}
+					RetourAvecErreur<System.Nullable<System.Int32>> rightLength = cmk().EvaluateInt(valueProvider);
+					if (rightLength.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(rightLength);
+					}
+					if (String.IsNullOrEmpty(rightText.Retour))
+					{
+						if (String.IsNullOrEmpty(rightPattern.Retour) == false && rightLength.Retour.HasValue)
+						{
+						}
+						else
+						{
+							return RetourAvecErreurHelper.Create<System.String>();
+						}
+					}
+					var rightResult = rightText.Retour;
+					while ((rightResult?.Length ?? 0) < rightLength.Retour && rightLength.Retour.HasValue && String.IsNullOrEmpty(rightPattern.Retour) == false)
+					{
+						rightResult += rightPattern.Retour;
+					}
+					return rightResult;
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.StringReplace:
+					RetourAvecErreur<System.String> replaceText = cmi().EvaluateString(valueProvider);
+					if (replaceText.IsOperationReussie == false)
+					{
+						return replaceText;
+					}
+					if (String.IsNullOrEmpty(replaceText.Retour))
+					{
+						return replaceText;
+					}
+					RetourAvecErreur<System.String> searchedText = cmj().EvaluateString(valueProvider);
+					if (searchedText.IsOperationReussie == false)
+					{
+						return searchedText;
+					}
+					if (String.IsNullOrEmpty(searchedText.Retour))
+					{
+						return replaceText;
+					}
+					RetourAvecErreur<System.String> replacementText = cmk().EvaluateString(valueProvider);
+					if (replacementText.IsOperationReussie == false)
+					{
+						return replacementText;
+					}
+					return replaceText.Retour.Replace(searchedText.Retour, replacementText.Retour, StringComparison.Ordinal);
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.NormalizeMunicipality:
+					RetourAvecErreur<System.String> normalizeFirst = cmi().EvaluateString(valueProvider);
+					if (normalizeFirst.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(normalizeFirst);
+					}
+					RetourAvecErreur<System.String> normalizeSecond = cmj().EvaluateString(valueProvider);
+					if (normalizeSecond.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(normalizeSecond);
+					}
+					RetourAvecErreur<System.Nullable<System.Boolean>> normalizeOption = cmk().EvaluateBoolean(valueProvider);
+					if (normalizeOption.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.String>(normalizeOption);
+					}
+					if (normalizeOption.Retour.HasValue == false)
+					{
+						return new RetourAvecErreur<System.String>(normalizeOption);
+					}
+					return LocalisationCache.bhh(normalizeFirst.Retour, normalizeSecond.Retour, normalizeOption.Retour.Value);
+				default:
+					return new RetourAvecErreur<System.String>(Traduction.rs_CasNonPrevu, String.Empty);
+			}
+		}
+		internal override RetourAvecErreur<System.Nullable<System.Int32>> EvaluateInt(IValueProvider valueProvider)
+		{
+			switch (GetFormuleType2())
+			{
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.If:
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.SearchFrom:
+					RetourAvecErreur<System.Nullable<System.Decimal>> decimalResult = EvaluateDecimal(valueProvider);
+					if (decimalResult.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.Nullable<System.Int32>>(decimalResult);
+					}
+					if (decimalResult.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.Nullable<System.Int32>>();
+					}
+					return Convert.ToInt32(decimalResult.Retour, null);
+				default:
+					return new RetourAvecErreur<System.Nullable<System.Int32>>(Traduction.rs_CasNonPrevu);
+			}
+		}
+		internal override RetourAvecErreur<System.Nullable<System.Decimal>> EvaluateDecimal(IValueProvider valueProvider)
+		{
+			switch (GetFormuleType2())
+			{
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.If:
+					RetourAvecErreur<System.Nullable<System.Boolean>> condition = cmi().EvaluateBoolean(valueProvider);
+					if (condition.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.Nullable<System.Decimal>>(condition);
+					}
+					if (condition.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.Nullable<System.Decimal>>();
+					}
+					if (condition.Retour.Value == false)
+					{
+						return cmk().EvaluateDecimal(valueProvider);
+					}
+					return cmj().EvaluateDecimal(valueProvider);
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.SearchFrom:
+					RetourAvecErreur<System.String> searchedText = cmi().EvaluateString(valueProvider);
+					if (searchedText.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.Nullable<System.Decimal>>(searchedText);
+					}
+					if (searchedText.Retour == null)
+					{
+						return RetourAvecErreurHelper.Create<System.Nullable<System.Decimal>>();
+					}
+					RetourAvecErreur<System.String> text = cmj().EvaluateString(valueProvider);
+					if (text.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.Nullable<System.Decimal>>(text);
+					}
+					if (text.Retour == null)
+					{
+						return RetourAvecErreurHelper.Create<System.Nullable<System.Decimal>>();
+					}
+					RetourAvecErreur<System.Nullable<System.Int32>> startIndex = cmk().EvaluateInt(valueProvider);
+					if (startIndex.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.Nullable<System.Decimal>>(startIndex);
+					}
+					if (startIndex.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.Nullable<System.Decimal>>();
+					}
+					if (startIndex.Retour.Value < 1)
+					{
+						return RetourAvecErreurHelper.CreateAvecErreur<System.Nullable<System.Decimal>>(null, Traduction.rs_IndexFonctionChercheAPartirDoitEtreSupperieurA0, null);
+					}
+					int position = text.Retour.IndexOf(searchedText.Retour, startIndex.Retour.Value - 1, StringComparison.Ordinal);
+					if (position == -1)
+					{
+						return (decimal)position;
+					}
+					return (decimal)(position + 1);
+				default:
+					if (GetChamp() == MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Entier)
+					{
+						RetourAvecErreur<System.Nullable<System.Int32>> intResult = EvaluateInt(valueProvider);
+						if (intResult.IsOperationReussie == false)
+						{
+							return new RetourAvecErreur<System.Nullable<System.Decimal>>(intResult);
+						}
+						return Convert.ToDecimal(intResult.Retour);
+					}
+					return new RetourAvecErreur<System.Nullable<System.Decimal>>(Traduction.rs_CasNonPrevu);
+			}
+		}
+		internal override RetourAvecErreur<System.Nullable<System.DateTime>> EvaluateDateTime(IValueProvider valueProvider)
+		{
+			switch (GetFormuleType2())
+			{
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.EncodeDate:
+					RetourAvecErreur<System.Nullable<System.Int32>> year = cmi().EvaluateInt(valueProvider);
+					if (year.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.Nullable<System.DateTime>>(year);
+					}
+					if (year.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.Nullable<System.DateTime>>();
+					}
+					RetourAvecErreur<System.Nullable<System.Int32>> month = cmj().EvaluateInt(valueProvider);
+					if (month.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.Nullable<System.DateTime>>(month);
+					}
+					if (month.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.Nullable<System.DateTime>>();
+					}
+					RetourAvecErreur<System.Nullable<System.Int32>> day = cmk().EvaluateInt(valueProvider);
+					if (day.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.Nullable<System.DateTime>>(day);
+					}
+					if (day.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.Nullable<System.DateTime>>();
+					}
+					try
+					{
+						return new DateTime(year.Retour.Value, month.Retour.Value, day.Retour.Value);
+					}
+					catch (Exception)
+					{
+						return new RetourAvecErreur<System.Nullable<System.DateTime>>(String.Format(Traduction.rs_DateInvalide, year.Retour.Value, month.Retour.Value, day.Retour.Value));
+					}
+				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.If:
+					RetourAvecErreur<System.Nullable<System.Boolean>> condition = cmi().EvaluateBoolean(valueProvider);
+					if (condition.IsOperationReussie == false)
+					{
+						return new RetourAvecErreur<System.Nullable<System.DateTime>>(condition);
+					}
+					if (condition.Retour.HasValue == false)
+					{
+						return RetourAvecErreurHelper.Create<System.Nullable<System.DateTime>>();
+					}
+					if (condition.Retour.Value == false)
+					{
+						return cmk().EvaluateDateTime(valueProvider);
+					}
+					return cmj().EvaluateDateTime(valueProvider);
+				default:
+					return new RetourAvecErreur<System.Nullable<System.DateTime>>(Traduction.rs_CasNonPrevu);
+			}
+		}
+		internal override RetourAvecErreur<System.Nullable<System.TimeSpan>> EvaluateTimeSpan(IValueProvider valueProvider)
+		{
+			return new RetourAvecErreur<System.Nullable<System.TimeSpan>>(Traduction.rs_CasNonPrevu);
+		}
+		protected override Boolean IsCompatibleSQL(MyMigrationReportCore.MyKernel.Moteur.MyEnum.EnumTypeExecution typeExecution, Boolean flag)
+		{
+			if (GetFormuleType2() == MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.EncodeDate && cmi() is FormulaTypeFilter && cmj() is FormulaTypeFilter && cmk() is FormulaTypeFilter)
+			{
+				return true;
+			}
+			return base.IsCompatibleSQL(typeExecution, flag);
+		}
+		internal override System.Collections.Generic.IEnumerable<MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase> GetFormulesFor(MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule? formuleType)
+		{
+			IEqualityComparer<FormuleBase> comparer = new ka(formuleType);
+			HashSet<FormuleBase> visited = new HashSet<FormuleBase>(comparer);
+			if (visited.Add(this))
+			{
+				Boolean isMatch = formuleType == null || GetFormuleType2() == (MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule)formuleType;
+				if (isMatch)
+				{
+					yield return this;
+				}
+				foreach (MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase formule in cmi().GetFormulesFor(formuleType).Concat(cmj().GetFormulesFor(formuleType)).Concat(cmk().GetFormulesFor(formuleType)))
+				{
+					yield return formule;
+				}
+			}
+		}
+	}
+}

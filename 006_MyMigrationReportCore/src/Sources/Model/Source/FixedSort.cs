@@ -1,0 +1,26 @@
+using MyMigrationReportCore.MyKernel.Attribut;
+using MyMigrationReportCore.MyKernel.BI.Interface;
+
+/// <summary>
+/// Tri fixe
+/// </summary>
+[ClasseAutomatized(Cle = "FixedSort", HasPostCharger = true)]
+internal sealed class FixedSort : FixedSortBase, ICopyable, IPersistable
+{
+	/// <summary>
+	/// Créer une nouvelle instance
+	/// </summary>
+	/// <returns>La nouvelle instance</returns>
+	public override ICopyable CreerInstance()
+	{
+		return new FixedSort();
+	}
+
+	/// <summary>
+	/// La clé
+	/// </summary>
+	public override string Cle
+	{
+		get { return StringTable2.Decode(-749944602); }
+	}
+}
