@@ -2,8 +2,6 @@ namespace GalroVik.FW
 {
     using System.Collections.Concurrent;
     using Microsoft.Win32;
-    using MyFile.Data.BusinessLogic;
-    using MyFile.Data.Common;
     using System.Resources;
     using GalroVik.FW;
     using GalroVik.FW.Properties;

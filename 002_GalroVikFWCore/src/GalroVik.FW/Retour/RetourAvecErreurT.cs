@@ -28,7 +28,7 @@ namespace GalroVik.FW.Classe
         public RetourAvecErreur(IRetourAvecErreur resultat) : base(resultat) { }
         public RetourAvecErreur(T retour, IRetourAvecErreur resultat) : this(retour, resultat.IsOperationReussie, resultat.MessageErreur, resultat.DetailErreur, resultat.IsException, resultat.PileAppel) { }
 
-        public RetourAvecErreur(Exception ex, bool isAvecPileAppel, string message = null) :
+        public RetourAvecErreur(Exception ex, bool isAvecPileAppel = false, string message = null) :
             base(ex, isAvecPileAppel, message)
         {
         }

@@ -5,7 +5,7 @@ namespace GalroVik.FW.Helper
 {
 	public static class ExceptionHelper
 	{
-		public static string GetMessage(Exception ex, bool isAvecPileAppel)
+		public static string GetMessage(this Exception ex, bool isAvecPileAppel)
 		{
 			string ret = string.Empty;
 			if (ex is AggregateException ae)

@@ -1,3 +1,11 @@
 namespace GalroVik.FW.MyEnum
 {
+    /// <summary>
+    /// Langues de l'IHM
+    /// </summary>
+    public enum EnumLangue
+    {
+        Francais,
+        Anglais
+    }
 }

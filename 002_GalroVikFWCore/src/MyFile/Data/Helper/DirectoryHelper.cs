@@ -1,0 +1,32 @@
+using System.IO;
+
+namespace MyFile.Data.Helper
+{
+    /// <summary>
+    /// Opérations sur les dossiers
+    /// </summary>
+    public static class DirectoryHelper
+    {
+        public static bool IsDossierExiste(string chemin)
+        {
+            return Directory.Exists(chemin);
+        }
+
+        public static void CreerDossier(string chemin)
+        {
+            Directory.CreateDirectory(chemin);
+        }
+
+        /// <summary>
+        /// Copie le dossier <paramref name="source"/>, ses fichiers et ses sous-dossiers dans <paramref name="cible"/>
+        /// </summary>
+        public static void CopieDossierRecursif(string source, string cible)
+        {
+            Directory.CreateDirectory(cible);
+            foreach (var fichier in Directory.GetFiles(source))
+                File.Copy(fichier, Path.Combine(cible, Path.GetFileName(fichier)), true);
+            foreach (var dossier in Directory.GetDirectories(source))
+                CopieDossierRecursif(dossier, Path.Combine(cible, Path.GetFileName(dossier)));
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace GalroVik.FW.Helper
+{
+    /// <summary>
+    /// Fichier journal dans lequel écrire
+    /// </summary>
+    public enum EnumLog
+    {
+        LogError,
+        LogDiagnostics,
+        Info
+    }
+}

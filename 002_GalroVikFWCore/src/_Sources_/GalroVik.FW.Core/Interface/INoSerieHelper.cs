@@ -1,0 +1,10 @@
+namespace GalroVik.FW.Interface
+{
+    /// <summary>
+    /// Fournit le numéro de série du produit
+    /// </summary>
+    public interface INoSerieHelper
+    {
+        string GetNoSerie();
+    }
+}

@@ -1,0 +1,16 @@
+namespace GalroVik.FW.MyEnum
+{
+    /// <summary>
+    /// Boutons proposés par une boîte de dialogue
+    /// </summary>
+    public enum EnumBoutonsDialog
+    {
+        Ok,
+        OkCancel,
+        OkAutre,
+        YesNo,
+        YesNoCancel,
+        YesNoAutre,
+        CancelAutre
+    }
+}

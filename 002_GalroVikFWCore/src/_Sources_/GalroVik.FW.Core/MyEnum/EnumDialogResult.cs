@@ -1,0 +1,15 @@
+namespace GalroVik.FW.MyEnum
+{
+    /// <summary>
+    /// Réponse de l'utilisateur à une boîte de dialogue
+    /// </summary>
+    public enum EnumDialogResult
+    {
+        Nothing,
+        Ok,
+        Cancel,
+        Yes,
+        No,
+        More
+    }
+}
