@@ -4,7 +4,7 @@ using GalroVik.FW;
 
 namespace MyTableur.FW.FW.MyEnum
 {
-    public static class EnumAlerteAvancedHelper
+    public static partial class EnumAlerteAvancedHelper
     {
         public static string GetLibelle(this EnumAlerteAvanced typeAlerte, bool isSymbole)
         {
@@ -252,6 +252,8 @@ namespace MyTableur.FW.FW.MyEnum
                 case EnumAlerteAvanced.SurbrillanceInfOuEgal:
                 case EnumAlerteAvanced.SurbrillanceCelluleVide:
                 case EnumAlerteAvanced.SurbrillanceCelluleNonVide:
+                case EnumAlerteAvanced.TexteDatesAvant:
+                case EnumAlerteAvanced.TexteDatesApres:
                     return EnumCategorieAlerteAvancee.Subrillance;
                 case EnumAlerteAvanced.SurbrillanceDouble:
                     return EnumCategorieAlerteAvancee.SubrillanceDouble;

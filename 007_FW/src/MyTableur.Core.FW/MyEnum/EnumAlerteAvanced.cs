@@ -55,12 +55,42 @@ namespace MyTableur.FW.FW.MyEnum {
     ValeurMoins,
     PourcentMoins,
     ValeurMoySup,
-    ValeurMoyInf
+    ValeurMoyInf,
+    TexteDatesAvant,
+    TexteDatesApres,
+    Intervalle,
+    IntervalleStrict,
+    IntervalleInverse,
+    ConditionFormat,
+
+    // Autres noms des mêmes alertes (tableur et reports)
+    NombreSuperieur = SurbrillanceSup,
+    NombreSuperieurEgal = SurbrillanceSupOuEgal,
+    NombreInferieur = SurbrillanceInf,
+    NombreInferieurEgal = SurbrillanceInfOuEgal,
+    NombreEntre = SurbrillanceEntre,
+    NombreHorsIntervalle = SurbrillanceNonEntre,
+    NombreEquivaut = SurbrillanceEgal,
+    NombreDifferent = SurbrillanceDifferentDe,
+    TexteContient = SurbrillanceTexte,
+    TexteDatePeriode = SurbrillanceDate,
+    ValeurMoyenneAuDessus = ValeurMoySup,
+    ValeurMoyenneEnDessous = ValeurMoyInf,
+    ValeurPremiers = ValeurPlus,
+    ValeurDerniers = ValeurMoins,
+    ValeurPremiers10 = PourcentPlus,
+    ValeurPremiers25 = PourcentMoins,
+    ColonneBarreCouleurBleu = BarreBleuFonce,
+    ColonneBarreCouleurVert = BarreVert,
+    ColonneBarreCouleurRouge = BarreRouge,
+    ColonneBarreCouleurOrange = BarreJaune,
+    ColonneBarreCouleurAzur = BarreBleuClair,
+    ColonneBarreCouleurViolet = BarreRose
   }
   /// <summary>
   /// Aide pour l'enum d'alerte avancées
   /// </summary>
-  public static class EnumAlerteAvancedHelper {
+  public static partial class EnumAlerteAvancedHelper {
     /// <summary>
     /// Renvoie les éléments avancés de mise en forme de la barre de progression
     /// </summary>

@@ -1,9 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
+using MyTableur.FW.FW.Interface;
 
 namespace MyTableur.FW.FW.Classe
 {
-	public sealed class TableauBiDimension<T> : ITableauBiDimension<T>
+	public sealed class TableauBiDimension<T> : ITableauBiDimension<T>, IEnumerable<T>
 	{
 		private readonly T[,] valeurs;
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace GalroVik.FW.Helper
 {
@@ -7,7 +8,8 @@ namespace GalroVik.FW.Helper
 	{
 		public static IEnumerable<T> GetValeurs<T>()
 		{
-			foreach (var val in Enum.GetValues(typeof(T)))
+			// une valeur qui porte plusieurs noms n'est rendue qu'une fois
+			foreach (var val in Enum.GetValues(typeof(T)).Cast<object>().Distinct())
 				yield return (T)val;
 		}
 	}

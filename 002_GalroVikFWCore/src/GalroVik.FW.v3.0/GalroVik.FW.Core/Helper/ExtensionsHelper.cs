@@ -8,5 +8,13 @@ namespace GalroVik.FW.Helper
 		{
 			return possibles.Contains(objet);
 		}
+
+		/// <summary>
+		/// Décrit un objet pour un message de diagnostic : son type et sa valeur
+		/// </summary>
+		public static string GetDebugInfo(this object objet)
+		{
+			return objet == null ? "null" : objet.GetType().FullName + " : " + objet;
+		}
 	}
 }

@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace GalroVik.FW.Helper
 {
@@ -24,6 +26,29 @@ namespace GalroVik.FW.Helper
         {
             foreach (var element in elements)
                 collection.Add(element);
+        }
+
+        /// <summary>
+        /// Enumère les <paramref name="elements"/> puis <paramref name="dernier"/>
+        /// </summary>
+        public static IEnumerable<T> AjouterEnFin<T>(this IEnumerable<T> elements, T dernier)
+        {
+            foreach (var element in elements)
+                yield return element;
+
+            yield return dernier;
+        }
+
+        /// <summary>
+        /// Enumère les éléments de type <typeparamref name="T"/> de <paramref name="liste"/>, du dernier au premier si <paramref name="isDescendant"/>
+        /// </summary>
+        public static IEnumerable<T> EnumererDesc<T>(IEnumerable liste, bool isDescendant)
+        {
+            var elements = liste.OfType<T>().ToList();
+            if (isDescendant)
+                elements.Reverse();
+
+            return elements;
         }
     }
 }

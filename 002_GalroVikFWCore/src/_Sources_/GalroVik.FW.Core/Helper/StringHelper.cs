@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 
 namespace GalroVik.FW.Helper
@@ -34,6 +36,38 @@ namespace GalroVik.FW.Helper
             }
 
             return builder.Append(source, debut, source.Length - debut).ToString();
+        }
+
+        /// <summary>
+        /// Retourne <paramref name="source"/> sans ses accents (é devient e), chaque caractère gardant sa position ; une chaîne vide si elle est nulle
+        /// </summary>
+        public static string RemplaceAccents(string source)
+        {
+            if (string.IsNullOrEmpty(source))
+                return string.Empty;
+
+            var builder = new StringBuilder(source.Length);
+            foreach (var caractere in source.Normalize(NormalizationForm.FormD))
+                if (CharUnicodeInfo.GetUnicodeCategory(caractere) != UnicodeCategory.NonSpacingMark)
+                    builder.Append(caractere);
+
+            return builder.ToString().Normalize(NormalizationForm.FormC);
+        }
+
+        /// <summary>
+        /// Retourne les positions de toutes les occurrences de <paramref name="valeur"/> dans <paramref name="source"/> selon la comparaison <paramref name="comparaison"/> (sans la casse par défaut)
+        /// </summary>
+        public static IEnumerable<int> IndexesOf(string source, string valeur, StringComparison comparaison = StringComparison.CurrentCultureIgnoreCase)
+        {
+            if (string.IsNullOrEmpty(source) || string.IsNullOrEmpty(valeur))
+                yield break;
+
+            var index = source.IndexOf(valeur, comparaison);
+            while (index >= 0)
+            {
+                yield return index;
+                index = index + valeur.Length < source.Length ? source.IndexOf(valeur, index + valeur.Length, comparaison) : -1;
+            }
         }
     }
 }

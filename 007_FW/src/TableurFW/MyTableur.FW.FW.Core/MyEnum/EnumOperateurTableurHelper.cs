@@ -23,9 +23,9 @@ namespace MyTableur.FW.FW.MyEnum
 				case EnumOperateurTableur.InferieurOuEgalA:
 					return "≤";
 				case EnumOperateurTableur.ComprisEntre:
-					return GalroVik.FW.Traduction.ComprisEntre;
+					return GalroVik.FW.Traduction.rs_ComprisEntre;
 				case EnumOperateurTableur.NonComprisEntre:
-					return GalroVik.FW.Traduction.NonComprisEntre;
+					return GalroVik.FW.Traduction.rs_NonComprisEntre;
 				default:
 					throw new ArgumentOutOfRangeException(nameof(operateurTableur), operateurTableur, null);
 			}

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 
 namespace GalroVik.FW.Diagnostics
@@ -76,6 +77,14 @@ namespace GalroVik.FW.Diagnostics
                 else
                     _AppelMethodeCompteur[cle]++;
             }
+        }
+
+        /// <summary>
+        /// Permet d'enregistrer le nombre d'appel de la méthode <paramref name="methode"/>
+        /// </summary>
+        public static void NouvelAppel(object instance, MethodBase methode)
+        {
+            NouvelAppel(instance, methode.Name);
         }
 
         #endregion

@@ -91,7 +91,7 @@ namespace MyTableur.FW.FW.Classe
 
 		public abstract IMyRange GetCelluleCommentaireEC(Func<string, IReportDeTableur> getCommentaire, Func<string, bool> getIsCommentaireMyReport, CancellationTokenSource cancellationToken);
 
-		public abstract (string, List<string>) GetZonesReportEnCours(Func<string, IReportDeTableur> getCommentaire, Func<string, bool> getIsCommentaireMyReport, CancellationTokenSource cancellationToken);
+		public abstract (string formule, List<string> numeroLignes) GetZonesReportEnCours(Func<string, IReportDeTableur> getCommentaire, Func<string, bool> getIsCommentaireMyReport, CancellationTokenSource cancellationToken);
 
 		protected abstract string GetSeparatorRange();
 

@@ -6,6 +6,18 @@ using GalroVik.FW.Helper;
 
 namespace MyTableur.FW.FW.MyEnum
 {
+  /// <summary>
+  /// Type de jauge
+  /// </summary>
+  public enum EnumTypeJauge
+  {
+    Compteur,
+    ThermoHorizontal,
+    ThermoVertical,
+    Cercle,
+    Full
+  }
+
   public static class EnumTypeJaugeHelper
   {
     private static readonly List<EnumTypeJauge> _types;

@@ -331,7 +331,7 @@ public static class TableurHelper
         foreach (var cellule in x)
         {
             var feuille = cellule.Parent;
-            var feuilleCellule = listeFeuilleCellule.FirstOrDefault(y => ReferenceEquals(y.Feuille, feuille));
+            var feuilleCellule = listeFeuilleCellule.FirstOrDefault(y => ReferenceEquals(y.Worksheet, feuille));
             if (feuilleCellule == null)
             {
                 feuilleCellule = new FeuilleCellule(feuille);

@@ -1,0 +1,95 @@
+namespace MyTableur.FW.FW.MyEnum
+{
+  /// <summary>
+  /// Type de graphique (famille, empilement, relief)
+  /// </summary>
+  public enum EnumTypeGraphique
+  {
+    Automatique,
+    HistGroupe,
+    HistEmpile,
+    HistEmpile100,
+    Hist3DGroupe,
+    HistEmpileEn3D,
+    HistEmpile100En3D,
+    Hist3D,
+    HistGroupeCylindre,
+    HistEmpileCylindre,
+    HistEmpile100Cylindre,
+    Hist3DCylindre,
+    HistGroupeCone,
+    HistEmpileCone,
+    HistEmpile100Cone,
+    Hist3DCone,
+    HistGroupePyramide,
+    HistEmpilePyramide,
+    HistEmpile100Pyramide,
+    Hist3DPyramide,
+    Courbe,
+    CourbeEmpile,
+    CourbeEmpile100,
+    CourbeMarque,
+    CourbeEmpileMarque,
+    CourbeEmpile100Marque,
+    Courbe3D,
+    Secteur,
+    Secteur3D,
+    SecteurDeSecteur,
+    SecteurEclate,
+    SecteurEclate3D,
+    BarreDeSecteur,
+    BarreGroupe,
+    BarreEmpile,
+    BarreEmpile100,
+    BarreGroupe3D,
+    BarreEmpile3D,
+    BarreEmpile100En3D,
+    BarreGroupeCylindre,
+    BarreEmpileCylindre,
+    BarreEmpile100Cylindre,
+    BarreGroupeCone,
+    BarreEmpileCone,
+    BarreEmpile100Cone,
+    BarreGroupePyramide,
+    BarreEmpilePyramide,
+    BarreEmpile100Pyramide,
+    Aire,
+    AireEmpile,
+    AireEmpile100,
+    Aire3D,
+    AireEmpile3D,
+    AireEmpile100En3D,
+    NuagePointMarqueur,
+    NuagePointCourbeLisseMarqueur,
+    NuagePointCourbeLisse,
+    NuagePointCourbeDroiteMarqueur,
+    NuagePointCourbeDroite,
+    MaxMinCloture,
+    OuvertureMaxMinCloture,
+    VolumeMaxMinCloture,
+    VolumeOuvertureMaxMinCloture,
+    Surface3D,
+    Surface3DStructureApparente,
+    Contour,
+    ContourFilaire,
+    Anneau,
+    AnneauEclate,
+    Bulle,
+    Bulle3D,
+    Radar,
+    RadarMarqueur,
+    RadarPlein,
+
+    /// <summary>Autre nom d'HistGroupe</summary>
+    Histogramme = HistGroupe,
+
+    /// <summary>Autre nom d'HistGroupe : histogramme en colonnes groupées</summary>
+    Colonne = HistGroupe,
+
+    /// <summary>Autre nom d'Anneau</summary>
+    Donut = Anneau,
+
+    /// <summary>Autre nom d'Anneau : la jauge compteur est un anneau</summary>
+    JaugeCompteur = Anneau
+  }
+}

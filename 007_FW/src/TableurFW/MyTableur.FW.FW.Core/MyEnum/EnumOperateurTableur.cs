@@ -1,0 +1,37 @@
+namespace MyTableur.FW.FW.MyEnum
+{
+    /// <summary>
+    /// Opérateur de comparaison d'une condition de tableur (alertes, icônes)
+    /// </summary>
+    public enum EnumOperateurTableur
+    {
+        EgalA,
+        DifferentDe,
+        SuperieurA,
+        SuperieurOuEgalA,
+        InferieurA,
+        InferieurOuEgalA,
+        ComprisEntre,
+        NonComprisEntre,
+        Contient,
+        NeContientPas,
+
+        /// <summary>Autre nom d'EgalA</summary>
+        Egal = EgalA,
+
+        /// <summary>Autre nom de DifferentDe</summary>
+        Different = DifferentDe,
+
+        /// <summary>Autre nom de SuperieurA</summary>
+        Superieur = SuperieurA,
+
+        /// <summary>Autre nom de SuperieurOuEgalA</summary>
+        SuperieurOuEgal = SuperieurOuEgalA,
+
+        /// <summary>Autre nom d'InferieurA</summary>
+        Inferieur = InferieurA,
+
+        /// <summary>Autre nom d'InferieurOuEgalA</summary>
+        InferieurOuEgal = InferieurOuEgalA
+    }
+}

@@ -1,0 +1,19 @@
+namespace MyTableur.FW.FW.Interface
+{
+    /// <summary>
+    /// Feuille d'un classeur, quel que soit le tableur qui la fournit
+    /// </summary>
+    public interface IMyWorksheet
+    {
+        string Nom { get; set; }
+
+        /// <summary>Plage utilisée de la feuille, null si la feuille est vide</summary>
+        IMyRange GetUsedRange();
+
+        /// <summary>Cellule de la colonne et de la ligne données (base 1)</summary>
+        IMyRange GetRange(int column, int row);
+
+        /// <summary>Vrai si la feuille porte des graphiques</summary>
+        bool HasShapes();
+    }
+}
