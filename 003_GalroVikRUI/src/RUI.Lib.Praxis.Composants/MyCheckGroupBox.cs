@@ -1,5 +1,4 @@
 using GalroVik.FW.Helper;
-using GalroVik.FW.Win.Helper;
 using System.Windows;
 using System.Windows.Controls;
 

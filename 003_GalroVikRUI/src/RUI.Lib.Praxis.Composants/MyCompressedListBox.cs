@@ -1,6 +1,4 @@
 using GalroVik.FW.Helper;
-using GalroVik.FW.Win.Composant;
-using GalroVik.FW.Win.ViewModel;
 using System;
 using System.Linq;
 using System.Windows;
