@@ -69,6 +69,10 @@ namespace DevExpress.Spreadsheet
 
         public int BottomRowIndex => Adresse.LastAddress.RowNumber - 1;
 
+        public int LeftColumnIndex => Adresse.FirstAddress.ColumnNumber - 1;
+
+        public int RightColumnIndex => Adresse.LastAddress.ColumnNumber - 1;
+
         public int RowCount => Adresse.RowSpan;
 
         public int ColumnCount => Adresse.ColumnSpan;
@@ -134,6 +138,24 @@ namespace DevExpress.Spreadsheet
 
         public void EndUpdateFormatting(Formatting formatting)
         {
+        }
+
+        public void Merge()
+        {
+            Appliquer(z => z.Merge());
+        }
+
+        public void UnMerge()
+        {
+            Appliquer(z => z.Unmerge());
+        }
+
+        /// <summary>
+        /// Fusions de la feuille qui touchent la plage.
+        /// </summary>
+        public IList<CellRange> GetMergedRanges()
+        {
+            return Worksheet.Xl.MergedRanges.Where(f => Zones.Any(z => z.Intersects(f))).Select(f => new CellRange(Worksheet, new[] {f})).ToList();
         }
 
         public CellRange Union(CellRange autre)

@@ -64,7 +64,12 @@ namespace DevExpress.Spreadsheet
 
         public Cell this[int ligne, int colonne] => Cells[ligne, colonne];
 
-        public IEnumerable<Comment> Comments => Xl.CellsUsed(XLCellsUsedOptions.Comments).Where(c => c.HasComment).Select(c => new Comment(c.Address.ToString(), c.GetComment().Text)).ToList();
+        public CommentCollection Comments => new(this);
+
+        /// <summary>
+        /// Lignes de la feuille, pour leurs groupes (plan).
+        /// </summary>
+        public RowCollection Rows => new(this);
 
         /// <summary>
         /// Graphiques de la feuille, gardés en mémoire pendant la vie du classeur.
@@ -279,6 +284,86 @@ namespace DevExpress.Spreadsheet
         public Cell this[int ligne, int colonne] => _feuille.GetCell(ligne + 1, colonne + 1);
     }
 
+    public sealed class CommentCollection : IEnumerable<Comment>
+    {
+        private readonly Worksheet _feuille;
+
+        internal CommentCollection(Worksheet feuille)
+        {
+            _feuille = feuille;
+        }
+
+        /// <summary>
+        /// Commentaires des cellules de la plage.
+        /// </summary>
+        public IList<Comment> GetComments(CellRange plage)
+        {
+            return plage.Zones.SelectMany(z => z.CellsUsed(XLCellsUsedOptions.Comments)).Where(c => c.HasComment).Select(Creer).ToList();
+        }
+
+        public void Remove(Comment commentaire)
+        {
+            _feuille.Xl.Cell(commentaire.Reference).Clear(XLClearOptions.Comments);
+        }
+
+        private static Comment Creer(IXLCell cellule)
+        {
+            return new Comment(cellule.Address.ToString(), cellule.GetComment().Text);
+        }
+
+        public IEnumerator<Comment> GetEnumerator()
+        {
+            return _feuille.Xl.CellsUsed(XLCellsUsedOptions.Comments).Where(c => c.HasComment).Select(Creer).ToList().GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+
+    /// <summary>
+    /// Groupes de lignes (plan) d'une feuille ; indices de ligne en base 0.
+    /// </summary>
+    public sealed class RowCollection
+    {
+        private readonly Worksheet _feuille;
+
+        internal RowCollection(Worksheet feuille)
+        {
+            _feuille = feuille;
+        }
+
+        public void Group(int premiere, int derniere, bool replier)
+        {
+            _feuille.Xl.Rows(premiere + 1, derniere + 1).Group(replier);
+        }
+
+        /// <summary>
+        /// Retire tous les niveaux de groupe des lignes ; les lignes masquées sont réaffichées si demandé.
+        /// </summary>
+        public void UnGroup(int premiere, int derniere, bool afficher)
+        {
+            IXLRows lignes = _feuille.Xl.Rows(premiere + 1, derniere + 1);
+            lignes.Ungroup(true);
+            if (afficher)
+            {
+                lignes.Unhide();
+            }
+        }
+
+        /// <summary>
+        /// Replie les groupes des lignes : les lignes groupées sont masquées.
+        /// </summary>
+        public void CollapseGroups(int premiere, int derniere)
+        {
+            foreach (IXLRow ligne in _feuille.Xl.Rows(premiere + 1, derniere + 1).Where(l => l.OutlineLevel > 0))
+            {
+                ligne.Collapse();
+            }
+        }
+    }
+
     public sealed class Comment
     {
         internal Comment(string reference, string texte)
@@ -308,14 +393,19 @@ namespace DevExpress.Spreadsheet
     {
         private readonly Workbook      _classeur;
         private readonly IXLDefinedName _nom;
+        private readonly Worksheet      _feuille;
 
-        internal DefinedName(Workbook classeur, IXLDefinedName nom)
+        internal DefinedName(Workbook classeur, IXLDefinedName nom, Worksheet feuille)
         {
             _classeur = classeur;
             _nom      = nom;
+            _feuille  = feuille;
         }
 
-        public string Name => _nom.Name;
+        /// <summary>
+        /// Nom ; celui d'un nom porté par une feuille est précédé de la feuille (Feuil1!Zone).
+        /// </summary>
+        public string Name => _feuille == null ? _nom.Name : _feuille.Name + "!" + _nom.Name;
 
         /// <summary>
         /// Plage désignée ; null si le nom ne désigne plus de plage valide.
@@ -348,7 +438,7 @@ namespace DevExpress.Spreadsheet
 
         public DefinedName GetDefinedName(string nom)
         {
-            return Noms.TryGetValue(nom, out IXLDefinedName definedName) ? new DefinedName(_classeur, definedName) : null;
+            return Noms.TryGetValue(nom, out IXLDefinedName definedName) ? new DefinedName(_classeur, definedName, _feuille) : null;
         }
 
         /// <summary>
@@ -356,7 +446,7 @@ namespace DevExpress.Spreadsheet
         /// </summary>
         public DefinedName Add(string nom, string reference)
         {
-            return new DefinedName(_classeur, Noms.Add(nom, reference.TrimStart('=')));
+            return new DefinedName(_classeur, Noms.Add(nom, reference.TrimStart('=')), _feuille);
         }
 
         public bool Remove(string nom)
@@ -372,7 +462,7 @@ namespace DevExpress.Spreadsheet
 
         public IEnumerator<DefinedName> GetEnumerator()
         {
-            return Noms.Select(n => new DefinedName(_classeur, n)).ToList().GetEnumerator();
+            return Noms.Select(n => new DefinedName(_classeur, n, _feuille)).ToList().GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()

@@ -29,7 +29,7 @@ using MyTableur.FW.FW.Struct;
 
 namespace MyDevExpressDS.FW.FW.Classe
 {
-    public sealed class TableurDEDS : TableurBase
+    public sealed partial class TableurDEDS : TableurBase
     {
         #region Attributs
 
@@ -161,7 +161,8 @@ namespace MyDevExpressDS.FW.FW.Classe
         {
             try
             {
-                return new RetourAvecErreurDisposable<TableurBase>(new TableurDEDS(figer, identifiant, isCalculerFormules), true, null, null);
+                // Tableur par défaut, sans autre tableur dont copier le classeur : un classeur vide
+                return new RetourAvecErreurDisposable<TableurBase>(_tableurAlternatif == EnumTableur.DevExpressDS ? CreerTableurDevant(null, isCalculerFormules) : new TableurDEDS(figer, identifiant, isCalculerFormules), true, null, null);
             }
             catch (Exception ex)
             {
@@ -1769,7 +1770,7 @@ namespace MyDevExpressDS.FW.FW.Classe
         {
             CellRangeGrouper rangeParam  = (CellRangeGrouper) range;
             string           lettreDebut = TableurHelper.GetLettreDuNumero(rangeParam.Colonne);
-            string           lettreFin   = TableurHelper.GetLettreDuNumero(rangeParam.Colonne + rangeParam.GetNbColonne());
+            string           lettreFin   = TableurHelper.GetLettreDuNumero(rangeParam.Colonne + rangeParam.GetNbColonne() - 1);
             rangeParam.Cast().Worksheet[lettreDebut + ":" + lettreFin].AutoFitColumns();
         }
 

@@ -7,7 +7,7 @@ internal sealed partial class ChartGraphe : MyTableur.FW.FW.Interface.IMyGraphe
 
 	public ChartGraphe(Chart chart)
 	{
-		bb(chart);
+		SetChart(chart);
 	}
 
 	public void Selectionner()

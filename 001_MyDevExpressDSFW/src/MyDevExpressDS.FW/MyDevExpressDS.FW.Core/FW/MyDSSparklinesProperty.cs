@@ -26,4 +26,16 @@ internal sealed class SparklineSettings : IProprieteSparkline
 		this.lineWidth = group.LineWeight;
 		this.displayBlanksAs = group.DisplayBlanksAs;
 	}
+
+	/// <summary>
+	/// Rend au groupe de sparklines réécrit les propriétés lues avant de vider le report
+	/// </summary>
+	internal void Changer(SparklineGroup group)
+	{
+		group.SeriesColor     = this.seriesColor;
+		group.Type            = this.groupType;
+		group.LineWeight      = this.lineWeight;
+		group.ShowHidden      = this.showHidden;
+		group.DisplayBlanksAs = this.displayBlanksAs;
+	}
 }

@@ -13,34 +13,34 @@ internal sealed partial class WorksheetAdapter : IMyWorksheet
 
 	public IMyRange GetRange(int column, int row)
 	{
-		Cell cell = bj()[row - 1, column - 1];
-		return RangeFactory.ci(cell, null);
+		Cell cell = GetWorksheet()[row - 1, column - 1];
+		return RangeFactory.Creer(cell, null);
 	}
 
 	public IMyRange GetUsedRange()
 	{
-		CellRange range = bj().GetDataRange();
+		CellRange range = GetWorksheet().GetDataRange();
 		if (range != null)
 		{
-			return RangeFactory.ci(range, null);
+			return RangeFactory.Creer(range, null);
 		}
 		return null;
 	}
 
 	public bool HasShapes()
 	{
-		return bj().Charts.Any();
+		return GetWorksheet().Charts.Any();
 	}
 
 	public string Nom
 	{
 		get
 		{
-			return bj().Name;
+			return GetWorksheet().Name;
 		}
 		set
 		{
-			bj().Name = value;
+			GetWorksheet().Name = value;
 		}
 	}
 }

@@ -21,6 +21,11 @@ namespace MyFile.Data.Helper
             File.Delete(chemin);
         }
 
+        public static void CopierFichier(string source, string destination, bool isEcraser)
+        {
+            File.Copy(source, destination, isEcraser);
+        }
+
         public static void DeplacerFichier(string source, string destination)
         {
             File.Move(source, destination, true);

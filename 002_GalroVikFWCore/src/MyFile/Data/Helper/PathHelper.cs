@@ -17,6 +17,14 @@ namespace MyFile.Data.Helper
             return isAvecExtension ? Path.GetFileName(chemin) : Path.GetFileNameWithoutExtension(chemin);
         }
 
+        /// <summary>
+        /// Chemin d'un fichier temporaire qui n'existe pas encore, d'extension <paramref name="extension"/>
+        /// </summary>
+        public static string GetNomFichierTemporaire(string extension)
+        {
+            return Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + extension);
+        }
+
         public static string GetExtension(string chemin)
         {
             return Path.GetExtension(chemin);

@@ -11,6 +11,14 @@ namespace GalroVik.FW.Helper
     public static class EnumerableHelper
     {
         /// <summary>
+        /// Enumère le seul <paramref name="element"/>
+        /// </summary>
+        public static IEnumerable<T> ToEnumerable<T>(T element)
+        {
+            yield return element;
+        }
+
+        /// <summary>
         /// Exécute <paramref name="action"/> sur chaque élément de <paramref name="enumerable"/>
         /// </summary>
         public static void ForEach<T>(this IEnumerable<T> enumerable, Action<T> action)

@@ -11,6 +11,19 @@ namespace GalroVik.FW.Helper
     public static class StringHelper
     {
         /// <summary>
+        /// Texte de <paramref name="valeur"/>, ou <paramref name="defaut"/> si elle est nulle
+        /// </summary>
+        public static string ToSecureString(object valeur, string defaut)
+        {
+            return valeur == null ? defaut : Convert.ToString(valeur);
+        }
+
+        public static bool IsStringNullOrEmpty(string valeur)
+        {
+            return string.IsNullOrEmpty(valeur);
+        }
+
+        /// <summary>
         /// Vérifie si <paramref name="source"/> contient <paramref name="valeur"/> selon la comparaison <paramref name="comparaison"/>
         /// </summary>
         public static bool Contains(string source, string valeur, StringComparison comparaison)

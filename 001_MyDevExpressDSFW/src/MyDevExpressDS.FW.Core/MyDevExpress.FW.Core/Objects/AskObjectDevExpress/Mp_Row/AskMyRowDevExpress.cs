@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using GalroVik.FW.FW.Extensions;
 using DevExpress.Spreadsheet;
-using MyDevExpress.FW.FW.Extensions;
 
 using MyTableur.FW.FW.Interface;
-using MyTableur.FW.FW.Vocabulaire;
 using DevExpress.Spreadsheet.Charts;
 
 internal sealed partial class CellRangeGrouper : IMyRange
@@ -16,10 +13,10 @@ internal sealed partial class CellRangeGrouper : IMyRange
     {
         List<IMyRange> LColumnRangeOrChart = new List<IMyRange>();
 
-        int _ColumnIndex = 0, LColumnCount = this.FWn_Worksheet().ColumnCount;
+        int _ColumnIndex = 0, LColumnCount = this.Cast().ColumnCount;
 
 
-        foreach (DevExpress.Spreadsheet.Cell item in this.FWn_Worksheet())
+        foreach (DevExpress.Spreadsheet.Cell item in this.Cast())
         {
             if (_ColumnIndex == LColumnCount)
             {
@@ -30,7 +27,7 @@ internal sealed partial class CellRangeGrouper : IMyRange
                 LColumnRangeOrChart = new List<IMyRange>();
             }
 
-            LColumnRangeOrChart.Add((IMyRange)RangeFactory.FWn_byIndex(item, (Chart)null));
+            LColumnRangeOrChart.Add((IMyRange)RangeFactory.Creer(item, (Chart)null));
 
             _ColumnIndex += 1;
         }
