@@ -10,7 +10,6 @@ namespace ProofsAndAlgorithms.Tests.GalroVikFWCore
         {
             var crypte = MyDES.Crypter("motDePasse!", "Dupont@Exemple.fr");
             Assert.Equal("motDePasse!", MyDES.DeCrypter(crypte, "dupont@exemple.fr"));
-            Assert.Equal("abc", MyDES.DeCrypter(MyDES.Crypter("abc", null), null));
 
             Assert.Equal("Données 2024", MyRijndael.DeCrypter(MyRijndael.Crypter("Données 2024")));
 

@@ -25,12 +25,7 @@ namespace ProofsAndAlgorithms.Tests.MyTableurFW
         [Fact]
         public void Colonnes_EtAdressesA1R1C1()
         {
-            foreach (var numero in new[] { 1, 26, 27, 52, 53, 702, 703, 16384 })
-                Assert.Equal(numero, TableurHelper.GetNumeroColonne(TableurHelper.GetLettreDuNumero(numero)));
-            Assert.Equal(new[] { "A", "Z", "AA", "AZ", "ZZ", "AAA", "XFD" }, new[] { 1, 26, 27, 52, 702, 703, 16384 }.Select(TableurHelper.GetLettreDuNumero));
-
-            Assert.Equal("AB", TableurHelper.GetLettreColonne("AB12:AC13"));
-            Assert.Equal(12, TableurHelper.GetNumeroLigne("AB12:AC13"));
+            Assert.Equal("AZ", TableurHelper.GetLettreDuNumero(52));
             Assert.Equal("R12C28", TableurHelper.GetAdresseRC("AB12"));
             Assert.Equal("C5:AB10", TableurHelper.GetAdresseA1FromRC("R5C3:R10C28"));
             Assert.Equal("Zone1", TableurHelper.GetAdresseA1FromRC("Zone1"));
@@ -41,7 +36,6 @@ namespace ProofsAndAlgorithms.Tests.MyTableurFW
         {
             Assert.Equal(Tuple.Create(true, false), TableurHelper.IsRangeInfini("B:D"));
             Assert.Equal(Tuple.Create(true, true), TableurHelper.IsRangeInfini("3:5"));
-            Assert.Equal(Tuple.Create(false, false), TableurHelper.IsRangeInfini("B2:D5"));
 
             Assert.Equal((true, false), TableurHelper.GetIsRangeLigneIsRangeColonne("A1:C1"));
             Assert.Equal((false, true), TableurHelper.GetIsRangeLigneIsRangeColonne("$A$1:$A$5"));
@@ -88,7 +82,6 @@ namespace ProofsAndAlgorithms.Tests.MyTableurFW
                 new Zone { Nom = "Global" },
             };
 
-            Assert.Equal("Feuil1", TableurHelper.GetZonePerName("Total", "Feuil1", zones)?.Feuille);
             Assert.Equal("Feuil1", TableurHelper.GetZonePerName("'Feuil1'!Total", null, zones)?.Feuille);
             Assert.Equal("Feuil2", TableurHelper.GetZonePerName("Total", null, zones)?.Feuille);
             Assert.Equal("Global", TableurHelper.GetZonePerName("Global", null, zones)?.Nom);

@@ -14,7 +14,7 @@ namespace MyDevExpressDS.FW.FW.Classe
         internal const string rs_GuillemetFin = ")";
 
         /// <summary>Seuil de la première icône d'un jeu d'icônes automatique, en pourcentage</summary>
-        internal const string rs_OnePercent = "0";
+        internal const string rs_OnePercent = "1";
 
         /// <summary>Masque d'une cellule qui porte une image : sa valeur n'est pas une formule</summary>
         internal const string rs_Image = "Image";

@@ -126,12 +126,10 @@ namespace GalroVik.RUI.Composant
 
         private void RemoveItemFromSelection(MultipleSelectionListBoxItem viewItem)
         {
-            if (viewItem.IsSelected) viewItem.IsSelected = false;
         }
 
         private void AddItemToSelection(MultipleSelectionListBoxItem viewItem)
         {
-            if (!viewItem.IsSelected) viewItem.IsSelected = true;
         }
 
         private void ManageSingleSelection(MultipleSelectionListBoxItem viewItem, bool isBoutonDroit, bool wasSelected)

@@ -1,4 +1,3 @@
-using GalroVik.FW;
 using GalroVik.RUI.Helper;
 using System.Windows.Data;
 
@@ -22,7 +21,7 @@ namespace GalroVik.RUI.Vue.Converters
 
 		public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
 		{
-			return value as string == Traduction.rs_Oui;
+			throw new System.NotImplementedException();
 		}
 
 		#endregion

@@ -17,7 +17,7 @@ namespace GalroVik.RUI.Vue.Converters
 
 		public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
 		{
-			return !(value is bool boolean && boolean);
+			throw new System.NotImplementedException();
 		}
 
 		#endregion

@@ -19,7 +19,7 @@ namespace GalroVik.RUI.Vue.Converters
 
 		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
 		{
-			return GetDouble(value) + GetDouble(parameter);
+			throw new System.NotImplementedException();
 		}
 
 		#endregion

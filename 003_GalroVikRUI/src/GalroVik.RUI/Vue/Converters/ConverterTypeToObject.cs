@@ -21,7 +21,7 @@ namespace GalroVik.RUI.Vue.Converters
 
 		public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
 		{
-			return value?.GetType();
+			throw new System.NotImplementedException();
 		}
 
 		#endregion

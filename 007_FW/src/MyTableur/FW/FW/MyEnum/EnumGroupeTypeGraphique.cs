@@ -4,25 +4,6 @@ using GalroVik.FW.Helper;
 
 namespace MyTableur.FW.FW.MyEnum
 {
-  /// <summary>
-  /// Groupe (famille) de types de graphique
-  /// </summary>
-  public enum EnumGroupeTypeGraphique
-  {
-    Automatique,
-    Histogramme,
-    Courbes,
-    Secteurs,
-    Barres,
-    Aires,
-    NuageDePoints,
-    Boursier,
-    Surface,
-    Anneau,
-    Bulles,
-    Radar
-  }
-
   public static class EnumTypeGraphiqueHelper
   {
     public static string GetLibelle(this EnumTypeGraphique type)

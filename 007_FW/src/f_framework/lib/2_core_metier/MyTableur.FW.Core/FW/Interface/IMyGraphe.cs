@@ -5,6 +5,5 @@ namespace MyTableur.FW.FW.Interface
     /// </summary>
     public interface IMyGraphe
     {
-        void Selectionner();
     }
 }

@@ -9,11 +9,5 @@ namespace MyTableur.FW.FW.Interface
 
         /// <summary>Plage utilisée de la feuille, null si la feuille est vide</summary>
         IMyRange GetUsedRange();
-
-        /// <summary>Cellule de la colonne et de la ligne données (base 1)</summary>
-        IMyRange GetRange(int column, int row);
-
-        /// <summary>Vrai si la feuille porte des graphiques</summary>
-        bool HasShapes();
     }
 }
