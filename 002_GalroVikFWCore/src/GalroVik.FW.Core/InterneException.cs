@@ -7,6 +7,10 @@ namespace GalroVik.FW
     /// </summary>
     public sealed class InterneException : Exception
     {
+        public InterneException()
+        {
+        }
+
         public InterneException(string message) : base(message)
         {
         }

@@ -82,16 +82,16 @@ internal abstract partial class FixedSortBase : ChampComponent, MyMigrationRepor
         => Initialiser();
 
     #region Enregistrer
-    public virtual void Enregistrer(MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantDico gpdReference, MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs args)
+    public override void Enregistrer(MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantDico gpdReference, MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs args)
     {
         gpdReference.gxt(SortAscending, "SortAscending", false);
         gpdReference.gxt(FixeAtBottom, "FixeAtBottom", false);
     }
     #endregion
     #region Copy
-    public abstract MyMigrationReportCore.MyKernel.BI.Interface.ICopyable CreerInstance();
+    public abstract override MyMigrationReportCore.MyKernel.BI.Interface.ICopyable CreerInstance();
 
-    public virtual void Copy(MyMigrationReportCore.MyKernel.BI.Interface.ICopyable source, MyMigrationReportCore.MyKernel.BI.Interface.CopyArgs args)
+    public override void Copy(MyMigrationReportCore.MyKernel.BI.Interface.ICopyable source, MyMigrationReportCore.MyKernel.BI.Interface.CopyArgs args)
     {
         if (source is not FixedSortBase obj)
         {
@@ -108,11 +108,11 @@ internal abstract partial class FixedSortBase : ChampComponent, MyMigrationRepor
 
     public abstract void SetNames(System.Collections.Generic.List<string> n);
 
-    public virtual string Cle
+    public override string Cle
         => "FixedSortBase";
 }
 
-internal sealed class SessionState
+internal sealed partial class SessionState
 {
     private PersistantGroupRegistry registry;
 

@@ -15,13 +15,14 @@ namespace ProofsAndAlgorithms.Tests.GalroVikFWCore
         {
             public Noeud(string nom, Groupe parent) { Nom = nom; Parent = parent; parent?.Enfants.Add(this); }
             public string Nom { get; }
-            public IMyComposite Parent { get; }
+            public IMyGroupe Parent { get; }
         }
 
         private sealed class Groupe : Noeud, IMyGroupe<Noeud, Groupe, List<Noeud>>
         {
             public Groupe(string nom, Groupe parent) : base(nom, parent) { }
             public List<Noeud> Enfants { get; } = new List<Noeud>();
+            IList IMyGroupe.Liste => Enfants;
             public IEnumerator<Noeud> GetEnumerator() => Enfants.GetEnumerator();
             IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         }

@@ -9,8 +9,8 @@ namespace ProofsAndAlgorithms.Tests.GalroVikFWCore
 {
     public class JournalTests
     {
-        // Le journal ajoute "\" au dossier (chemins Windows) : le fichier est "<dossier>\LogError.txt"
-        private static string Fichier(string dossier, string nom) => dossier + "\\" + nom;
+        // Le journal écrit ses fichiers dans le dossier donné
+        private static string Fichier(string dossier, string nom) => Path.Combine(dossier, nom);
 
         [Fact]
         public void ErreursEtDiagnostics_EcritsOuPointeLeJournal()

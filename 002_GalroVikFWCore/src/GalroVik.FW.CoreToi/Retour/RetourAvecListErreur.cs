@@ -59,4 +59,52 @@ namespace GalroVik.FW.Classe
         /// </summary>
         public List<RetourAvecErreur> Warnings { get; } = new List<RetourAvecErreur>();
     }
+
+    /// <summary>
+    /// Retour d'une opération sans élément retourné, avec la liste des retours rencontrés.
+    /// L'opération est réussie tant qu'aucun retour en échec n'a été ajouté.
+    /// </summary>
+    public class RetourAvecListErreur : IRetourAvecErreur
+    {
+        /// <summary>
+        /// Les retours rencontrés pendant l'opération
+        /// </summary>
+        public List<RetourAvecErreur> Erreurs { get; } = new List<RetourAvecErreur>();
+
+        /// <inheritdoc cref="IRetourAvecErreur.IsOperationReussie"/>
+        public bool IsOperationReussie => Erreurs.All(e => e.IsOperationReussie);
+
+        /// <inheritdoc cref="IRetourAvecErreur.MessageErreur"/>
+        public string MessageErreur => Concatener(e => e.MessageErreur);
+
+        /// <inheritdoc cref="IRetourAvecErreur.DetailErreur"/>
+        public string DetailErreur => Concatener(e => e.DetailErreur);
+
+        /// <inheritdoc cref="IRetourAvecErreur.IsException"/>
+        public bool IsException => Erreurs.Any(e => e.IsException);
+
+        /// <inheritdoc cref="IRetourAvecErreur.PileAppel"/>
+        public string PileAppel => Concatener(e => e.PileAppel);
+
+        /// <summary>
+        /// Ajoute le retour d'une étape de l'opération
+        /// </summary>
+        public void Add(IRetourAvecErreur retour)
+        {
+            Erreurs.Add(retour.ToRetourAvecErreur());
+        }
+
+        /// <summary>
+        /// Ajoute les retours d'une autre liste
+        /// </summary>
+        public void AddRange(RetourAvecListErreur retours)
+        {
+            Erreurs.AddRange(retours.Erreurs);
+        }
+
+        private string Concatener(Func<RetourAvecErreur, string> valeur)
+        {
+            return string.Join(Environment.NewLine, Erreurs.Where(e => !e.IsOperationReussie).Select(valeur).Where(v => !string.IsNullOrEmpty(v)));
+        }
+    }
 }

@@ -23,7 +23,7 @@ namespace GalroVik.FW.Classe
         {
         }
 
-        public RetourAvecErreur(Exception ex, bool isAvecPileAppel, string message = null) :
+        public RetourAvecErreur(Exception ex, bool isAvecPileAppel = false, string message = null) :
             base(ex, isAvecPileAppel, message)
         {
         }

@@ -21,11 +21,17 @@ using MyMigrationReportCore.MyKernel.Securite.Classe;
 
 internal sealed class ReportRule : RegleBIBase
 {
+    private readonly Report _source;
+
     internal ReportRule(Report report)
     {
         _source = report;
 
         RunVerification();
+    }
+
+    protected override void InternalVerifier()
+    {
     }
 }
 
@@ -41,7 +47,7 @@ internal sealed class ServerProjectLoader : ServerSourceAccess
     }
 }
 
-internal sealed class ZipConfiguration : PersistenceGroupSourceBase
+internal sealed partial class ZipConfiguration : PersistenceGroupSourceBase
 {
     private ZipFile _zipFile;
     private bool _IsFileCreated;
@@ -89,16 +95,12 @@ internal sealed partial class ScopedLock : IDisposable
     }
 }
 
-internal static class ModelCacheHelper
-{
-}
-
 internal static class ValueArrayHelper
 {
 }
 
 [ClasseAutomatized(Cle = "AutorizationBase", HasPostCharger = true)]
-internal abstract class CopyableItem<T> : ICopyable, IPersistable
+internal abstract partial class CopyableItem<T> : ICopyable, IPersistable
 {
     private InheritanceRule _Authorized;
     private T _Payload;
@@ -516,7 +518,7 @@ internal abstract partial class PersistableBase : ICopyable, IPersistable
 }
 
 [ClasseAutomatized(Cle = "ModeInsertionSuppInsertion")]
-internal sealed class InsertionModeItem : InsertionModeBase, ICopyable, IPersistable
+internal sealed partial class InsertionModeItem : InsertionModeBase, ICopyable, IPersistable
 {
     public InsertionModeItem()
     {

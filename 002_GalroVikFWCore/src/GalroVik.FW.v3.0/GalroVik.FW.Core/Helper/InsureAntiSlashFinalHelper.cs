@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 
 namespace GalroVik.FW.Helper
 {
@@ -6,15 +7,15 @@ namespace GalroVik.FW.Helper
 	{
 		public static void InsureAntiSlashFinal(ref string valeur)
 		{
-			if (valeur is null || valeur.EndsWith("\\", StringComparison.Ordinal)) return;
-			valeur += @"\";
+			if (valeur is null || valeur.EndsWith(Path.DirectorySeparatorChar)) return;
+			valeur += Path.DirectorySeparatorChar;
 		}
 
 		public static string InsureAntiSlashFinal(string valeur)
 		{
 			if (valeur is null) return null;
-			else if (valeur.EndsWith("\\", StringComparison.Ordinal)) return valeur;
-			return valeur + @"\";
+			else if (valeur.EndsWith(Path.DirectorySeparatorChar)) return valeur;
+			return valeur + Path.DirectorySeparatorChar;
 		}
 	}
 }

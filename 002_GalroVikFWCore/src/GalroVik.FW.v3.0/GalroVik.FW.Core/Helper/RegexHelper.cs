@@ -14,6 +14,9 @@ namespace GalroVik.FW.Helper
 
 		private static readonly Regex _Entier = new Regex(@"-?[0-9]+", RegexOptions.Compiled);
 
+		// parse(Type,[Nom] ou parse(Type,"Nom" : la lecture typée d'une zone dans le texte d'une formule
+		private static readonly Regex _ZoneTypee = new Regex(@"parse\(\s*([^,\)]+?)\s*,\s*(?:\[([^\]]+)\]|""([^""]+)"")", RegexOptions.Compiled | RegexOptions.IgnoreCase);
+
 		/// <summary>
 		/// Lit les colonnes et lignes de début et de fin d'une adresse de plage (A1:C5 donne A, 1, C, 5 ; une cellule seule est son début et sa fin)
 		/// </summary>
@@ -29,6 +32,18 @@ namespace GalroVik.FW.Helper
 			var hasFin = match.Groups[3].Success;
 			colonneFin = hasFin ? match.Groups[3].Value : colonneDebut;
 			ligneFin = hasFin ? match.Groups[4].Value : ligneDebut;
+		}
+
+		/// <summary>
+		/// Enumère les zones lues avec leur type dans le texte d'une formule : le nom de la zone, puis son type
+		/// </summary>
+		public static IEnumerable<KeyValuePair<string, string>> RecupererNomZoneEtType(string texte)
+		{
+			return string.IsNullOrEmpty(texte)
+				? Enumerable.Empty<KeyValuePair<string, string>>()
+				: _ZoneTypee.Matches(texte).Cast<Match>()
+					.Select(m => new KeyValuePair<string, string>(m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value, m.Groups[1].Value))
+					.ToList();
 		}
 
 		/// <summary>

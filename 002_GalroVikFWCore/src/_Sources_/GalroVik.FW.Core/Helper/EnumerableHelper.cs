@@ -37,6 +37,14 @@ namespace GalroVik.FW.Helper
         }
 
         /// <summary>
+        /// Enumère les <paramref name="elements"/> dont la <paramref name="cle"/> n'est pas encore apparue
+        /// </summary>
+        public static IEnumerable<T> Distinct<T, TCle>(IEnumerable<T> elements, Func<T, TCle> cle)
+        {
+            return elements.DistinctBy(cle);
+        }
+
+        /// <summary>
         /// Enumère les <paramref name="elements"/> puis <paramref name="dernier"/>
         /// </summary>
         public static IEnumerable<T> AjouterEnFin<T>(this IEnumerable<T> elements, T dernier)

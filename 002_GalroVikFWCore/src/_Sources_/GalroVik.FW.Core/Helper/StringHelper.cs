@@ -82,5 +82,27 @@ namespace GalroVik.FW.Helper
                 index = index + valeur.Length < source.Length ? source.IndexOf(valeur, index + valeur.Length, comparaison) : -1;
             }
         }
+
+        /// <summary>
+        /// Encadre <paramref name="texte"/> de dièses, pour que ses espaces et retours chariot de début et de fin
+        /// soient gardés quand il est persisté (un texte vide reste vide)
+        /// </summary>
+        public static string AjouterDiese(this string texte)
+        {
+            return string.IsNullOrEmpty(texte) ? texte : "#" + texte + "#";
+        }
+
+        /// <summary>
+        /// Retire les dièses qui encadrent <paramref name="texte"/> (l'inverse de <see cref="AjouterDiese"/>)
+        /// </summary>
+        public static string OterDiese(this string texte)
+        {
+            if (texte != null && texte.Length >= 2 && texte[0] == '#' && texte[texte.Length - 1] == '#')
+            {
+                return texte.Substring(1, texte.Length - 2);
+            }
+
+            return texte;
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace GalroVik.FW.Interface
         /// <summary>
         /// Le groupe parent du noeud (null pour la racine)
         /// </summary>
-        IMyComposite Parent { get; }
+        IMyGroupe Parent { get; }
     }
 
     /// <summary>
@@ -18,6 +18,10 @@ namespace GalroVik.FW.Interface
     /// </summary>
     public interface IMyGroupe : IMyComposite
     {
+        /// <summary>
+        /// Les enfants du groupe
+        /// </summary>
+        System.Collections.IList Liste { get; }
     }
 
     /// <summary>

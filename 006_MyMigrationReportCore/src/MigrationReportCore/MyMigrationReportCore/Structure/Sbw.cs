@@ -151,18 +151,18 @@ internal class AlphaSortSetting : ChampComponent, ICopyable, IPersistable
 
     #region ICopyable
 
-    public virtual ICopyable CreerInstance()
+    public override ICopyable CreerInstance()
     {
         return new AlphaSortSetting();
     }
-    public virtual RetourAvecListErreur Charger(GroupePersistantDico group, EnumEnregistrerArgs args, bool isCheminRelatif)
+    public override RetourAvecListErreur Charger(GroupePersistantDico group, EnumEnregistrerArgs args, bool isCheminRelatif)
     {
         InitialiserComposant();
         return new RetourAvecListErreur();
     }
-    public virtual void Enregistrer(GroupePersistantDico group, EnumEnregistrerArgs args)
+    public override void Enregistrer(GroupePersistantDico group, EnumEnregistrerArgs args)
     { }
-    public virtual void Copy(ICopyable origine, CopyArgs args)
+    public override void Copy(ICopyable origine, CopyArgs args)
     {
         AlphaSortSetting valeurBox = origine as AlphaSortSetting;
 
@@ -172,9 +172,14 @@ internal class AlphaSortSetting : ChampComponent, ICopyable, IPersistable
         sortOrder = valeurBox.sortOrder;
     }
 
-    public virtual string Cle
+    public override string Cle
     {
         get { return "ALPHASORT"; }
+    }
+
+    internal override SortOrder GetOrder()
+    {
+        return sortOrder;
     }
 
     #endregion ICopyable

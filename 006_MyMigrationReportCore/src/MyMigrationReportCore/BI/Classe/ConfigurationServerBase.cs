@@ -11,7 +11,7 @@ using MyMigrationReportCore.MyKernel.BI.Interface;
 namespace MyMigrationReportCore.MyKernel.BI.Classe
 {
     [ClasseAutomatized]
-    public sealed class ConfigurationServeur : ConfigurationMySystemBase
+    public sealed partial class ConfigurationServeur : ConfigurationMySystemBase
     {
         #region Constructeurs
 

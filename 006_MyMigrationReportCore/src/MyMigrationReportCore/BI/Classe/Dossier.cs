@@ -110,7 +110,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
             var r1 = base.Charger(groupe, args, isChargerDepuisGray);
             if(!r1.IsOperationReussie)
                 return r1;
-            var r2 = ChargerManuelle(groupe, isChargerDepuisGray);
+            var r2 = ChargerManuelle(groupe, args, isChargerDepuisGray);
             if(!r2.IsOperationReussie)
             {
                 retour.AddRange(r2);

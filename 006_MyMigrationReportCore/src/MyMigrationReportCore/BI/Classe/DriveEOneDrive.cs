@@ -137,7 +137,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
             persist.Add(tokensAADGraph);
         }
 
-        private RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args)
+        public RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
         {
             var retour = SetTokensDepuisPersistance("TokenOneDrive", TokenOneDrive, groupe, args);
             if(!retour.IsOperationReussie)

@@ -7,6 +7,24 @@ using MyMigrationReportCore.MyKernel.BI.Interface;
 [ClasseAutomatized(Cle = "FixedSort", HasPostCharger = true)]
 internal sealed class FixedSort : FixedSortBase, ICopyable, IPersistable
 {
+	private List<string> names = new List<string>();
+
+	/// <summary>
+	/// Les valeurs fixées, dans l'ordre du tri
+	/// </summary>
+	public override List<string> GetNames()
+	{
+		return names;
+	}
+
+	/// <summary>
+	/// Change les valeurs fixées
+	/// </summary>
+	public override void SetNames(List<string> n)
+	{
+		names = n;
+	}
+
 	/// <summary>
 	/// Créer une nouvelle instance
 	/// </summary>

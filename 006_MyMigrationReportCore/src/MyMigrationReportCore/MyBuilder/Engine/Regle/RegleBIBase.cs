@@ -2,7 +2,7 @@ using System.Threading.Tasks;
 
 using GalroVik.FW.Diagnostics;
 
- using GalroVik.FW.Traduction;
+ using RS = GalroVik.FW.Traduction;
 
 namespace MyMigrationReportCore.MyBuilder.Engine.Regle
 

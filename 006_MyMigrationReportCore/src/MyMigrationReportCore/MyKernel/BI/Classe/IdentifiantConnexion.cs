@@ -1,11 +1,5 @@
-using MyMigrationReportCore.MyKernel.BI.Carac;
-using MyMigrationReportCore.MyKernel.Globale.Carac;
-using MyMigrationReportCore.MyKernel.Globale.Classe;
-using MyMigrationReportCore.MyKernel.Globale.Interface;
 using MyMigrationReportCore.MyKernel.Persistance.Classe;
-using MyMigrationReportCore.MyKernel.Persistance.ReadWrite;
 using MyMigrationReportCore.MyKernel.Persistance.Interface;
-using MyMigrationReportCore.MyKernel.Persistance.MyBalises;
 using SYST=MyMigrationReportCore.MyKernel;
 using MyMigrationReportCore.MyKernel.BI.Interface;
 using MyMigrationReportCore.MyKernel.Attribut;

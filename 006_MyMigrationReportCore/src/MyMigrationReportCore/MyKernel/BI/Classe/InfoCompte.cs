@@ -1,9 +1,4 @@
-using MyMigrationReportCore.MyKernel.BI.Carac;
-using MyMigrationReportCore.MyKernel.Globale.Classe;
-using MyMigrationReportCore.MyKernel.Globale.Interface;
-using MyMigrationReportCore.MyKernel.Persistance.Carac;
 using MyMigrationReportCore.MyKernel.Persistance.Classe;
-using MyMigrationReportCore.MyKernel.Persistance.ReadWrite;
 using SYST=MyMigrationReportCore.MyKernel;
 using MyMigrationReportCore.MyKernel.Persistance.Interface;
 using MyMigrationReportCore.MyKernel.BI.Interface;

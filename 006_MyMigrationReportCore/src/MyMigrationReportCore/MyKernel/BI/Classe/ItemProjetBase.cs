@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
 using MyMigrationReportCore.MyIdentity.MyEditeur;
-using MyMigrationReportCore.MyKernel.BI.Carac;
 using MyMigrationReportCore.MyKernel.BI.Interface;
-using MyMigrationReportCore.MyKernel.Globale.Carac.Catalogue;
-using MyMigrationReportCore.MyKernel.Globale.Classe;
-using MyMigrationReportCore.MyKernel.Globale.Interface;
 using MyMigrationReportCore.MyKernel.Persistance.Classe;
 using MyMigrationReportCore.MyKernel.Persistance.Interface;
-using MyMigrationReportCore.MyKernel.Persistance.ReadWrite;
-using MyMigrationReportCore.MyKernel.Securite.Carac;
 using MyMigrationReportCore.MyKernel.Securite.Classe;
 using GLOB=GalroVik;
 using SYST = MyMigrationReportCore.MyKernel;
@@ -29,7 +23,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         private string version;
         private readonly AccessRight droit;
 
-        internal abstract void GetItemKind(bool option);
+        internal abstract ItemKind GetItemKind();
 
         /// <summary>Obtient ou définit le nom de l’élément</summary>
         /// <returns>Retourne le nom de l’item</returns>

@@ -285,7 +285,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Helper
         /// <param name="log">Une information de log</param>
         private static void MettreAJourLog(string cheminMySystem, MigrationReportEntry log, ResultStatus statut, bool isAjout)
         {
-            string espaceAdressageLogsDetailMigration = cheminMySystem + @"\LogDetailMigrationReport.csv";
+            string espaceAdressageLogsDetailMigration = Path.Combine(cheminMySystem, "LogDetailMigrationReport.csv");
             string logString = JoindreValeurs("\u00A4", '\u00A4', string.Empty, new[] { log.GetProjet(), log.GetPathClasseur(), log.GetNomFeuille(), log.GetNomCellule(), log.GetNomReport(), log.GetIdReport().ToString(), EnumTextHelper.GetLibelle(statut), DetailFormatter.GetLibelle(log.GetResultat()), log.GetMessage().Replace(@"\", string.Empty) });
             string entete = GetEnteteDetail("\u00A4");
             lock (verrou)
@@ -299,7 +299,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Helper
         /// </summary>
         private static void MettreAJourLog(string cheminMySystem, string projet, string pathClasseur, ResultStatus statut, string details, DateTime jourAnalyse, bool isAjout)
         {
-            string cheminFichier = cheminMySystem + @"\LogMigrationReport.csv";
+            string cheminFichier = Path.Combine(cheminMySystem, "LogMigrationReport.csv");
             string ligne = JoindreValeurs("\u00A4", '\u00A4', string.Empty, new[] { projet, pathClasseur, EnumTextHelper.GetLibelle(statut), details, jourAnalyse.ToString(StringTable2.Decode(-749937429)), jourAnalyse.ToString(StringTable2.Decode(-749937512)) });
             string entete = GetEnteteReport("\u00A4");
             lock (verrou)
@@ -313,7 +313,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Helper
         /// </summary>
         private static void MettreAJourLog(string cheminMySystem, string projet, string pathClasseur, string nomFeuille, string nomCellule, EnumTypeReport typeReport, ResultStatus statut, int nombreAutre, int nombreAvertissement, int nombreErreur, DateTime jourAnalyse, Guid idReport, bool isAjout)
         {
-            string cheminFichier = cheminMySystem + @"\LogMigrationClasseur.csv";
+            string cheminFichier = Path.Combine(cheminMySystem, "LogMigrationClasseur.csv");
             string ligne = JoindreValeurs("\u00A4", '\u00A4', string.Empty, new[] { projet, pathClasseur, nomFeuille, nomCellule, ReportTypeHelper.GetLibelle(typeReport), EnumTextHelper.GetLibelle(statut), nombreAutre.ToString(), nombreAvertissement.ToString(), nombreErreur.ToString(), jourAnalyse.ToString(StringTable2.Decode(-749937429)), jourAnalyse.ToString(StringTable2.Decode(-749937512)), idReport.ToString() });
             string entete = GetEnteteClasseur("\u00A4");
             lock (verrou)

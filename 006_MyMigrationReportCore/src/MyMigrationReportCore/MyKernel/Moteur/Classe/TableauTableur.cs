@@ -8,7 +8,7 @@ namespace MyMigrationReportCore.MyKernel.Moteur.Classe
 {
     public class TableauTableur : Tableau<CelluleTableur>, ITableauTableur<CelluleTableur>, ITableauTableurSimple<CelluleTableur>, ITableau<CelluleTableur>
     {
-        internal TableauTableur(int lignes, int colonnes) : base(lignes, colonnes) { }
+        internal TableauTableur(int lignes, int colonnes) : base(colonnes, lignes) { }
 
         private int _decallageLargeur;
 
@@ -41,7 +41,7 @@ namespace MyMigrationReportCore.MyKernel.Moteur.Classe
         /// </summary>
         public ITableauTableurSimple<CelluleTableur> Intervertir()
         {
-            var tableauInverser = new TableauTableur(Hauteur, Largeur);
+            var tableauInverser = new TableauTableur(Largeur, Hauteur);
 
             var largeur = Largeur;
             var hauteur = Hauteur;
@@ -55,6 +55,24 @@ namespace MyMigrationReportCore.MyKernel.Moteur.Classe
             }
 
             return tableauInverser;
+        }
+
+        /// <summary>
+        /// Les alertes de chaque cellule, aux mêmes coordonnées
+        /// </summary>
+        public ITableau<IReadOnlyCollection<IAlerte>> GetAlertes()
+        {
+            var alertes = new Tableau<IReadOnlyCollection<IAlerte>>(Largeur, Hauteur);
+
+            for (var x = 0; x < Largeur; x++)
+            {
+                for (var y = 0; y < Hauteur; y++)
+                {
+                    alertes[x, y] = this[x, y]?.GetAlertes();
+                }
+            }
+
+            return alertes;
         }
 
         /// <summary>
@@ -99,7 +117,7 @@ namespace MyMigrationReportCore.MyKernel.Moteur.Classe
                 {
                     if (this[lignes, colonnes] == null)
                     {
-                        this[lignes, colonnes] = new CelluleTableur(null, null, null, null, null);
+                        this[lignes, colonnes] = new CelluleTableur(null, null, null, null, false);
                     }
                 }
             }

@@ -23,6 +23,10 @@ namespace MyMigrationReportCore.MyMessenger.Engine.Processus
         {
             return RetourAvecErreur.OperationReussie;
         }
+        public SourceBase GetSource(string nomProjet)
+        {
+            return _source;
+        }
         public bool IsSourceCharged()
         {
             if (_source is SourceProjetServeur projet) return projet.GetProjetSession().gni() != null;
@@ -167,6 +171,9 @@ namespace MyMigrationReportCore.MyKernel.BI.MyEnum
         NombreDeSansDoublon,
         Defaut,
         Indicateur,
+        /// <summary>Autres noms de NombreDe et NombreDeSansDoublon</summary>
+        Nombre = NombreDe,
+        NombreDistinct = NombreDeSansDoublon,
     }
 }
 namespace MyMigrationReportCore.MyKernel.BI.MyEnum
@@ -228,7 +235,15 @@ namespace MyMigrationReportCore.MyBuilder.Engine.MyEnum
         Liste,
         SaisieLibre,
         Carte,
-        Aucun
+        Aucun,
+        // Types des entrées des journaux de migration (LogHelper)
+        SyntheseFichier,
+        Report,
+        SubReport,
+        Linkedreport,
+        Drillthrough,
+        PivotTable,
+        TableauCroise2D
     }
 }
 
@@ -326,7 +341,9 @@ namespace MyMigrationReportCore.MyIdentity.MyEditeur.MyEnum
         [EnumMember(Value = "Short")]
         Court,
         [EnumMember(Value = "None")]
-        Aucun
+        Aucun,
+        /// <summary>Gamme standard : le nom du produit sans libellé de gamme</summary>
+        Standard = Aucun
     }
 }
 namespace MyMigrationReportCore.MyIdentity.MyEditeur.MyEnum
@@ -357,7 +374,9 @@ namespace MyMigrationReportCore.MyIdentity.MyEditeur.MyEnum
         [EnumMember(Value = "ServerCenter")]
         ServerCenter,
         [EnumMember(Value = "Assistant")]
-        Assistant
+        Assistant,
+        [EnumMember(Value = "Migration")]
+        Migration
     }
 }
 
@@ -474,6 +493,8 @@ namespace MyMigrationReportCore.MyBuilder.Engine.MyEnum
         Information,
         Warning,
         Erreur,
+        /// <summary>Autre nom de Warning (journaux de migration)</summary>
+        Avertissement = Warning,
     }
 }
 
@@ -661,7 +682,7 @@ internal enum DataSourceKind
 
 internal interface IModelItem : IPersistable, IIdentifiable, MyMigrationReportCore.MyKernel.BI.Interface.INom
 {
-    ms GetModel();
+    IModelDefinition GetModel();
 }
 
 internal enum ExportFormatOption
@@ -706,6 +727,9 @@ internal enum ResultStatus
 {
     OK,
     KO,
+    /// <summary>Autres noms de OK et KO (journaux de migration)</summary>
+    Migre = OK,
+    NonMigre = KO,
 }
 
 internal enum ImportSourceType
@@ -715,7 +739,7 @@ internal enum ImportSourceType
     WebService = 7,
 }
 
-internal interface IConnectionSettings : lk, abf
+internal interface IConnectionSettings : IConnectionSettings2, IConnectionHost
 {
     bool Read();
     bool IsEnabled();
@@ -773,6 +797,11 @@ internal enum DisplayFormat
     MasqueDureeCourte = 28,
     MasqueDureeLongue = 29,
     MasquePersonnalised = 17,
+    /// <summary>Autres noms des masques monétaires et en euros</summary>
+    MasqueMonetaireZeroDecimale = MasqueDollars0Decimale,
+    MasqueMonetaireDeuxDecimales = MasqueDollars2Decimales,
+    MasqueEuroZeroDecimale = MasqueEuros0Decimale,
+    MasqueEuroDeuxDecimale = MasqueEuros2Decimales,
 }
 
 internal enum RecurrenceDayKind

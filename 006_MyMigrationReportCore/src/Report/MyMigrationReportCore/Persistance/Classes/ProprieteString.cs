@@ -209,6 +209,71 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         #endregion Outils
 
+        /// <summary>
+        /// Convertit le texte dans le type demandé, selon les formes persistées (booléen "1"/"0", dates, couleurs "A;R;G;B", énumérations)
+        /// </summary>
+        /// <param name="traduire">Traduction du texte (nom d'une valeur d'énumération, texte), peut être null</param>
+        internal T Convertir<T>(Func<string, string> traduire)
+        {
+            Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            object resultat;
+            if (type == typeof(string) || type == typeof(object))
+            {
+                resultat = traduire != null && GetValue() != null ? traduire(GetValue()) : GetValue();
+            }
+            else if (type == typeof(bool))
+            {
+                resultat = AsBool();
+            }
+            else if (type == typeof(char))
+            {
+                resultat = AsChar();
+            }
+            else if (type == typeof(int))
+            {
+                resultat = AsInt();
+            }
+            else if (type == typeof(double))
+            {
+                resultat = AsDouble();
+            }
+            else if (type == typeof(Color))
+            {
+                resultat = AsColor();
+            }
+            else if (type == typeof(DateTime))
+            {
+                resultat = AsDateTime();
+            }
+            else if (type == typeof(TimeSpan))
+            {
+                resultat = AsTimeSpan(true);
+            }
+            else if (type.IsEnum)
+            {
+                try
+                {
+                    resultat = typeof(ProprieteString).GetMethod(nameof(ParseEnum), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!
+                        .MakeGenericMethod(type).Invoke(null, new object[] { traduire, GetValue(), false })!;
+                }
+                catch (System.Reflection.TargetInvocationException ex) when (ex.InnerException != null)
+                {
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                    throw;
+                }
+            }
+            else if (typeof(IConvertible).IsAssignableFrom(type))
+            {
+                resultat = Convert.ChangeType(AsDouble(), type, System.Globalization.CultureInfo.InvariantCulture);
+            }
+            else
+            {
+                throw new InterneException(GetValue() + " ne peut etre converti en " + type.FullName);
+            }
+
+            return (T)resultat;
+        }
+
         internal override DonneePersistanteBase Clone()
         {
             return new ProprieteString(Key, this.GetValue());

@@ -1,5 +1,5 @@
 using System.Globalization;
-using GalroVik.FW.Traduction;
+using RS = GalroVik.FW.Traduction;
 
 using System;
 using System.IO;
@@ -40,7 +40,8 @@ namespace MyMigrationReportCore.MyIdentity.MyEditeur
                 {EnumProduit.Administrator, RS.rs_Administrator},
                 {EnumProduit.Page, RS.rs_Page},
                 {EnumProduit.Center, RS.rs_Center},
-                {EnumProduit.Assistant, RS.rs_Assistant}
+                {EnumProduit.Assistant, RS.rs_Assistant},
+                {EnumProduit.Migration, RS.rs_AssistantDeMigration}
             };
 
             var nAsm = Assembly.GetExecutingAssembly();
@@ -138,7 +139,7 @@ namespace MyMigrationReportCore.MyIdentity.MyEditeur
         {
             var senario1 = GetGitDate();
             var senario2 = senario1.Substring(0, 2).Equals("20", StringComparison.Ordinal);
-            if (senario2)
+            if (!senario2)
             {
                 return GetDateTimeFromExe();
             }

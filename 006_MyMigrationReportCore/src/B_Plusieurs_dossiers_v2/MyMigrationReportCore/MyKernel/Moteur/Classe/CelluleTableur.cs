@@ -54,9 +54,9 @@ namespace MyMigrationReportCore.MyKernel.Moteur.Classe
 			//Initialisation
 			SetFormatWithIdentifier(format);
 			SetValeur(valeur);
-			if (!isFiltre && disposition != null && !disposition.Value.Has(EnumDisposition.EnteteLignesCellule))
+			if (!isFiltre && disposition != null && !disposition.Value.Has((int)EnumDisposition.EnteteLignesCellule))
 			{
-				_Masque = (disposition.Value.Has(EnumDisposition.EnteteColonnesCellule) || disposition.Value.Has(EnumDisposition.Note)) ? "@" : masque;
+				_Masque = (disposition.Value.Has((int)EnumDisposition.EnteteColonnesCellule) || disposition.Value.Has((int)EnumDisposition.Note)) ? "@" : masque;
 			}
 			else
 			{
@@ -253,7 +253,7 @@ namespace MyMigrationReportCore.MyKernel.Moteur.Classe
 		internal void SetAlertesWithIdentifiers(IReadOnlyCollection<IAlerte>? alertes)
 		{
 			SetAlertes(alertes);
-			_AlertIdentifiers = GetAlertes() != null ? GetAlertes()!.Select(alerte => alerte.Specification?.Nom ?? String.Empty).ToArray() : [];
+			_AlertIdentifiers = GetAlertes() != null ? GetAlertes()!.Select(alerte => alerte.IdentifiantPourExecution ?? String.Empty).ToArray() : [];
 		}
 	}
 }

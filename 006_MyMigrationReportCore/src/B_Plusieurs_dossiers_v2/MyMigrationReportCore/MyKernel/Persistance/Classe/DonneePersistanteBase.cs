@@ -1,6 +1,5 @@
 using System;
 
-using GalroVik.FW.Extension;
 using GalroVik.FW.Helper;
 using GalroVik.FW.Interface;
 
@@ -49,6 +48,19 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 		internal String GetEmptyKey()
 		{
 			return String.Empty;
+		}
+
+		/// <summary>
+		/// Copie en profondeur de la donnée, sous la même clé
+		/// </summary>
+		internal abstract DonneePersistanteBase Clone();
+
+		/// <summary>
+		/// Indique si la clé est une clé réservée de la configuration
+		/// </summary>
+		internal virtual bool IsReservedKey
+		{
+			get { return false; }
 		}
 	}
 }

@@ -19,6 +19,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 			if (item == null)
 			{
 				_Message = String.Empty;
+				return;
 			}
 
 			using MemoryStream memoryStream = new();
@@ -27,7 +28,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 			BinarySerializer.WriteBinaire(item, binaryWriter);
 			memoryStream.Position = 0;
 
-			_Message = (memoryStream).Compresser();
+			_Message = CompressionHelper.Compresser(memoryStream);
 		}
 
 		internal GroupePersistantDico? AsDico()
@@ -42,7 +43,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
 		private DonneePersistanteBase? GetDonneePersistanteBase()
 		{
-			using Stream memoryStream = _Message.DecompresserToStream();
+			using Stream memoryStream = CompressionHelper.DecompresserToStream(_Message);
 			using BinaryReader binaryReader = new(memoryStream);
 
 			return BinaryDeserializer.FabriqueDonneePersistanteBinaire(binaryReader, String.Empty);

@@ -4,7 +4,7 @@ using MyMigrationReportCore.MyKernel.BI.Interface;
 using GalroVik.FW;
 using System.Collections.Generic;
 
-internal sealed class CopyableCache : ReportBase2, ITableMappingHolder, ITableMappingWriter, ICopyable {
+internal sealed partial class CopyableCache : ReportBase2, ITableMappingHolder, ITableMappingWriter, ICopyable {
 
 	private readonly Dictionary<string, List<object>> objectValues;
 	private readonly Dictionary<string, List<AttributExecution>> executionAttributes;
@@ -24,7 +24,7 @@ internal sealed class CopyableCache : ReportBase2, ITableMappingHolder, ITableMa
 		}
 	}
 
-    public void Copy(ICopyable? source, CopyArgs? args) {
+    public void Copy(ICopyable? source, CopyArgs args) {
 
         if (source is not CopyableCache) {
             throw new InterneException(MyMigration.Intra_ne + source.GetType() + MyMigration.Intra_dans + this.GetType());

@@ -14,7 +14,7 @@ using MyMigrationReportCore.MyKernel.Attribut;
 namespace MyMigrationReportCore.MyKernel.BI.Classe
 {
     [ClasseAutomatized(Cle = "Project", HasPostCharger = true)]
-    public sealed partial class Projet : Dossier, ITableMappingHolder, IGenerateurIdentifiant<ItemProjetBase>, IGenerateurIdentifiant<Drive>, ICopyable, IPersistable
+    public sealed partial class Projet : Dossier, ITableMappingHolder, IGenerateurIdentifiant<ItemProjetBase>, IGenerateurIdentifiant<Modele>, IGenerateurIdentifiant<Drive>, ICopyable, IPersistable
     {
         private Projet()
         {
@@ -169,7 +169,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
             var connexion = new DataConnection("ModeleGeneral", this);
             connexion.IsUnique(true);
             GenererIdentifiant(connexion, false);
-            connexion.Users.Add(new NamedElement("ModeleGeneral", connexion.UsersManager));
+            connexion.Sources.Add(new NamedElement("ModeleGeneral", connexion.Provider));
             Liste.Insert(0, connexion);
         }
 

@@ -1,16 +1,12 @@
 using GalroVik.FW;
 using GalroVik.FW.Classe;
-using GalroVik.FW.Constante;
 using GalroVik.FW.Helper;
 using GalroVik.FW.Interface;
 using GalroVik.FW.MyEnum;
 using MyMigrationReportCore.MyKernel.Attribut;
-using MyMigrationReportCore.MyKernel.Backup.Classe;
 using MyMigrationReportCore.MyKernel.BI.Interface;
 using MyMigrationReportCore.MyKernel.BI.MyEnum;
-using MyMigrationReportCore.MyKernel.Compilation.FabriqueLangage;
 using MyMigrationReportCore.MyKernel.Execution.Formule;
-using MyMigrationReportCore.MyKernel.MasqueAffichages;
 using MyMigrationReportCore.MyKernel.Moteur.MyEnum;
 using MyMigrationReportCore.MyKernel.Persistance.Classe;
 using MyMigrationReportCore.MyKernel.Persistance.Interface;

@@ -254,7 +254,7 @@ public partial class Table : ITableEquivalent, INom, IChampOwner, IIdentifiable,
     /// </summary>
     protected virtual void SetQualificationChamp(Champ champ)
     {
-        champ.Aggregable = champ.FieldType == EnumChamp.Decimal ? FieldKind.BY_SQL : FieldKind.NON;
+        champ.Qualification = champ.FieldType == EnumChamp.Decimal ? FieldKind.Indicateur : FieldKind.Dimension;
     }
 
     internal void AjouterChamp(ChampBase champ, ChampGroupe groupe, int index)

@@ -12,7 +12,7 @@ using System;
 namespace MyMigrationReportCore.MyBuilder.BI.Classe
 {
     [ClasseAutomatized(Cle = "Format", HasPreCharger = true, HasPostCharger = true)]
-    public sealed class Format : IReadOnlyFormat, IReadOnlyFormatPodium, IEquatable<Format>, ICopyable, IPersistable
+    public sealed partial class Format : IReadOnlyFormat, IReadOnlyFormatPodium, IEquatable<Format>, ICopyable, IPersistable
     {
         #region AUtilistation 
 

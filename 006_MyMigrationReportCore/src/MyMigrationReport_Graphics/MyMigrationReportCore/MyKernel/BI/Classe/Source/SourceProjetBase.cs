@@ -39,7 +39,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
 
         protected EnumProduit Produit => _produit;
 
-        internal virtual RetourAvecErreur<Projet> GetProjet()
+        protected virtual Projet GetProjet()
         {
             return PersistanceProjetOld.GetProjet();
         }

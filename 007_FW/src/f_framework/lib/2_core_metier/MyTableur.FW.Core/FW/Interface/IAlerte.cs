@@ -37,6 +37,9 @@ namespace MyTableur.FW.FW.Interface
         /// <summary>Numéro de colonne de la cellule haut gauche du tableau écrit</summary>
         int IndexColonneCelluleHautGauche { get; set; }
 
+        /// <summary>Identifiant de l'alerte pour une exécution (comme IReadOnlyFormat.IdentifiantPourExecution)</summary>
+        string IdentifiantPourExecution => null;
+
         #endregion
 
         #region Méthodes

@@ -1,0 +1,6 @@
+/// <summary>
+/// Session d'une source de projet
+/// </summary>
+internal sealed class Session
+{
+}

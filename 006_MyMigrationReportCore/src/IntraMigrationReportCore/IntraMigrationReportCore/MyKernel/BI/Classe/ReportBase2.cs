@@ -1,0 +1,6 @@
+/// <summary>
+/// Base des caches de copie des reports
+/// </summary>
+internal abstract class ReportBase2
+{
+}

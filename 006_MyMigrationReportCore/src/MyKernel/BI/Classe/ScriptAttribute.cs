@@ -1,0 +1,21 @@
+/// <summary>
+/// Clés de persistance des éléments de script (modes d'insertion, serveurs, structures de fichier)
+/// </summary>
+internal static class ScriptAttribute
+{
+    #region Clés
+
+    internal const string ServerBase = "ServerBase";
+
+    internal const string InsertMode = "InsertMode";
+
+    internal const string InsertModeBase = "ModeInsertionBase";
+
+    internal const string PersonnalizedValues = "PersonnalizedValues";
+
+    internal const string PersonnalizedValuesTimeOut = "PersonnalizedValuesTimeOut";
+
+    internal const string StructureFichierBase = "StructureFichierBase";
+
+    #endregion
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Elément qui peut être opérande d'une formule (champ, filtre)
+/// </summary>
+internal interface FormulaElement
+{
+}

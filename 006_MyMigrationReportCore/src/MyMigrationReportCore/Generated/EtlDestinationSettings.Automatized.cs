@@ -1,0 +1,54 @@
+using GalroVik.FW.Classe;
+using GalroVik.FW.Interface;
+using MyMigrationReportCore.MyKernel.BI.Classe;
+using MyMigrationReportCore.MyKernel.BI.Interface;
+using MyMigrationReportCore.MyKernel.Persistance.Classe;
+using MyMigrationReportCore.MyKernel.Persistance.Interface;
+
+internal sealed partial class EtlDestinationSettings
+{
+    #region Propriétés
+
+    /// <inheritdoc />
+    public override ExportType DestinationType => ExportType.DW;
+
+    internal bool IsEnabled
+    {
+        get => _IsEnabled;
+        private set => _IsEnabled = value;
+    }
+
+    internal string TargetName
+    {
+        get => _TargetName;
+        private set => _TargetName = value;
+    }
+
+    internal bool KeepHistory
+    {
+        get => _KeepHistory;
+        private set => _KeepHistory = value;
+    }
+
+    internal int StepCount
+    {
+        get => _StepCount;
+        private set => _StepCount = value;
+    }
+
+    #endregion
+
+    #region Méthodes
+
+    /// <inheritdoc />
+    protected override void Initialiser()
+    {
+        base.Initialiser();
+        IsEnabled = false;
+        TargetName = string.Empty;
+        KeepHistory = false;
+        StepCount = 1;
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+// Déclaration de Report pour les classes du noyau qui la nomment ; la classe est écrite dans Report.cs,
+// qui la remplace quand il entre dans la construction.
+
+namespace MyMigrationReportCore.MyBuilder.BI.Classe
+{
+    /// <summary>
+    /// Un report d'un classeur
+    /// </summary>
+    public class Report
+    {
+    }
+}

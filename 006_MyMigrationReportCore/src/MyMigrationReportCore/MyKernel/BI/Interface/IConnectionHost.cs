@@ -1,0 +1,6 @@
+/// <summary>
+/// Hôte d'une connexion aux données
+/// </summary>
+internal interface IConnectionHost
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Réglages d'une connexion aux données
+/// </summary>
+internal interface IConnectionSettings2
+{
+}

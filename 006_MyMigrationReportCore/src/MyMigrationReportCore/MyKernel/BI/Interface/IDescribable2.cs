@@ -1,0 +1,6 @@
+/// <summary>
+/// Elément décrit par un texte
+/// </summary>
+internal interface IDescribable2
+{
+}

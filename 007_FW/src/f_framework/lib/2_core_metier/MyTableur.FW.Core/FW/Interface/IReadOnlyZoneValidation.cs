@@ -1,0 +1,16 @@
+namespace MyTableur.FW.FW.Interface
+{
+    /// <summary>
+    /// Messages de la validation des données d'une cellule : à la saisie et en erreur
+    /// </summary>
+    public interface IReadOnlyZoneValidation
+    {
+        string TitreMessageSaisie { get; }
+
+        string MessageSaisie { get; }
+
+        string TitreMessageErreur { get; }
+
+        string MessageErreur { get; }
+    }
+}
