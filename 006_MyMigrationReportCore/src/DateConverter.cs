@@ -23,5 +23,21 @@ internal static class DateConverter
         throw new InterneException(texte + " n'est pas une date");
     }
 
+    /// <summary>
+    /// Le nombre (date OLE) d'une date
+    /// </summary>
+    internal static Double clv(DateTime date)
+    {
+        return date.ToOADate();
+    }
+
+    /// <summary>
+    /// La date d'un nombre (date OLE)
+    /// </summary>
+    internal static DateTime clv(Double nombre)
+    {
+        return DateTime.FromOADate(nombre);
+    }
+
     #endregion
 }

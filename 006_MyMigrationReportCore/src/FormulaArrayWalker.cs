@@ -248,19 +248,9 @@ internal sealed partial class FormulaArrayWalker :FormuleBase {
 
   protected override bool IsCompatibleSQL(EnumTypeExecution typeExecution, bool strict) {
     if(GetFormuleType2() == EnumFormule.EncodeDateHeure) {
-      if(ccc().All(operand => operand.GetFormuleType2() == EnumFormule.EtatMoins1)) return true;
+      if(ccc().All(operand => operand.GetFormuleType2() == EnumFormule.Entier)) return true;
     }
     return base.IsCompatibleSQL(typeExecution, strict);
-  }
-  internal override IEnumerable<FormuleBase> GetFormulesFor(EnumFormule? formuleType) {
-    foreach(FormuleBase formule in base.GetFormulesFor(formuleType)) {
-      yield return formule;
-    }
-    if(GetFormuleType2() == EnumFormule.Max && ccc().Length == 1) {
-      var inner = nyv().npw(ccc()[0].npw(false));
-      var wrapped = nyv().npw(inner);
-      yield return wrapped;
-    }
   }
 
   private sealed partial class BooleanClosure {

@@ -306,6 +306,17 @@ namespace DevExpress.Spreadsheet
             _feuille.Xl.Cell(commentaire.Reference).Clear(XLClearOptions.Comments);
         }
 
+        /// <summary>
+        /// Ajoute le commentaire <paramref name="texte"/> de l'auteur <paramref name="auteur"/> à la première cellule de la plage.
+        /// </summary>
+        public Comment Add(CellRange reference, string auteur, string texte)
+        {
+            IXLCell cellule = reference.Zones.First().FirstCell();
+            cellule.Clear(XLClearOptions.Comments);
+            cellule.CreateComment().SetAuthor(auteur).AddText(texte);
+            return Creer(cellule);
+        }
+
         private static Comment Creer(IXLCell cellule)
         {
             return new Comment(cellule.Address.ToString(), cellule.GetComment().Text);

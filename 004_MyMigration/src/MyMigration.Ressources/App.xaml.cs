@@ -20,6 +20,8 @@ namespace Dialogs
             base.OnStartup(e);
             Initialisateur.InitialiserProjet();
             InitialisateurProjet.InitialiserProjet();
+            MainWindow = new MigrationAssistantWindow();
+            MainWindow.Show();
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Dialogs
 		/// <param name="e"></param>
 		protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
 		{
-			if (Prompt.ShowMessage(Traduction.rs_QuitterAssistantMigration, GalroVik.FW.MyEnum.CustomDialogIcons.Question, GalroVik.FW.MyEnum.EnumBoutonsDialog.OuiNon, Traduction.rs_QuitterMigrationEnCours) == GalroVik.FW.MyEnum.EnumDialogResult.Non)
+			if (!((MigrationViewModel)DataContext).IsOperationTerminee && Prompt.ShowMessage(Traduction.rs_QuitterAssistantMigration, GalroVik.FW.MyEnum.CustomDialogIcons.Question, GalroVik.FW.MyEnum.EnumBoutonsDialog.OuiNon, Traduction.rs_QuitterMigrationEnCours) == GalroVik.FW.MyEnum.EnumDialogResult.Non)
 				e.Cancel = true;
 
 			base.OnClosing(e);

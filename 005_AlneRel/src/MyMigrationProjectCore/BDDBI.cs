@@ -4,11 +4,14 @@ using System.Linq;
 using GalroVik.FW;
 using GalroVik.FW.Helper;
 using MyMigrationProjectCore.AlneRel;
-using MyMigrationProjectCore.AlneRel.Interface;
+using MyMigrationReportCore.MyKernel.Attribut;
+using MyMigrationReportCore.MyKernel.BI.Interface;
+using MyMigrationReportCore.MyKernel.Persistance.Classe;
+using MyMigrationReportCore.MyKernel.Persistance.Interface;
 using MyMigrationProjectCore.AlneRel.MyEnum;
 
-[MyMigrationProjectCore.AlneRel.ClasseAutomatized(Cle = "ETL", HasPostCharger = true)]
-internal sealed partial class EtlConfiguration : IProgrammableItem, IPersistable, GalroVik.FW.Interface.IIdentifiable, INamed, ICopyable
+[ClasseAutomatized(Cle = "ETL", HasPostCharger = true)]
+internal sealed partial class EtlConfiguration : IProgrammableItem, IPersistable, GalroVik.FW.Interface.IIdentifiable, INom, ICopyable
 {
     private string strIdentifiant;
     [ProprieteAutomatized(Cle = "ID", ValeurParDefaut = "")]

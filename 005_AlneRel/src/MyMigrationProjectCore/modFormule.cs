@@ -1,6 +1,6 @@
-internal abstract class FormuleIntermediateBase : MyMigrationProjectCore.AlneRel.FormuleBase
+internal abstract class FormuleIntermediateBase : MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase
 {
-    protected FormuleIntermediateBase(MyMigrationProjectCore.AlneRel.MyEnum.EnumFormule pEnumFormule) : base(pEnumFormule)
+    protected FormuleIntermediateBase(MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule pEnumFormule) : base(pEnumFormule)
     {
     }
 }

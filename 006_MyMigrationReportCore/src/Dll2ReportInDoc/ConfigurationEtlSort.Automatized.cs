@@ -57,7 +57,12 @@ internal sealed partial class ConfigurationEtlSort
     public RetourAvecListErreur Charger(GroupePersistantDico gpdReference, EnumEnregistrerArgs args, bool isChargerDepuisGray)
     {
         Initialiser();
-        return new RetourAvecListErreur();
+        var retour = new RetourAvecListErreur();
+        retour.AddRange(gpdReference.Charger(isChargerDepuisGray, args, InsertionMode));
+        IsExplicitDate = gpdReference.ChargerEtObtenirLaValeur("IsExplicitDate", false);
+        XmlPCDataSource = gpdReference.ChargerEtObtenirLaValeur("XmlPCDataSource", false);
+        retour.AddRange(gpdReference.Charger(isChargerDepuisGray, args, Destination));
+        return retour;
     }
 
     private void PreCopy(ConfigurationEtlSort source)

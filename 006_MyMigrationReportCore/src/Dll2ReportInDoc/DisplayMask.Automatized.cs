@@ -17,6 +17,11 @@ internal sealed partial class DisplayMask
     }
 
     /// <summary>
+    /// Le masque numérique, sous le nom que lui donnent les alertes
+    /// </summary>
+    internal string Valeur => MasqueNum;
+
+    /// <summary>
     /// Le type du masque
     /// </summary>
     internal DisplayFormat TypeMasque
@@ -34,9 +39,27 @@ internal sealed partial class DisplayMask
         private set => separateurMilliers = value;
     }
 
+    /// <summary>
+    /// Autre nom de <see cref="MasqueNum"/>
+    /// </summary>
+    internal string hhv => MasqueNum;
+
+    /// <summary>
+    /// Autre nom de <see cref="TypeMasque"/>
+    /// </summary>
+    internal DisplayFormat hhw => TypeMasque;
+
     #endregion
 
     #region Méthodes
+
+    /// <summary>
+    /// Indique si le masque est le masque standard : la valeur s'affiche telle quelle
+    /// </summary>
+    internal bool bkt()
+    {
+        return TypeMasque == DisplayFormat.MasqueStandard;
+    }
 
     /// <inheritdoc />
     public RetourAvecListErreur Charger(GroupePersistantDico gpdReference, EnumEnregistrerArgs args, bool isChargerDepuisGray)

@@ -1,4 +1,4 @@
-internal static class LocalisationCache
+internal static partial class LocalisationCache
 {
     private static readonly System.Reflection.Assembly assembly
              = System.Reflection.Assembly.GetExecutingAssembly();

@@ -39,6 +39,14 @@ namespace GalroVik.FW.Classe
         /// <inheritdoc cref="IRetourAvecErreur.PileAppel"/>
         public string PileAppel => Concatener(e => e.PileAppel);
 
+        /// <summary>
+        /// Ajoute les retours d'une autre liste
+        /// </summary>
+        public void AddRange(RetourAvecListErreur retours)
+        {
+            Erreurs.AddRange(retours.Erreurs);
+        }
+
         private string Concatener(Func<RetourAvecErreur, string> valeur)
         {
             return string.Join(Environment.NewLine, Erreurs.Where(e => !e.IsOperationReussie).Select(valeur).Where(v => !string.IsNullOrEmpty(v)));
@@ -106,5 +114,35 @@ namespace GalroVik.FW.Classe
         {
             return string.Join(Environment.NewLine, Erreurs.Where(e => !e.IsOperationReussie).Select(valeur).Where(v => !string.IsNullOrEmpty(v)));
         }
+    }
+
+    /// <summary>
+    /// <see cref="RetourAvecListErreur"/> qui garde aussi les avertissements, sans qu'ils fassent échouer l'opération
+    /// </summary>
+    public class RetourAvecListErreurEtWarnings : RetourAvecListErreur
+    {
+        public RetourAvecListErreurEtWarnings()
+        {
+        }
+
+        /// <summary>
+        /// Reprend le retour d'une étape de l'opération
+        /// </summary>
+        public RetourAvecListErreurEtWarnings(IRetourAvecErreur retour)
+        {
+            if (retour is RetourAvecListErreur liste)
+            {
+                AddRange(liste);
+            }
+            else
+            {
+                Add(retour);
+            }
+        }
+
+        /// <summary>
+        /// Les avertissements rencontrés pendant l'opération
+        /// </summary>
+        public List<RetourAvecErreur> Warnings { get; } = new List<RetourAvecErreur>();
     }
 }

@@ -13,8 +13,38 @@ namespace GalroVik.FW.Classe
     /// </summary>
     [DebuggerDisplay("Reussie = {IsOperationReussie}, T = {Retour}")]
     [DataContract(Name = "ReturnWithError", Namespace = "MyReport.DataContract")]
-    public sealed class RetourAvecErreur<T> : RetourAvecErreurBase<T>
+    public sealed class RetourAvecErreur<T> : RetourAvecErreurBase<T>, IRetourAvecErreur
     {
+        /// <summary>
+        /// Les retours des éléments traités par l'opération : l'opération n'est réussie que s'ils le sont tous
+        /// </summary>
+        public List<IRetourAvecErreur> ListRetour { get; } = new List<IRetourAvecErreur>();
+
+        /// <summary>
+        /// Est-ce que l'opération et tous les éléments de <see cref="ListRetour"/> ont réussi?
+        /// </summary>
+        public new bool IsOperationReussie => base.IsOperationReussie && ListRetour.All(r => r.IsOperationReussie);
+
+        bool IRetourAvecErreur.IsOperationReussie => IsOperationReussie;
+
+        /// <summary>
+        /// Créée un retour avec les retours de ses éléments
+        /// </summary>
+        /// <param name="listRetour">Les retours des éléments traités</param>
+        /// <param name="reussie">Est-ce que l'opération a réussie?</param>
+        public RetourAvecErreur(IEnumerable<IRetourAvecErreur> listRetour, bool reussie) : this(default(T), reussie)
+        {
+            ListRetour.AddRange(listRetour);
+        }
+
+        /// <summary>
+        /// Une copie de <see cref="ListRetour"/>
+        /// </summary>
+        public List<IRetourAvecErreur> ConvertirList()
+        {
+            return new List<IRetourAvecErreur>(ListRetour);
+        }
+
         /// <summary>
         /// Créée une nouvelle instance de <see cref="RetourAvecErreur{T}"/>
         /// </summary>
@@ -64,6 +94,14 @@ namespace GalroVik.FW.Classe
         public static RetourAvecErreur<T> Create<T>(T retour)
         {
             return new RetourAvecErreur<T>(retour, true);
+        }
+
+        /// <summary>
+        /// Créée un retour réussi sans valeur (la valeur par défaut de <typeparamref name="T"/>)
+        /// </summary>
+        public static RetourAvecErreur<T> Create<T>()
+        {
+            return new RetourAvecErreur<T>(default(T), true);
         }
                 
         /// <summary>

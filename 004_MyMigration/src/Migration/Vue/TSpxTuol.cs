@@ -8,7 +8,7 @@ internal abstract class RuleCollectionViewModel : VueModeleBase
   
   private readonly ObservableCollection<RuleItemBase> _listeToutTexteToutAutomatismeMeta;
   
-  private readonly ObservableCollection<RuleItemBase> _listeRegles;
+  protected readonly ObservableCollection<RuleItemBase> _listeRegles;
 
   #endregion Propriétés fonctionnelles
 

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Threading;
-using GalroVik.Enum;
+using Dialogs;
 using GalroVik.FW.Interface;
 using GalroVik.FW.MyEnum;
-using GalroVik.RUI.Fenetre;
-using GalroVik.RUI.Res;
-using GalroVik.FW.Win;
+using Microsoft.Win32;
 
 /// <summary>
 /// Implémentation de l'interface IMessageBoxService
@@ -39,291 +37,267 @@ internal sealed class DialogService : IMessageBoxService
   #region IMessageBoxService Membres
 
   public EnumDialogResult ShowMessage(
-    string       pstrMessage,
-    CustomDialogIcons pMsgboxImage,
-    EnumBoutonsDialog pValSelDialogButtons,
-    string       pstrCustomOkBtnName,
-    bool         pbCkhBoxModalite,
-    string       pstrCustomNoBtnName,
-    bool         pbCkhBoxIsChecked,
-    bool         pbIsCancelVisible,
-    string       pstrCustomCanlBtnName,
-    string       previewTouchesClavier)
+    string       message,
+    CustomDialogIcons icon,
+    EnumBoutonsDialog boutons,
+    string       caption,
+    bool         isTopmost,
+    string       detail,
+    bool         isOuvrirDetail,
+    bool         isAvecPileAppel,
+    string       pileAppel,
+    string       libelleAutre)
   {
     Func<EnumDialogResult> fonction = delegate
                                         {
-                                          CustomDialog cstmD =
-                                            new CustomDialog(pstrMessage
-                                                           , pMsgboxImage
-                                                           , pValSelDialogButtons
-                                                           , pstrCustomOkBtnName, pstrCustomNoBtnName, pstrCustomCanlBtnName
-                                                           , pbCkhBoxModalite
-                                                           , pbCkhBoxIsChecked
-                                                           , pbIsCancelVisible)
-                                            {
-                                              PreviewKeyDownFermetureFenetre = previewTouchesClavier
-                                            };
+                                          MessageDialog2 cstmD =
+                                            new MessageDialog2(message
+                                                             , null
+                                                             , icon
+                                                             , boutons
+                                                             , caption
+                                                             , isTopmost
+                                                             , detail
+                                                             , isOuvrirDetail
+                                                             , isAvecPileAppel
+                                                             , pileAppel
+                                                             , libelleAutre);
+                                          cstmD.SetOwner(GetFenetreProprietaire());
+                                          cstmD.ShowDialog();
 
-                                          return (EnumDialogResult)cstmD.ShowDialog();
+                                          return cstmD.GetDialogResult();
                                         };
     
-    return Application.Current != null ? (EnumDialogResult)Application.Current.Dispatcher.Invoke(DispatcherPriority.Normal, fonction) : fonction();
+    return Executer(fonction);
   }
 
   public EnumDialogResult ShowMessageAvecMessageExplicite(
-    string      strMessageSystem,
-    string      strMessageExplicite,
-    CustomDialogIcons   MsgboxImage,
-    EnumBoutonsDialog   ValSelDialogButtons,
-    bool        bCkhBoxModalite,
-    string      strCustomOkBtnName = null,
-    string      strCustomMessExplicite = null,
-    bool        bCkhBoxIsChecked = false,
-    string      strCustomNoBtnName = null,
-    string      strCustomCanlBtnName = null,
-    string      previewTouchesClavier = null)
+    string      message,
+    string      messageExplicite,
+    CustomDialogIcons   icon,
+    EnumBoutonsDialog   boutons,
+    bool        isTopmost,
+    string      caption = null,
+    string      detail = null,
+    bool        isAvecPileAppel = false,
+    string      pileAppel = null,
+    string      libelleAutre = null,
+    string      libelleBoutonOk = null)
   {
     Func<EnumDialogResult> fonction = delegate
                                         {
-                                          if (Application.Current == null) return EnumDialogResult.Nothing;
-                                          return (EnumDialogResult)Application.Current.Dispatcher.Invoke(DispatcherPriority.Normal,
-                                                                                                           new Func<EnumDialogResult>(() =>
-                                                                                                                                         {
-                                                                                                                                           CustomDialog cstmD =
-                                                                                                                                             new CustomDialog(strMessageSystem,
-                                                                                                                                                              MsgboxImage,
-                                                                                                                                                              ValSelDialogButtons,
-                                                                                                                                                              strCustomOkBtnName, strCustomNoBtnName, strCustomCanlBtnName,
-                                                                                                                                                              bCkhBoxModalite, bCkhBoxIsChecked,
-                                                                                                                                                              false, strCustomMessExplicite)
-                                                                                                                                             {
-                                                                                                                                               PreviewKeyDownFermetureFenetre = previewTouchesClavier
-                                                                                                                                             };
+                                          MessageDialog2 cstmD =
+                                            new MessageDialog2(message,
+                                                               messageExplicite,
+                                                               icon,
+                                                               boutons,
+                                                               caption,
+                                                               isTopmost,
+                                                               detail,
+                                                               false,
+                                                               isAvecPileAppel,
+                                                               pileAppel,
+                                                               libelleAutre,
+                                                               libelleBoutonOk);
+                                          cstmD.SetOwner(GetFenetreProprietaire());
+                                          cstmD.ShowDialog();
 
-                                                                                                                                           return (EnumDialogResult)cstmD.ShowDialog();
-                                                                                                                                         }));
-
+                                          return cstmD.GetDialogResult();
                                         };
 
-    return Application.Current != null ? (EnumDialogResult)Application.Current.Dispatcher.Invoke(DispatcherPriority.Normal, fonction) : fonction();
+    return Executer(fonction);
   }
 
-  public EnumDialogResult ShowMessageWithCheckBox(string pstrMessage, 
-                                                  CustomDialogIcons pMsgboxImage,
-                                                  ref bool pbChekBoxRetourUser,
-                                                  string pstrCkhBoxLabel,
-                                                  bool pbIsModal,
-                                                  EnumBoutonsDialog pValSelDialogButtons,
-                                                  string pstrCustomOkBtnName = null)
+  public EnumDialogResult ShowMessageWithCheckBox(string message, 
+                                                  CustomDialogIcons icon,
+                                                  ref bool checkBoxReturn,
+                                                  string messageCheckBox,
+                                                  bool isTopmost,
+                                                  EnumBoutonsDialog boutons,
+                                                  string caption = null)
   {
-    bool bChekBoxInitial = pbChekBoxRetourUser;
+    bool bChekBoxInitial = checkBoxReturn;
 
-    var retourUser = (Tuple<EnumDialogResult, bool>) Application.Current.Dispatcher.Invoke(
-      DispatcherPriority.Normal,
-      new Func<Tuple<EnumDialogResult, bool>>(() =>
-                                                {
-                                                  var cstmD =
-                                                    new CustomDialog(pstrMessage,
-                                                                     pMsgboxImage,
-                                                                     pValSelDialogButtons,
-                                                                     pstrCustomOkBtnName,
-                                                                     bIsModal: pbIsModal,
-                                                                     bIsCheckboxVisible: true,
-                                                                     bIschckboChecked: bChekBoxInitial,
-                                                                     bIsCancelVisible: true,
-                                                                     pstrCustomCBox: pstrCkhBoxLabel)
-                                                    {
-                                                      PreviewKeyDownFermetureFenetre = "N"
-                                                    };
+    var retourUser = Executer(() =>
+                                {
+                                  var cstmD =
+                                    new MessageDialog2(message,
+                                                       null,
+                                                       boutons,
+                                                       bChekBoxInitial,
+                                                       messageCheckBox,
+                                                       icon,
+                                                       isTopmost,
+                                                       caption);
+                                  cstmD.SetOwner(GetFenetreProprietaire());
+                                  cstmD.ShowDialog();
 
-                                                  EnumDialogResult resultatDlg = (EnumDialogResult) cstmD.ShowDialog();
-                                                  return new Tuple<EnumDialogResult, bool>(resultatDlg,
-                                                                                           cstmD.ChckBoxBool ?? false);
-                                                }));
+                                  return new Tuple<EnumDialogResult, bool>(cstmD.GetDialogResult(), cstmD.IsCheckBoxChecked);
+                                });
 
-    pbChekBoxRetourUser = retourUser.Item2;
+    checkBoxReturn = retourUser.Item2;
 
     return retourUser.Item1;
   }
 
-  public bool ShowInputDialog(string       pMessage,
-                              string       pCapt,
-                              string       pImagePath,
-                              out string   pValeurRetour,
-                              string       pstrCustomBtnOK = null,
-                              Func<string, IRetourAvecErreur> pFctValidationInput = null)
+  public bool ShowInputDialog(string       label,
+                              string       caption,
+                              string       valeurdefaut,
+                              out string   valeursaisie,
+                              string       explication1 = null,
+                              Func<string, IRetourAvecErreur> validation = null)
   {
-    var reponseDlg = (Tuple<EnumDialogResult, string>)Application.Current.Dispatcher.Invoke(
-      DispatcherPriority.Normal,
-        new Func<Tuple<EnumDialogResult, string>>(() =>
-                                            {
-                                              var inputDlg =
-                                                new InputDialog(pMessage, pCapt, pImagePath, pstrCustomBtnOK: pstrCustomBtnOK)
-                                                       {
-                                                         pfuncValidationChaine = pFctValidationInput
-                                                       };
+    var reponseDlg = Executer(() =>
+                                {
+                                  var inputDlg = new MessageDialog(EnumBoutonsDialog.OkCancel, caption, label, valeurdefaut, explication1,
+                                                                   commandsValidationValeur1: validation);
+                                  inputDlg.SetOwner(GetFenetreProprietaire());
+                                  inputDlg.ShowDialog();
 
-                                              EnumDialogResult resultatDlg = (EnumDialogResult) inputDlg.ShowDialog();
+                                  return new Tuple<EnumDialogResult, string>(inputDlg.GetDialogResult(), inputDlg.Valeur1);
+                                });
 
-                                              return new Tuple<EnumDialogResult, string>(resultatDlg, inputDlg.RetourSaisieUser);
-                                            }));
-
-    pValeurRetour = reponseDlg.Item2;
+    valeursaisie = reponseDlg.Item2;
 
     return reponseDlg.Item1 == EnumDialogResult.Ok;
   }
 
-  public bool ShowInputDialog2Valeurs(string      pMessage,
-                               string      pCapt,
-                               string      pImagePath,
-                               out string  pValeurRetourpTable,
-                               string      pValPourBtnOK,
-                               string      pValPourBtnNo,
-                               out string  RetourpIs, 
-                               string      strMessageEd  = null,
-                               string      strMessageEd2 = null)
+  public bool ShowInputDialog2Valeurs(string      label,
+                               string      caption,
+                               string      valeurdefaut,
+                               out string  valeursaisie,
+                               string      valeurdefaut2,
+                               string      label2,
+                               out string  valeurSaisie2, 
+                               string      explication1  = null,
+                               string      explication2 = null)
   {
-    var reponseDlg = (Tuple<EnumDialogResult, string, string>)Application.Current.Dispatcher.Invoke(
-      DispatcherPriority.Normal,
-        new Func<Tuple<EnumDialogResult, string, string>>(() =>
-                                                   {
-                                                     var inputDlg =
-                                                       new InputDialog(pMessage, pCapt, pImagePath,
-                                                                       strCustomOkBtnName: pValPourBtnOK,
-                                                                       strCustomNoBtnName: pValPourBtnNo,
-                                                                       strCustomMessExplicite: strMessageEd,
-                                                                       strCustomMessExplicite2: strMessageEd2);
+    var reponseDlg = Executer(() =>
+                                {
+                                  var inputDlg = new MessageDialog(EnumBoutonsDialog.OkCancel, caption, label, valeurdefaut, explication1,
+                                                                   label2, valeurdefaut2, explication2);
+                                  inputDlg.SetOwner(GetFenetreProprietaire());
+                                  inputDlg.ShowDialog();
 
-                                                     EnumDialogResult resultatDlg = (EnumDialogResult)inputDlg.ShowDialog();
+                                  return new Tuple<EnumDialogResult, string, string>(inputDlg.GetDialogResult()
+                                                                                   , inputDlg.Valeur1
+                                                                                   , inputDlg.Valeur2);
+                                });
 
-                                                     return new Tuple<EnumDialogResult, string, string>(resultatDlg
-                                                                                                      , inputDlg.RetourSaisieUser
-                                                                                                      , inputDlg.RetourSaisieUser2);
-                                                   }));
-
-    pValeurRetourpTable = reponseDlg.Item2;
-    RetourpIs = reponseDlg.Item3;
+    valeursaisie = reponseDlg.Item2;
+    valeurSaisie2 = reponseDlg.Item3;
     
     return reponseDlg.Item1 == EnumDialogResult.Ok;
   }
 
-  public EnumDialogResult ShowSaveFileDialog(string       pMapCourante,
-                                             string       pCapt,
-                                             string       pNomFicEd,
-                                             string       strFiltre,
-                                             bool         bCheckFileExists,
-                                             out string   pRetourNomFic,
-                                             string       pstrExtensionParDefaut)
+  public EnumDialogResult ShowSaveFileDialog(string       titre,
+                                             string       nomFichier,
+                                             string       extension,
+                                             string       filter,
+                                             bool         isVerifierSiFichierExiste,
+                                             out string   filename,
+                                             string       repertoireInitial)
   {
-    Tuple<EnumDialogResult, string> reponseDlg = (Tuple<EnumDialogResult, string>)Application.Current.Dispatcher.Invoke(
-      DispatcherPriority.Normal,
-        new Func<Tuple<EnumDialogResult, string>>(() =>
+    Tuple<EnumDialogResult, string> reponseDlg = Executer(() =>
                                                 {
-                                                  _nomFicEd = pNomFicEd;
+                                                  _nomFicEd = nomFichier;
 
-                                                  SaveFileDialog fileDialog = new SaveFileDialog(pMapCourante
-                                                                                                 , pCapt
-                                                                                                 , pFilter: strFiltre
-                                                                                                 , pstrExtensionParDefaut: pstrExtensionParDefaut)
+                                                  SaveFileDialog fileDialog = new SaveFileDialog
                                                   {
-                                                    CheckFileExists = bCheckFileExists,
-                                                    pNomFic = pNomFicEd
+                                                    Title = titre,
+                                                    FileName = nomFichier,
+                                                    DefaultExt = extension,
+                                                    Filter = filter,
+                                                    CheckFileExists = isVerifierSiFichierExiste,
+                                                    InitialDirectory = repertoireInitial
                                                   };
 
-                                                  EnumDialogResult resultatDlg = (EnumDialogResult)fileDialog.ShowDialog();
+                                                  EnumDialogResult resultatDlg = fileDialog.ShowDialog(GetFenetreProprietaire()) == true ? EnumDialogResult.Ok : EnumDialogResult.Cancel;
 
-                                                  return new Tuple<EnumDialogResult, string>(resultatDlg, fileDialog.pNomFic);
-                                                }));
+                                                  return new Tuple<EnumDialogResult, string>(resultatDlg, fileDialog.FileName);
+                                                });
     
-    pRetourNomFic = reponseDlg.Item2;
+    filename = reponseDlg.Item2;
 
     return reponseDlg.Item1;
   }
 
-  public EnumDialogResult ShowOpenFileDialog(string       pMapCourante,
-                                             string       pCapt,
-                                             string       pNomFicEd,
-                                             bool         bCheckFileExists,
-                                             out string   pRetourNomFic,
-                                             string       pstrFilter)
+  public EnumDialogResult ShowOpenFileDialog(string       titre,
+                                             string       extension,
+                                             string       filter,
+                                             bool         isVerifierSiFichierExiste,
+                                             out string   filename,
+                                             string       repertoireInitial)
   {
-    Tuple<EnumDialogResult, string> reponseDlg = (Tuple<EnumDialogResult, string>)Application.Current.Dispatcher.Invoke(
-      DispatcherPriority.Normal,
-        new Func<Tuple<EnumDialogResult, string>>(() =>
+    Tuple<EnumDialogResult, string> reponseDlg = Executer(() =>
                                                 {
-                                                  _nomFicEd = pNomFicEd;
-
-                                                  OpenFileDialog fileDialog = new OpenFileDialog(pMapCourante
-                                                                                                 ,pCapt 
-                                                                                                 , pstrFilter)
+                                                  OpenFileDialog fileDialog = new OpenFileDialog
                                                   { 
-                                                    CheckFileExists = bCheckFileExists,
-                                                    pNomFic = pNomFicEd
+                                                    Title = titre,
+                                                    DefaultExt = extension,
+                                                    Filter = filter,
+                                                    CheckFileExists = isVerifierSiFichierExiste,
+                                                    InitialDirectory = repertoireInitial
                                                   };
 
-                                                  EnumDialogResult resultatDlg = (EnumDialogResult)fileDialog.ShowDialog();
+                                                  EnumDialogResult resultatDlg = fileDialog.ShowDialog(GetFenetreProprietaire()) == true ? EnumDialogResult.Ok : EnumDialogResult.Cancel;
 
-                                                  return new Tuple<EnumDialogResult, string>(resultatDlg, fileDialog.pNomFic);
-                                                }));
+                                                  return new Tuple<EnumDialogResult, string>(resultatDlg, fileDialog.FileName);
+                                                });
 
-    pRetourNomFic = reponseDlg.Item2;
+    filename = reponseDlg.Item2;
 
     return reponseDlg.Item1;
   }
 
-  public EnumDialogResult ShowFolderBrowserDialog(string pMapCourante
-                                                , out string pstrRetourNomMap
-                                                , string strDescriptionDialogue)
+  public EnumDialogResult ShowFolderBrowserDialog(string titre
+                                                , out string repertoire
+                                                , string repertoireInitial)
   {
-    Tuple<EnumDialogResult, string> reponseDlg = (Tuple<EnumDialogResult, string>)Application.Current.Dispatcher.Invoke(
-      DispatcherPriority.Normal,
-        new Func<Tuple<EnumDialogResult, string>>(() =>
+    Tuple<EnumDialogResult, string> reponseDlg = Executer(() =>
                                                 {
-                                                  FolderBrowserDialog fileDialog =
-                                                    new FolderBrowserDialog(pMapCourante
-                                                                          , pstrDescription: strDescriptionDialogue);
+                                                  OpenFolderDialog fileDialog =
+                                                    new OpenFolderDialog
+                                                    {
+                                                      Title = titre,
+                                                      InitialDirectory = repertoireInitial
+                                                    };
 
-                                                  EnumDialogResult resultatDlg = (EnumDialogResult)fileDialog.ShowDialog();
+                                                  EnumDialogResult resultatDlg = fileDialog.ShowDialog(GetFenetreProprietaire()) == true ? EnumDialogResult.Ok : EnumDialogResult.Cancel;
 
-                                                  return new Tuple<EnumDialogResult, string>(resultatDlg, fileDialog.pNomFic);
-                                                }));
+                                                  return new Tuple<EnumDialogResult, string>(resultatDlg, fileDialog.FolderName);
+                                                });
     
-    pstrRetourNomMap = reponseDlg.Item2;
+    repertoire = reponseDlg.Item2;
 
     return reponseDlg.Item1;
   }
 
-  public EnumDialogResult ShowSelectionBox<T>(out T      ptValSel,
-                                              string     pstrCptFenetre,
-                                              string     pstrMessage,
-                                              string     pstrURIImg,
-                                              int        piHauteurFenetre,
-                                              Func<T, string>   pFuncGetVal,
-                                              T          ptDefaut,
-                                              params T[] tPourValeursRetournes)
+  public EnumDialogResult ShowSelectionBox<T>(out T      retour,
+                                              string     titre,
+                                              string     libelleSaisie,
+                                              string     libelleBoutonOk,
+                                              int        width,
+                                              Func<T, string>   getLibelle,
+                                              T          valeurParDefaut,
+                                              params T[] values)
   {
-    Tuple<EnumDialogResult, T> reponseDlg = (Tuple<EnumDialogResult, T>)Application.Current.Dispatcher.Invoke(
-      DispatcherPriority.Normal,
-        new Func<Tuple<EnumDialogResult, T>>(() =>
+    Tuple<EnumDialogResult, T> reponseDlg = Executer(() =>
                                            {
-                                             SelectionBox selectionBox = new SelectionBox(pElement => pFuncGetVal((T)pElement)
-                                                                                        , pstrCptFenetre
-                                                                                        , pstrMessage
-                                                                                        , pstrURIImg
-                                                                                        , pListeElements: tPourValeursRetournes.Cast<object>()
-                                                                                        , piHauteurFenetre: piHauteurFenetre
-                                                                                        , pdefaultElement: ptDefaut)
-                                                                           {
-                                                                             InitialListBoxSelection =
-                                                                               0
-                                                                           };
+                                             SelectionDialog selectionBox = new SelectionDialog(titre
+                                                                                             , libelleSaisie
+                                                                                             , libelleBoutonOk
+                                                                                             , width
+                                                                                             , pElement => getLibelle((T)pElement)
+                                                                                             , valeurParDefaut
+                                                                                             , values.Cast<object>());
+                                             selectionBox.SetOwner(GetFenetreProprietaire());
+                                             selectionBox.ShowDialog();
 
-                                             EnumDialogResult resultatDlg = (EnumDialogResult)selectionBox.ShowDialog();
+                                             return new Tuple<EnumDialogResult, T>(selectionBox.GetDialogResult(), (T)selectionBox.SelectedValue);
+                                           });
 
-                                             return new Tuple<EnumDialogResult, T>(resultatDlg, (T)selectionBox.ValeurSelectionne);
-                                           }));
-
-    ptValSel = reponseDlg.Item2;
+    retour = reponseDlg.Item2;
 
     return reponseDlg.Item1;
   }
@@ -349,23 +323,37 @@ internal sealed class DialogService : IMessageBoxService
       _listeFenetresSecondairesOuvertes.Clear();
     }
 
-    // Fermeture de toutes les fenetres WPF
-    MethodesNatives.EnumThreadWndProc fermetureFenetre = FermerFenetreWpf;
-    MethodesNatives.EnumThreadWindows(MethodesNatives.GetCurrentThreadId(), fermetureFenetre, IntPtr.Zero);
-    GC.KeepAlive(fermetureFenetre);
-  }
-
-  private static bool FermerFenetreWpf(IntPtr wnd, IntPtr param)
-  {
-    // On ferme seulement les fenetres WPF styles à l'aide de méthodes fournit par GalroVik !
-    if (MethodesNatives.GetWindowProp(wnd, FenetreWPF.CheminIconeFenetreProp) == IntPtr.Zero)
-      return true;
-
-    MethodesNatives.PostMessage(wnd, MethodesNatives.WmClose, IntPtr.Zero, IntPtr.Zero);
-    return true;
+    // Fermeture de toutes les fenetres WPF, hors la fenêtre principale
+    if (Application.Current == null) return;
+    Application.Current.Dispatcher.Invoke(() =>
+                                            {
+                                              foreach (Window fenetre in Application.Current.Windows.Cast<Window>().Where(f => f != Application.Current.MainWindow).ToList())
+                                                fenetre.Close();
+                                            });
   }
 
   #endregion IMessageBoxService Membres
+
+  #region Méthodes privées
+
+  /// <summary>
+  /// Exécute la fonction sur le thread de l'application (les fenêtres y sont créées), ou directement sans application
+  /// </summary>
+  private static T Executer<T>(Func<T> fonction)
+  {
+    return Application.Current != null ? Application.Current.Dispatcher.Invoke(fonction, DispatcherPriority.Normal) : fonction();
+  }
+
+  /// <summary>
+  /// Fenêtre propriétaire des boîtes de dialogue : la fenêtre principale lorsqu'elle est affichée
+  /// </summary>
+  private static Window GetFenetreProprietaire()
+  {
+    Window principale = Application.Current?.MainWindow;
+    return principale != null && principale.IsVisible ? principale : null;
+  }
+
+  #endregion Méthodes privées
 
   #endregion INTERFACES PUBLIQUES
 }

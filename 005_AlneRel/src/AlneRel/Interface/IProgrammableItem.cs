@@ -1,6 +1,6 @@
 using GalroVik.FW.Classe;
 
-internal interface IProgrammableItem : IPersistable, GalroVik.FW.Interface.IIdentifiable, INamed
+internal interface IProgrammableItem : IPersistable, GalroVik.FW.Interface.IIdentifiable, MyMigrationReportCore.MyKernel.BI.Interface.INom
 {
     MyMigrationProjectCore.AlneRel.MyEnum.EnumTypeProgramme GetProgrammeType();
 

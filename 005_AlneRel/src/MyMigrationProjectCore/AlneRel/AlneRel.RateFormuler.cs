@@ -1,4 +1,5 @@
-using MyMigrationProjectCore.AlneRel.MyEnum;
+using System.Collections.Generic;
+using MyMigrationReportCore.MyKernel.BI.MyEnum;
 
 internal static class FormulaEnumerators
 {

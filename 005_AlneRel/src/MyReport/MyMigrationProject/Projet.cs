@@ -2,19 +2,24 @@ using System.Collections.Generic;
 using GalroVik.FW;
 using GalroVik.FW.Classe;
 using MyMigrationProjectCore.AlneRel;
-using MyMigrationProjectCore.AlneRel.Interface;
-using MyMigrationProjectCore.AlneRel.MyEnum;
+using MyMigrationReportCore.MyIdentity.MyEditeur.MyEnum;
+using MyMigrationReportCore.MyKernel.Attribut;
+using MyMigrationReportCore.MyKernel.BI.Classe;
+using MyMigrationReportCore.MyKernel.BI.Interface;
+using MyMigrationReportCore.MyKernel.Persistance.Classe;
+using MyMigrationReportCore.MyKernel.Persistance.Interface;
 
 [ClasseAutomatized(Cle = "Project", HasPostCharger = true)]
 sealed partial class ProjectDefinition : Projet, ICopyable, IPersistable
 {
 	internal ProjectDefinition()
+		: base(EnumProduit.Builder)
 	{
 		mods = new GalroVik.FW.Classe.MyKeyedCollection<string, ExportColumn>();
 		transferts = new List<EtlConfiguration>();
 	}
 
-	public override MyMigrationProjectCore.AlneRel.Interface.ICopyable CreerInstance()
+	public override ICopyable CreerInstance()
 	{
 		return new ProjectDefinition();
 	}
@@ -36,14 +41,14 @@ sealed partial class ProjectDefinition : Projet, ICopyable, IPersistable
 	#endregion
 
 	#region Enregistrer
-	public override void Copy(MyMigrationProjectCore.AlneRel.Interface.ICopyable elementACopier, MyMigrationProjectCore.AlneRel.Interface.CopyArgs copyArgs)
+	public override void Copy(ICopyable elementACopier, CopyArgs copyArgs)
 	{
 		base.Copy(elementACopier, copyArgs);
 
 		ProjectDefinition projet = elementACopier as ProjectDefinition;
 		if (projet == null) throw new InterneException("Recoit un objet copiable de type [" + elementACopier.GetType() + "] qui est incorrect pour le type [" + this.GetType());
 
-		FactoryHolder.SynchroniserReference(this.mods, projet.mods, null);
+		CollectionCopier.SynchroniserReference(this.mods, projet.mods, null);
 	}
 	#endregion
 	#endregion
@@ -51,17 +56,4 @@ sealed partial class ProjectDefinition : Projet, ICopyable, IPersistable
 	#region Implementation de IPersistable
 	public override string Cle { get { return "Project"; } }
 	#endregion
-}
-
-[System.Runtime.Serialization.DataContract(Name = "UserProfileSource", Namespace = "MyReport.DataContract")]
-internal enum UserProfileSource
-{
-	[System.Runtime.Serialization.EnumMember(Value = "Internal")]
-	MyReport = 0,
-
-	[System.Runtime.Serialization.EnumMember(Value = "ActiveDirectory")]
-	ActiveDirectory = 1,
-
-	[System.Runtime.Serialization.EnumMember(Value = "Licence")]
-	Licence = 2,
 }

@@ -4,7 +4,7 @@ static class GrammarParserHolder
 {
     #region Singleton
     static readonly LanguageData Langage;
-    static readonly Parser Parser;
+    internal static readonly Parser Parser;
     #endregion Singleton
 
     #region Constructeur

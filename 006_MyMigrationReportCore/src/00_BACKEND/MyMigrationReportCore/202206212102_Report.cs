@@ -1,5 +1,6 @@
 using System.Linq;
 using GalroVik.FW;
+using GalroVik.FW.Constante;
 using MyMigrationReportCore.MyBuilder.BI.Classe;
 using MyMigrationReportCore.MyBuilder.Engine.Regle;
 
@@ -21,22 +22,22 @@ sealed partial class UniqueNameRule2 : RegleBIBase
         foreach (var g in ListeGroup)
         {
             //Les noms des champs doivent être unique
-            if (g.Count(n => n.Calcul) > 1)
+            if (g.Count(n => n.IsActif) > 1)
             {
                 //Il y a des doublons, on indique les champs en erreur
                 foreach (ChampReport c in g)
                 {
-                    c.GetDesign().SetIsValid(false);
+                    c.GetDesign().SetIsSuccessful(false);
                 }
 
                 SetIsSuccessful(false);
-                SetErrorMessage(GetErrorMessage() + Constante.vbCrLfDouble + g.Key + GalroVik.FW.Traduction.rs_EstDemandeXFoisParRapportAuxSpecifications);
+                SetErrorMessage(GetErrorMessage() + Constantes.vbCrLfDouble + g.Key + GalroVik.FW.Traduction.rs_EstDemandeXFoisParRapportAuxSpecifications);
             }
             else
             {
                 foreach (ChampReport c in g)
                 {
-                    c.GetDesign().SetIsValid(true);
+                    c.GetDesign().SetIsSuccessful(true);
                 }
             }
         }

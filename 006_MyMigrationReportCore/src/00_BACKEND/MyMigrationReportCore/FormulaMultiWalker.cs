@@ -3,7 +3,7 @@ using GalroVik.FW.Classe;
 using MyMigrationReportCore.MyKernel.BI.MyEnum;
 using MyMigrationReportCore.MyKernel.Execution.Formule;
 
-sealed class FormulaMultiWalker
+sealed partial class FormulaMultiWalker
     : FormuleBase
 {
     readonly Random random;

@@ -1,4 +1,4 @@
-sealed class SourceWrapper : ServerSourceAccess
+sealed partial class SourceWrapper : ServerSourceAccess
 {
     readonly BuilderProjet mProjet;
 

@@ -15,5 +15,13 @@ internal static class AggregationRules
         return agregation != EnumAgregation.Aucune && agregation != EnumAgregation.Defaut;
     }
 
+    /// <summary>
+    /// Indique si un indicateur peut être agrégé avec cette agrégation
+    /// </summary>
+    internal static bool IsAgregable(EnumAgregation agregation)
+    {
+        return agregation != EnumAgregation.Aucune;
+    }
+
     #endregion
 }

@@ -16,4 +16,18 @@ internal static partial class ModelCacheHelper
             yield return enfant;
         }
     }
+
+    /// <summary>
+    /// Enumère les utilisateurs et tous leurs descendants
+    /// </summary>
+    internal static IEnumerable AplatirUtilisateurs(List<UtilisateurGrayBase> utilisateurs)
+    {
+        foreach (UtilisateurGrayBase utilisateur in utilisateurs)
+        {
+            foreach (UtilisateurGrayBase descendant in EnumererUtilisateurs(utilisateur))
+            {
+                yield return descendant;
+            }
+        }
+    }
 }

@@ -29,5 +29,13 @@ internal static class NameNormalizer
         return resultat.ToString();
     }
 
+    /// <summary>
+    /// Autre nom de <see cref="Normalize"/>
+    /// </summary>
+    internal static string brb(string nom)
+    {
+        return Normalize(nom);
+    }
+
     #endregion
 }

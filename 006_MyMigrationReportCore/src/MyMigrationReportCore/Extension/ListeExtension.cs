@@ -4,7 +4,7 @@ using MyMigrationReportCore.MyKernel.BI.Interface;
 using Custom2;
 
 /// <inheritdoc cref="ExtensionsAttribute"/>
-internal static class NomSelectors
+internal static partial class NomSelectors
 {
     /// <summary>
     /// Convertit la liste de T en Dictionnaire où la clé est le nom
@@ -62,6 +62,6 @@ internal static class NomSelectors
     /// <param name="elements">Elements à ajouter</param>
     public static void AddRange<K, T>(this ICollection<T> liste, IEnumerable<K> elements) where K : T
     {
-        elements.ExecuteForEach(liste.Add);
+        elements.ExecuteForEach(element => liste.Add(element));
     }
 }

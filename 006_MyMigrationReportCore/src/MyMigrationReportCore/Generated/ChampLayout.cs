@@ -33,6 +33,14 @@ internal sealed class ChampLayout : ICopyable, IPersistable
         }
     }
 
+    /// <summary>
+    /// Crée la disposition des champs du propriétaire du champ <paramref name="champ"/>
+    /// </summary>
+    internal ChampLayout(MyMigrationReportCore.MyKernel.BI.Classe.Champ champ)
+        : this(champ.Owner, null)
+    {
+    }
+
     #endregion
 
     #region IPersistable, ICopyable

@@ -112,6 +112,25 @@ internal sealed partial class DataConnection
         return parametres != null && parametres.TryGetValue(value, out var valeur) ? valeur : value;
     }
 
+    /// <inheritdoc />
+    public override RetourAvecListErreur Charger(GroupePersistantDico inventaire, EnumEnregistrerArgs parametreDeSauvegarde, Boolean isChargerDepuisGray)
+    {
+        RetourAvecListErreur retour = base.Charger(inventaire, parametreDeSauvegarde, isChargerDepuisGray);
+        _IsAliasField = inventaire.ChargerEtObtenirLaValeur(isChargerDepuisGray ? "IsAliasChamp" : StringTable2.Decode(-749936597), true);
+        IsAliasTable = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749936395), false);
+        Casing = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749936403), CaseMode.Auto);
+        Queries = inventaire.GetListeString(StringTable2.Decode(-749936505), null);
+        IsSourcePrivee = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749936452), true);
+        retour.AddRange(LoadComplement(inventaire, parametreDeSauvegarde, isChargerDepuisGray));
+        return retour;
+    }
+
+    private RetourAvecListErreur LoadComplement(GroupePersistantDico inventaire, EnumEnregistrerArgs parametreDeSauvegarde, Boolean isChargerDepuisGray)
+    {
+        Sources.Clear();
+        return inventaire.LoadList(Sources, isChargerDepuisGray, parametreDeSauvegarde, "DataBases", null, element => new NamedElement(string.Empty, Provider));
+    }
+
     private void SaveComplement(GroupePersistantDico inventaire, EnumEnregistrerArgs parametreDeSauvegarde)
     {
         inventaire.SaveList(parametreDeSauvegarde, Sources, "DataBases");

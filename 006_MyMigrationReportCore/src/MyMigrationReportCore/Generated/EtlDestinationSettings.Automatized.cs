@@ -41,6 +41,17 @@ internal sealed partial class EtlDestinationSettings
     #region Méthodes
 
     /// <inheritdoc />
+    public override RetourAvecListErreur Charger(GroupePersistantDico inventaire, EnumEnregistrerArgs parametreDeSauvegarde, bool isChargerDepuisGray)
+    {
+        RetourAvecListErreur retour = base.Charger(inventaire, parametreDeSauvegarde, isChargerDepuisGray);
+        IsEnabled = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749928774), false);
+        TargetName = inventaire.GetString(StringTable2.Decode(-749928635), string.Empty);
+        KeepHistory = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749928604), false);
+        StepCount = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749928691), 1);
+        return retour;
+    }
+
+    /// <inheritdoc />
     protected override void Initialiser()
     {
         base.Initialiser();

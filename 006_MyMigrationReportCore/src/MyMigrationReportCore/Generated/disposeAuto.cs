@@ -35,7 +35,7 @@ internal sealed class ReportRule : RegleBIBase
     }
 }
 
-internal sealed class ServerProjectLoader : ServerSourceAccess
+internal sealed partial class ServerProjectLoader : ServerSourceAccess
 {
     private readonly SourceProjetServeur _Source;
     private readonly PersistenceHandle _Persistence;
@@ -336,6 +336,14 @@ internal abstract class UserContextBase
     internal abstract Utilisateur GetCurrentUser();
     internal abstract GestionUtilisateurs GetUserManager();
     internal abstract SourceBase GetSourceBase();
+
+    /// <summary>
+    /// Le nom de la source du contexte
+    /// </summary>
+    internal virtual String GetSourceName()
+    {
+        return GetSourceBase()?.Name;
+    }
 
     protected UserContextBase()
     {

@@ -4,7 +4,7 @@ using MyMigrationReportCore.MyKernel.BI.MyEnum;
 /// <summary>
 /// Listes des formules FML regroupées par famille
 /// </summary>
-internal static class FormulaCache
+internal static partial class FormulaCache
 {
 	#region Methods
 

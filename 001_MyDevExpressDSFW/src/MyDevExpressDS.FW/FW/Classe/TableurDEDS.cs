@@ -293,6 +293,14 @@ namespace MyDevExpressDS.FW.FW.Classe
             ((CellRangeGrouper) range).Cast().ClearContents();
         }
 
+        public override void EcrireCommentaire(IMyRange cellule, string commentaire)
+        {
+            var grouper = (CellRangeGrouper) cellule;
+            grouper.SupprimerCommentaire();
+            CellRange range = grouper.Cast();
+            range.Worksheet.Comments.Add(range, Environment.UserName, commentaire);
+        }
+
         public override FeuillePlage GetSelectionActiveBasique()
         {
             throw new NotImplementedException();

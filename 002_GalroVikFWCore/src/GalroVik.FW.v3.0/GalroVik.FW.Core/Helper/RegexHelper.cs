@@ -14,6 +14,8 @@ namespace GalroVik.FW.Helper
 
 		private static readonly Regex _Entier = new Regex(@"-?[0-9]+", RegexOptions.Compiled);
 
+		private static readonly Regex _HorsLettresEtChiffres = new Regex(@"[^A-Za-z0-9]", RegexOptions.Compiled);
+
 		// parse(Type,[Nom] ou parse(Type,"Nom" : la lecture typée d'une zone dans le texte d'une formule
 		private static readonly Regex _ZoneTypee = new Regex(@"parse\(\s*([^,\)]+?)\s*,\s*(?:\[([^\]]+)\]|""([^""]+)"")", RegexOptions.Compiled | RegexOptions.IgnoreCase);
 
@@ -54,6 +56,14 @@ namespace GalroVik.FW.Helper
 			return string.IsNullOrEmpty(chaine)
 				? Enumerable.Empty<int>()
 				: _Entier.Matches(chaine).Cast<Match>().Select(m => int.Parse(m.Value)).ToList();
+		}
+
+		/// <summary>
+		/// Le nom réduit à ses lettres non accentuées et à ses chiffres (les caractères que gardent les verrous des droits)
+		/// </summary>
+		public static string NettoyerNom(string nom)
+		{
+			return string.IsNullOrEmpty(nom) ? string.Empty : _HorsLettresEtChiffres.Replace(nom, string.Empty);
 		}
 	}
 }

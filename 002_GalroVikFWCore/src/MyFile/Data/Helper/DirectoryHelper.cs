@@ -18,6 +18,14 @@ namespace MyFile.Data.Helper
         }
 
         /// <summary>
+        /// Le nom du dossier parent du dossier <paramref name="chemin"/> (le séparateur final ne compte pas)
+        /// </summary>
+        public static string GetNomDossierParent(string chemin)
+        {
+            return Path.GetFileName(Path.GetDirectoryName(Path.TrimEndingDirectorySeparator(chemin)));
+        }
+
+        /// <summary>
         /// Copie le dossier <paramref name="source"/>, ses fichiers et ses sous-dossiers dans <paramref name="cible"/>
         /// </summary>
         public static void CopieDossierRecursif(string source, string cible)

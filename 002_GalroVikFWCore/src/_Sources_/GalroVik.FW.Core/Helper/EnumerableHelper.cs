@@ -19,6 +19,14 @@ namespace GalroVik.FW.Helper
         }
 
         /// <summary>
+        /// Les éléments de <paramref name="enumerable"/> joints par <paramref name="separateur"/>
+        /// </summary>
+        public static string Concatener(IEnumerable<string> enumerable, string separateur)
+        {
+            return string.Join(separateur, enumerable);
+        }
+
+        /// <summary>
         /// Exécute <paramref name="action"/> sur chaque élément de <paramref name="enumerable"/>
         /// </summary>
         public static void ForEach<T>(this IEnumerable<T> enumerable, Action<T> action)

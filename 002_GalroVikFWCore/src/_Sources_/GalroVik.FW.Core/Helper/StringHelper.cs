@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 
 namespace GalroVik.FW.Helper
@@ -103,6 +104,49 @@ namespace GalroVik.FW.Helper
             }
 
             return texte;
+        }
+
+        /// <summary>
+        /// Indique si <paramref name="texte"/> contient au moins un chiffre
+        /// </summary>
+        public static bool ContientChiffre(this string texte)
+        {
+            return texte != null && texte.Any(char.IsDigit);
+        }
+
+        /// <summary>
+        /// Encadre <paramref name="texte"/> de crochets, comme les formules écrivent un champ
+        /// </summary>
+        public static string AjouterCrochet(string texte)
+        {
+            return "[" + texte + "]";
+        }
+
+        /// <summary>
+        /// Encadre <paramref name="texte"/> de <paramref name="debut"/> et <paramref name="fin"/> s'il ne l'est pas déjà ;
+        /// les délimiteurs qu'il contient sont doublés si <paramref name="isDoublerDelimiteurs"/>
+        /// </summary>
+        public static string FormaterAvecDelimiteurs(this string texte, string debut, string fin, bool isDoublerDelimiteurs)
+        {
+            texte ??= string.Empty;
+            if (texte.Length >= debut.Length + fin.Length && texte.StartsWith(debut, StringComparison.Ordinal) && texte.EndsWith(fin, StringComparison.Ordinal))
+                return texte;
+
+            if (isDoublerDelimiteurs)
+                texte = texte.Replace(debut, debut + debut, StringComparison.Ordinal);
+
+            return debut + texte + fin;
+        }
+
+        /// <summary>
+        /// Lit <paramref name="texte"/> comme un décimal, dans le format <paramref name="format"/> puis dans le format invariant
+        /// </summary>
+        public static GalroVik.FW.Struct.RetourConversionDecimal ToDecimal(this string texte, NumberFormatInfo format)
+        {
+            if (decimal.TryParse(texte, NumberStyles.Number, format, out var valeur) || decimal.TryParse(texte, NumberStyles.Number, CultureInfo.InvariantCulture, out valeur))
+                return new GalroVik.FW.Struct.RetourConversionDecimal(valeur);
+
+            return new GalroVik.FW.Struct.RetourConversionDecimal("'" + texte + "' is not a decimal", "'" + texte + "' n'est pas un nombre décimal");
         }
     }
 }

@@ -32,6 +32,10 @@ namespace GalroVik.FW.Interface
     /// <typeparam name="L">La liste de l'arbre.</typeparam>
     public interface IMyComposite<C, G, L> : IMyComposite where C : class, IMyComposite<C, G, L> where G : class, IMyGroupe<C, G, L> where L : class, IReadOnlyList<C>
     {
+        /// <summary>
+        /// Le groupe parent typé du noeud (null pour la racine)
+        /// </summary>
+        new G Parent => ((IMyComposite)this).Parent as G;
     }
 
     /// <summary>
@@ -39,5 +43,14 @@ namespace GalroVik.FW.Interface
     /// </summary>
     public interface IMyGroupe<C, G, L> : IMyComposite<C, G, L>, IMyGroupe, IEnumerable<C> where C : class, IMyComposite<C, G, L> where G : class, IMyGroupe<C, G, L> where L : class, IReadOnlyList<C>
     {
+        /// <summary>
+        /// Les enfants typés du groupe
+        /// </summary>
+        new L Liste => ((IMyGroupe)this).Liste as L;
+
+        /// <summary>
+        /// Enumère les noeuds du groupe
+        /// </summary>
+        IEnumerable<C> Enumerer() => this;
     }
 }

@@ -11,6 +11,10 @@ namespace GalroVik.FW.MyEnum
         YesNo,
         YesNoCancel,
         YesNoAutre,
-        CancelAutre
+        CancelAutre,
+
+        /// <summary>Autres noms de YesNo et YesNoAutre</summary>
+        OuiNon = YesNo,
+        YesNoCustom = YesNoAutre
     }
 }

@@ -10,6 +10,9 @@ namespace GalroVik.FW.MyEnum
         Cancel,
         Yes,
         No,
-        More
+        More,
+
+        /// <summary>Autre nom de No</summary>
+        Non = No
     }
 }

@@ -1,11 +1,13 @@
 using GalroVik.FW;
 using GalroVik.FW.Classe;
 using MyMigrationProjectCore.AlneRel;
-using MyMigrationProjectCore.AlneRel.Interface;
-using MyMigrationProjectCore.AlneRel.MyEnum;
+using MyMigrationReportCore.MyKernel.Attribut;
+using MyMigrationReportCore.MyKernel.BI.Interface;
+using MyMigrationReportCore.MyKernel.Persistance.Classe;
+using MyMigrationReportCore.MyKernel.Persistance.Interface;
 
 [ClasseAutomatized]
-internal sealed class NamedItemDefinition : CopyableItemBase, ICopyable, IPersistable
+internal sealed partial class NamedItemDefinition : CopyableItemBase, ICopyable, IPersistable
 {
 	internal NamedItemDefinition(string nom)
 	{

@@ -10,7 +10,7 @@ using MyMigrationReportCore.MyKernel.Persistance.Interface;
 namespace MyMigrationReportCore.MyBuilder.BI.Classe
 {
 	[ClasseAutomatized(Cle = "IndicatorOperation", HasPreEnregistrer = true, HasPostCopy = true)]
-	public sealed class OperationIndicateur : ICopyable, IPersistable
+	public sealed partial class OperationIndicateur : ICopyable, IPersistable
 	{
 		#region Fields 
 

@@ -41,5 +41,19 @@ internal static class CollectionCopier
         }
     }
 
+    /// <summary>
+    /// Remplace les éléments de <paramref name="destination"/> par ceux de <paramref name="source"/>, sans les copier
+    /// </summary>
+    /// <param name="apresAjout">L'action faite sur chaque élément repris (facultative)</param>
+    internal static void SynchroniserReference<TKey, T>(GalroVik.FW.Classe.MyKeyedCollection<TKey, T> destination, GalroVik.FW.Classe.MyKeyedCollection<TKey, T> source, Action<T> apresAjout) where T : GalroVik.FW.Interface.IMyKeyedItem<TKey>
+    {
+        destination.Clear();
+        foreach (T element in source)
+        {
+            destination.Add(element);
+            apresAjout?.Invoke(element);
+        }
+    }
+
     #endregion
 }

@@ -1,26 +1,19 @@
 using GalroVik.FW;
 using GalroVik.FW.Classe;
-using GalroVik.FW.Compilation.Abstraction;
-using GalroVik.FW.Compilation.Operation;
 using GalroVik.FW.Diagnostics;
 using GalroVik.FW.Helper;
 using GalroVik.FW.Interface;
-using GalroVik.FW.Standard;
 using static GalroVik.FW.Traduction;
 using MyMigrationReportCore.MyBuilder.Engine;
 using MyMigrationReportCore.MyBuilder.Engine.MyEnum;
 using MyMigrationReportCore.MyKernel.Attribut;
-using MyMigrationReportCore.MyKernel.BI.Automatized.Modele;
 using MyMigrationReportCore.MyKernel.BI.Helper;
 using MyMigrationReportCore.MyKernel.BI.Interface;
 using MyMigrationReportCore.MyKernel.BI.MyEnum;
 using MyMigrationReportCore.MyKernel.Execution.Formule;
-using MyMigrationReportCore.MyKernel.Execution.TestFormule;
 using MyMigrationReportCore.MyKernel.Moteur.MyEnum;
-using MyMigrationReportCore.MyKernel.Operation;
 using MyMigrationReportCore.MyKernel.Persistance.Classe;
 using MyMigrationReportCore.MyKernel.Persistance.Interface;
-using MyMigrationReportCore.MyKernel.Standard;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
@@ -342,7 +335,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
         {
             var flag = result.Retour.IsCompatibleWithExecution(n, y);
             var flag2 = result.Retour.AreAllFormulesCompatible();
-            if (flag && n == EnumTypeExecution.Normal)
+            if (flag && n == EnumTypeExecution.Report)
             {
                 flag = result.Retour.GetReferenceFormules().Select(n2 => n2.ejw()).All<Champ>(n2 => n2.IsIdentifiable());
             }
@@ -364,6 +357,45 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
         }
 
         return ej.Error;
+    }
+
+    internal override EnumResultatFiltre Executer(EnumTypeExecution typeExec, bool isAnnuler, bool sortirLaVariable)
+    {
+        if (!Formule.IsFormuleVide() && EvaluateExecution(typeExec) == ej.Error)
+        {
+            return EnumResultatFiltre.NonExecutable;
+        }
+
+        return IsSaisieComplete() ? EnumResultatFiltre.Executable : EnumResultatFiltre.SaisieIncompleteOuIncorect;
+    }
+
+    private bool IsSaisieComplete()
+    {
+        if (Operator.IsIn(FilterOperator.EstRenseigne, FilterOperator.NEstPasRenseigne))
+        {
+            return true;
+        }
+
+        switch (FiltreType)
+        {
+            case EnumFiltre.Valeur:
+                return Values1.Count > 0 && (!HasSecondValue() || !string.IsNullOrEmpty(Value2));
+            case EnumFiltre.Attribut:
+                return Attributes1.Count > 0 && (!HasSecondValue() || !string.IsNullOrEmpty(Attribute2));
+            case EnumFiltre.Variable:
+                return Variables1.Count > 0 && (!HasSecondValue() || !string.IsNullOrEmpty(Variable2));
+            case EnumFiltre.Champ:
+                return SecondChamp != null && (!HasSecondValue() || ThirdChamp != null);
+            case EnumFiltre.Zone:
+                return !string.IsNullOrEmpty(Zone1) && (!HasSecondValue() || !string.IsNullOrEmpty(Zone2));
+            default:
+                return true;
+        }
+    }
+
+    internal void MettreAJourId(string identifiant)
+    {
+        ((IIdentifiableModifiable)this).SetIdentifiant(identifiant ?? Guid.NewGuid().ToString());
     }
 
     [ProprieteAutomatized(IsInitialiser = false, Cle = "Calcul", ValeurParDefaut = EnumCalcul.Aucun, ConditionEnregistrer = "args == EnumEnregistrerArgs.ExecutionTCPIP")]
@@ -610,7 +642,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
             }
             switch (formule.GetFormuleType2())
             {
-                case EnumFormule.Et:
+                case EnumFormule.And:
                     {
                         var list = ((FormulaArrayWalker)formule).ccc().Skip(1).Where(n => n is FormulaPairWalker { IsActifFiltre: true }).Cast<FormulaPairWalker>().ToList();
                         if (list.Count != 0)
@@ -645,7 +677,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
             }
             switch (formule.GetFormuleType2())
             {
-                case EnumFormule.Et:
+                case EnumFormule.And:
                     {
                         var modeleList = ((FormulaArrayWalker)formule).ccc().Skip(1).Where(n => n is FormulaChainWalker).Cast<FormulaChainWalker>().ToList();
                         if (modeleList.Count > 0)
@@ -680,7 +712,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
             }
             switch (formule.GetFormuleType2())
             {
-                case EnumFormule.Et:
+                case EnumFormule.And:
                     {
                         var modeleList = ((FormulaArrayWalker)formule).ccc().Skip(1).Where(n => n is FormulaChainWalker).Cast<FormulaChainWalker>().ToList();
                         if (modeleList.Count > 0)
@@ -908,7 +940,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     private void CopyPendingState(Filtre n)
     {
         ((IFormulaHolder)this).FormuleMyReport = ((IFormulaHolder)n).FormuleMyReport;
-        geq = n.geq?.IsReservedKey() as GroupePersistantDico;
+        geq = n.geq?.Clone() as GroupePersistantDico;
     }
 
     public override ICopyable CreerInstance()

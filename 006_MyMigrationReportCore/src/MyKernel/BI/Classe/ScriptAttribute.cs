@@ -17,5 +17,9 @@ internal static class ScriptAttribute
 
     internal const string StructureFichierBase = "StructureFichierBase";
 
+    internal const string FixedSortZone = "FixedSortZone";
+
+    internal const string Url = "Url";
+
     #endregion
 }

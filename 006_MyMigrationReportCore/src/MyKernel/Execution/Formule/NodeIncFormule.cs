@@ -63,5 +63,14 @@ internal sealed class IncrementFormule : FormuleBase
         return new RetourAvecErreur<TimeSpan?>(Traduction.rs_CasNonPrevu);
     }
 
+    /// <inheritdoc />
+    internal override IEnumerable<FormuleBase> GetFormulesFor(EnumFormule? typeFormule)
+    {
+        if (typeFormule == null || GetFormuleType2() == typeFormule)
+        {
+            yield return this;
+        }
+    }
+
     #endregion
 }

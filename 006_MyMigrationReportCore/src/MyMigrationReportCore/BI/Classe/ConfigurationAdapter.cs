@@ -3,7 +3,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
     /// <summary>
     /// Donne à la persistance d'une source la configuration de son MySystem (fichier, local ou serveur)
     /// </summary>
-    internal sealed class ConfigurationAdapter
+    internal sealed partial class ConfigurationAdapter
     {
         #region Variables d'instances
 

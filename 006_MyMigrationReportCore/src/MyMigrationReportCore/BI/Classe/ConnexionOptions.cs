@@ -1,3 +1,7 @@
+using GalroVik.FW.Classe;
+using MyMigrationReportCore.MyKernel.Persistance.Classe;
+using MyMigrationReportCore.MyKernel.Persistance.Interface;
+
 namespace MyMigrationReportCore.MyKernel.BI.Classe
 {
     /// <summary>
@@ -14,6 +18,12 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
 
         #endregion
 
+        #region Variables d'instances
+
+        private bool isCharge;
+
+        #endregion
+
         #region Méthodes
 
         /// <inheritdoc />
@@ -25,6 +35,37 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         internal virtual bool IsSGBD()
         {
             return false;
+        }
+
+        /// <summary>
+        /// Indique si les options de la connexion ont été chargées depuis un groupe
+        /// </summary>
+        internal bool imu()
+        {
+            return isCharge;
+        }
+
+        /// <summary>
+        /// Indique si le groupe des options de la connexion est celui d'un système de gestion de bases de données
+        /// </summary>
+        internal bool __nd271baa586f3139e70c6aff8()
+        {
+            return IsSGBD();
+        }
+
+        /// <inheritdoc />
+        public override RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
+        {
+            RetourAvecListErreur retour = base.Charger(groupe, args, isChargerDepuisGray);
+            isCharge = retour.IsOperationReussie;
+            return retour;
+        }
+
+        /// <inheritdoc />
+        protected override void Initialiser()
+        {
+            base.Initialiser();
+            isCharge = false;
         }
 
         #endregion

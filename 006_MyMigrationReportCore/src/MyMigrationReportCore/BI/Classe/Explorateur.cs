@@ -9,7 +9,7 @@ using MyMigrationReportCore.MyKernel.Attribut;
 namespace MyMigrationReportCore.MyKernel.BI.Classe
 {
     [ClasseAutomatized(Cle = "FileExplorer")]
-    public sealed class FichierExplorateur : ICopyable, IPersistable
+    public sealed partial class FichierExplorateur : ICopyable, IPersistable
     {
         #region Constructeurs
 

@@ -62,6 +62,30 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         }
 
         /// <summary>
+        /// Autre nom de <see cref="GetProjet"/>
+        /// </summary>
+        internal Projet GetProjetActuel()
+        {
+            return GetProjet();
+        }
+
+        /// <summary>
+        /// Les données des propriétés du projet (ses langues)
+        /// </summary>
+        internal PersistanceProjetBase GetPropertiesDonnees()
+        {
+            return this;
+        }
+
+        /// <summary>
+        /// Lit les propriétés complètes de la langue : les langues sont gardées telles qu'elles sont persistées, il n'y a rien d'autre à lire
+        /// </summary>
+        internal IRetourAvecErreur LoadProprietesCompletes(ElementProjet langue)
+        {
+            return RetourAvecErreur.OperationReussie;
+        }
+
+        /// <summary>
         /// Le projet déjà obtenu de la persistance (null tant qu'il ne l'a pas été)
         /// </summary>
         internal Projet gni()

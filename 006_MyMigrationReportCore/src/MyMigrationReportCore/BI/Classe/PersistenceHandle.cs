@@ -3,7 +3,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
     /// <summary>
     /// Accès d'une source à sa persistance, par la configuration de son MySystem
     /// </summary>
-    internal sealed class PersistenceHandle
+    internal sealed partial class PersistenceHandle
     {
         #region Variables d'instances
 

@@ -8,6 +8,27 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
     /// </summary>
     internal sealed class ProjectInternationalisation : ElementProjet
     {
+        #region Méthodes
+
+        /// <summary>
+        /// La traduction de <paramref name="nom"/> : les langues du projet sont gardées telles qu'elles sont persistées,
+        /// sans table de traduction lue, le nom n'a donc pas d'autre traduction que <paramref name="valeurParDefaut"/>
+        /// </summary>
+        internal string Translate(string nom, string cleTraduction, string valeurParDefaut)
+        {
+            return valeurParDefaut;
+        }
+
+        /// <summary>
+        /// La langue d'identifiant <paramref name="sid"/> : les langues sont gardées telles qu'elles sont persistées, sans être lues une à une
+        /// </summary>
+        internal ElementProjet GetBySid(string sid)
+        {
+            return null;
+        }
+
+        #endregion
+
         #region ICopyable
 
         /// <inheritdoc />

@@ -8,5 +8,9 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
     /// </summary>
     public class Report
     {
+        /// <summary>
+        /// Indique si le report est un report multiple
+        /// </summary>
+        internal bool IsMultiReport { get; private set; }
     }
 }

@@ -787,7 +787,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
         internal void FillWhereFilter(FiltreGroupe filtre, bool inclureRacine, GestionUtilisateurs gestionUtilisateurs, Utilisateur utilisateur)
         {
             SourceModel.RemplirFiltreWherePourSelect(filtre, gestionUtilisateurs, utilisateur, false, true);
-            if (inclureRacine && RootFilter.HasFiltres())
+            if (inclureRacine && RootFilter.Liste.Any())
             {
                 filtre.Liste.Add(RootFilter);
             }
@@ -807,7 +807,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
         internal void FillHavingFilter(FiltreGroupe filtre, bool inclureRacine)
         {
             SourceModel.RemplirFiltreHavingPourSelect(filtre);
-            if (inclureRacine && HavingRootFilter.HasFiltres())
+            if (inclureRacine && HavingRootFilter.Liste.Any())
             {
                 filtre.Liste.Add(HavingRootFilter);
             }
@@ -862,7 +862,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
                 champReport.Sort = champReport.CopySort(champ.SecondarySort);
             }
             champReport.Aggregation = AggregationHelper.GetAgregationParDefaut(function, champReport.DataType, champReport.FieldType, EnumAgregation.Somme);
-            champReport.Name = NomSelectors.GetNomUnique(base.EnumererChampDest<ChampReport>(), champReport.Name, false, false, 1);
+            champReport.Name = NomSelectors.GetNomUnique(EnumererChampDest<ChampReport>(), champReport.Name, false, false, 1);
             return champReport;
         }
 
@@ -966,13 +966,13 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
                 }
                 if (!isRacine)
                 {
-                    if (filtreBase.ParentIdentifiant.IsIn(StringTable2.Decode(-749959824), StringTable2.Decode(-749959835)))
+                    if (filtreBase.IdentifiantParent.IsIn(StringTable2.Decode(-749959824), StringTable2.Decode(-749959835)))
                     {
                         filtreBase.Parent = groupeResultat;
                     }
                     else
                     {
-                        filtreBase.Parent = result.OfType<FiltreGroupe>().FirstOrDefault(c => c.Identifiant == filtreBase.ParentIdentifiant);
+                        filtreBase.Parent = result.OfType<FiltreGroupe>().FirstOrDefault(c => c.Identifiant == filtreBase.IdentifiantParent);
                     }
                     filtreBase.Parent?.Liste.Add(filtreBase);
                 }
@@ -1001,7 +1001,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
             string identifiant;
             if (type.IsIn(StringTable2.Decode(-749959900), StringTable2.Decode(-749959882)))
             {
-                identifiant = ChampBuilder.GenererIdentifiant<FiltreBase>(this, false, FiltreGroupe.CreerFiltreGroupeSelonType(), true, null, 6);
+                identifiant = ChampBuilder.GenererIdentifiant<FiltreBase>(this, false, FiltreGroupe.AncienNom(), true, null, 6);
                 return new FiltreGroupe(identifiant, null);
             }
             identifiant = ChampBuilder.GenererIdentifiant<FiltreBase>(this, false, Filtre.GetDisplayTypeName(), true, null, 6);

@@ -1,8 +1,6 @@
-using MyFile.Data.Core;
 using GalroVik.FW.Classe;
 using MyMigrationReportCore.MyBuilder.BI.Classe;
-using MyMigrationReportCore.MyLibrairie;
-using static MyFile.Data.Core.FileHelper;
+using static MyFile.Data.Helper.FileHelper;
 using static MyMigrationReportCore.MyBuilder.BI.MyEnum.EnumCommandeSQL;
 using static MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule;
 using static MyMigrationReportCore.MyKernel.BI.MyEnum.EnumTypeModele;

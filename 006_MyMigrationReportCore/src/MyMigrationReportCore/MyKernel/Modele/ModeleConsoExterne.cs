@@ -1,5 +1,6 @@
 using MyMigrationReportCore.MyKernel.Attribut;
 using MyMigrationReportCore.MyKernel.BI.Interface;
+using MyMigrationReportCore.MyKernel.BI.MyEnum;
 using System.Diagnostics;
 using static MyMigrationReportCore.MyKernel.BI.MyEnum.EnumTypeModele;
 

@@ -8,7 +8,6 @@ using MyMigrationReportCore.MyKernel.BI.Interface;
 /// <summary>
 /// Modèle additionnel
 /// </summary>
-[ClasseAutomatized(Cle = "AdditionalModel", HasPostCharger = true, HasPostEnregistrer = true, IsCopyable = false)]
 internal sealed partial class AdditionalModel : ChampOwnerBase, IGenerateurIdentifiant<IChampBase>, IChampOwner, IIdentifiable, IPersistable
 {
 	/// <summary>

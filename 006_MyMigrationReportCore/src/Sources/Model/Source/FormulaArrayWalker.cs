@@ -9,7 +9,7 @@ internal sealed partial class FormulaArrayWalker : FormuleBase
 	/// </summary>
 	/// <param name="aType">Le type de formule</param>
 	/// <returns>Les formules</returns>
-	public override IEnumerable<FormuleBase> GetFormulesFor(EnumFormule? aType)
+	internal override IEnumerable<FormuleBase> GetFormulesFor(EnumFormule? aType)
 	{
 		if (this.GetFormuleType2() == aType)
 		{
@@ -17,7 +17,7 @@ internal sealed partial class FormulaArrayWalker : FormuleBase
 		}
 		yield return this;
 
-		foreach (FormuleBase vOperande in this.GetOperands())
+		foreach (FormuleBase vOperande in this.ccc())
 		{
 			foreach (FormuleBase vFormule in vOperande.GetFormulesFor(aType))
 			{

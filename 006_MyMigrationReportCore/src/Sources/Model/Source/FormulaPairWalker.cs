@@ -2,14 +2,14 @@ using System.Collections.Generic;
 using MyMigrationReportCore.MyKernel.BI.MyEnum;
 using MyMigrationReportCore.MyKernel.Execution.Formule;
 
-internal sealed class FormulaPairWalker : FormuleBase
+internal sealed partial class FormulaPairWalker : FormuleBase
 {
 	/// <summary>
 	/// Obtenir les formules dont le type diffère du type donné
 	/// </summary>
 	/// <param name="aType">Le type de formule</param>
 	/// <returns>Les formules</returns>
-	public override IEnumerable<FormuleBase> GetFormulesFor(EnumFormule? aType)
+	internal override IEnumerable<FormuleBase> GetFormulesFor(EnumFormule? aType)
 	{
 		if (this.GetFormuleType2() == aType)
 		{

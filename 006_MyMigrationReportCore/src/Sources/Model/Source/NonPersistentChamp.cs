@@ -7,7 +7,7 @@ using MyMigrationReportCore.MyKernel.BI.Interface;
 /// Propriétaire de champs non persistant
 /// </summary>
 [ClasseAutomatized(IsPersistable = false)]
-internal sealed class NonPersistentChamp : IModelDefinition, ChampOwnerBase, IGenerateurIdentifiant<IChampBase>, IChampOwner, IIdentifiable, ICopyable
+internal sealed partial class NonPersistentChamp : IModelDefinition, ChampOwnerBase, IGenerateurIdentifiant<IChampBase>, IChampOwner, IIdentifiable, ICopyable
 {
 	/// <summary>
 	/// Obtenir une énumération vide

@@ -334,7 +334,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 		/// <param name="source"> The source. </param>
 		/// <param name="report"> The report. </param>
 		internal ChampReport(Champ source, Report report)
-			: this(source, report, source.Formula.Groupe)
+			: this(source, report, source.Parent)
 		{
 		}
 		#endregion
@@ -878,7 +878,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 
 		private static FilterOperator ConvertOperateur(string operateur)
 		{
-			return OperatorHelper.Parse(operateur);
+			return OperatorHelper.cyb(operateur);
 		}
 
 		private static EnumAlerteAvanced ConvertAlerteAvancee(string type)

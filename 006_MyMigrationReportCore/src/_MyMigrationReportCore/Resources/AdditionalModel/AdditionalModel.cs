@@ -52,7 +52,7 @@ internal sealed partial class AdditionalModel : ChampOwnerBase, IGenerateurIdent
     
     public T GetChampByIdentifiant<T>(string identifiant) where T : class, IChampBase
     {
-        return base.GetChampDestByIdentifiant<T>(identifiant);
+        return this.GetChampDestByIdentifiant<T>(identifiant);
     }
     
     public IEnumerable<T> EnumererChampDest<T>() where T : class, IChampBase

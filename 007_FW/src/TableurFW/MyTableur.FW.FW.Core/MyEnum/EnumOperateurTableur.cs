@@ -32,6 +32,9 @@ namespace MyTableur.FW.FW.MyEnum
         Inferieur = InferieurA,
 
         /// <summary>Autre nom d'InferieurOuEgalA</summary>
-        InferieurOuEgal = InferieurOuEgalA
+        InferieurOuEgal = InferieurOuEgalA,
+
+        /// <summary>Autre nom de SuperieurOuEgalA (opérateur par défaut d'une icône d'alerte)</summary>
+        E210000 = SuperieurOuEgalA
     }
 }

@@ -1,10 +1,6 @@
 using GalroVik.FW.Helper;
 using GalroVik.FW.Interface;
 using GalroVik.FW.MyEnum;
-using GalroVik.FW.MyEnum.Bordures;
-using GalroVik.FW.MyEnum.Couleurs;
-using GalroVik.FW.MyEnum.Fonts;
-using GalroVik.FW.MyEnum.Images;
 using GalroVik.RUI.Composant;
 using GalroVik.RUI.Helper;
 using GalroVik.RUI.Vue.Fenetres;

@@ -1,8 +1,3 @@
-using GalroVik.FW.GlobalAccess;
-using GalroVik.FW.MyEnum.Bordures;
-using GalroVik.FW.MyEnum.Couleurs;
-using GalroVik.FW.MyEnum.Fonts;
-using GalroVik.FW.MyEnum.Images;
 using GalroVik.RUI.Helper;
 using GalroVik.RUI.Vue.Fenetres;
 using GalroVik.RUI.VueModele;

@@ -4,7 +4,6 @@ using System.Runtime.Serialization.Json;
 
 using GalroVik.FW.Helper;
 using GalroVik.FW.Interface;
-using GalroVik.FW.Svc;
 using GalroVik.FW;
 
 namespace MyMigrationReportCore.MyKernel.Execution.Helper.LocalisationClassesJSONHelper

@@ -634,7 +634,7 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
                     var valeurs =
                         groupeAttribut.GetGroupeList(StringTable2.Decode(-749945867))
                                       .OfType<ProprieteString>()
-                                      .Select(u => u.Valeur)
+                                      .Select(u => u.GetValue())
                                       .ToList();
 
                     if (Attributs.ContainsKey(id))

@@ -87,7 +87,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 		{
 			if (GetReportCharged())
 			{
-				return ReportCharged.GeneralSettings.hel.hgd;
+				return ReportCharged.GeneralSettings.Titre.Expression;
 			}
 
 			return (GetNoeudLigneRapport().Item1.gxa("Op1") as GroupePersistantDico)?.jcz("OpChampRow", string.Empty);

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 using System.Linq;
 
+using JetBrains.Annotations;
+
 
 
 using MyMigrationReportCore.MyBuilder.Engine.Service;
@@ -12,7 +14,7 @@ using MyMigrationReportCore.MyKernel.BI.Helper;
 
 using GalroVik.FW.Classe;
 
-using GalroVik.FW.Traduction;
+using RS = GalroVik.FW.Traduction;
 
 using MyTableur.FW.FW.Classe;
 
@@ -149,6 +151,7 @@ namespace MyMigrationReportCore.MyBuilder.Engine.Processus
                     else
                     {
                         noRetour.Add(new ReportExecutionCellule(rslt.Retour, reportTableur));
+                        tableur.EcrireCommentaire(reportTableur, CommentProcessor.GetCommentaireV2(rslt.Retour));
                     }
                 }
                 catch (Exception ex)

@@ -3,11 +3,13 @@ using GalroVik.FW;
 using GalroVik.FW.Interface;
 using MyMigrationReportCore.MyKernel.Attribut;
 using MyMigrationReportCore.MyKernel.BI.Interface;
+using MyMigrationReportCore.MyKernel.BI.MyEnum;
+using MyMigrationReportCore.MyKernel.Moteur.MyEnum;
 using MyMigrationReportCore.MyKernel.Persistance.Classe;
 using MyMigrationReportCore.MyKernel.Persistance.Interface;
 namespace MyMigrationReportCore.MyKernel.BI.Classe;
 [ClasseAutomatized(Cle = "FilterBase")]
-public abstract class FiltreBase : IMyComposite, IIdentifiableModifiable, IIdentifiable, IFiltreExecutionBase, IMyComposite<IFiltreExecutionBase, IFiltreGroupeExecution, IReadOnlyList<IFiltreExecutionBase>>, ICopyable, IPersistable
+public abstract partial class FiltreBase : IMyComposite, IIdentifiableModifiable, IIdentifiable, IFiltreExecutionBase, IMyComposite<IFiltreExecutionBase, IFiltreGroupeExecution, IReadOnlyList<IFiltreExecutionBase>>, ICopyable, IPersistable
 {
 	private FiltreGroupe _parent;
 
@@ -134,4 +136,10 @@ public abstract class FiltreBase : IMyComposite, IIdentifiableModifiable, IIdent
 	}
 
 	public virtual string Cle => StringTable2.Decode(-749930226);
+
+	public abstract ICopyable CreerInstance();
+
+	internal abstract EnumResultatFiltre Executer(EnumTypeExecution typeExec, bool isAnnuler, bool sortirLaVariable);
+
+	internal abstract ej EvaluateExecution(EnumTypeExecution n, bool x = true, bool y = false);
 }

@@ -3,23 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using SYST=MyMigrationReportCore.MyKernel;
 using GLOB=GalroVik;
-using MyMigrationReportCore.MyKernel.Globale;
 using FW = MyMigrationReportCore.MyKernel;
-using MyMigrationReportCore.MyKernel.BI.Carac;
-using MyMigrationReportCore.MyKernel.Globale.Carac;
-using MyMigrationReportCore.MyKernel.Globale.Carac.Attributes;
-using MyMigrationReportCore.MyKernel.Globale.Classe;
-using MyMigrationReportCore.MyKernel.Globale.Interface;
 using MyMigrationReportCore.MyKernel.Persistance.Classe;
-using MyMigrationReportCore.MyKernel.Persistance.ReadWrite;
-using MyMigrationReportCore.MyKernel.Structures;
-using MyMigrationReportCore.MyKernel.Persistance.MyBalises;
 using MyMigrationReportCore.MyKernel.Persistance.Interface;
 using MyMigrationReportCore.MyKernel.Securite.Classe;
-using MyMigrationReportCore.MyKernel.Securite.Interface;
-using MyMigrationReportCore.MyKernel.Securite.Carac;
 using MyMigrationReportCore.MyKernel.BI.Interface;
-using MyMigrationReportCore.MyKernel.BI.MyFiltre;
 using MyMigrationReportCore.MyKernel.Attribut;
 
 namespace MyMigrationReportCore.MyKernel.BI.Classe
@@ -115,9 +103,9 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
                 }
             }
 
-            List<FiltreElement> filtresPersonnalises = filtreGlobalUtilisateur.Enumerer().OfType<FiltreElement>().ToList();
+            List<Filtre> filtresPersonnalises = filtreGlobalUtilisateur.Enumerer().OfType<Filtre>().ToList();
   
-            foreach (FiltreElement filtresPersonnalise in filtresPersonnalises)
+            foreach (Filtre filtresPersonnalise in filtresPersonnalises)
             {
                 if (modele.Identifiant != ((Filtre)filtresPersonnalise).Owner.Identifiant)
                 {

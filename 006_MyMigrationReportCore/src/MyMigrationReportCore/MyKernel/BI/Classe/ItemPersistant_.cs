@@ -1,21 +1,10 @@
 using PART=MyMigrationReportCore.MyKernel;
 using SYST=MyMigrationReportCore.MyKernel;
 using FW = MyMigrationReportCore.MyKernel;
-using MyMigrationReportCore.MyKernel.Globale;
-using MyMigrationReportCore.MyKernel.BI.Carac;
-using MyMigrationReportCore.MyKernel.Globale.Carac;
-using MyMigrationReportCore.MyKernel.Globale.Carac.Attributes;
-using MyMigrationReportCore.MyKernel.Globale.Classe;
-using MyMigrationReportCore.MyKernel.Globale.Interface;
 using MyMigrationReportCore.MyKernel.Persistance.Classe;
-using MyMigrationReportCore.MyKernel.Persistance.ReadWrite;
-using MyMigrationReportCore.MyKernel.Persistance.MyBalises;
 using MyMigrationReportCore.MyKernel.Persistance.Interface;
 using MyMigrationReportCore.MyKernel.Securite.Classe;
-using MyMigrationReportCore.MyKernel.Securite.Interface;
-using MyMigrationReportCore.MyKernel.Securite.Carac;
 using MyMigrationReportCore.MyKernel.BI.Classe;
-using MyMigrationReportCore.MyKernel.Globale.Classe.Arbre;
 using System.Runtime.Serialization;
 namespace MyMigrationReportCore.MyKernel.BI.Classe
 {

@@ -31,5 +31,23 @@ internal static class ids
 
     internal const string SLASH_CHAINE = "/";
 
+    internal const string USER_BALISE_ET_IDENTIFIANT = "Users";
+
+    internal const string USER_GROUP_BALISE_ET_IDENTIFIANT = "UsersGroup";
+
+    internal const string USER_GROUP_USERS_BALISE_ET_IDENTIFIANT = "UsersOfGroup";
+
+    internal const string MODELE_BALISE_ET_IDENTIFIANT = "Model";
+
+    internal const string CHAMP_BALISE_ET_IDENTIFIANT = "Field";
+
+    internal const string CHAMP_INTERDIT_BALISE_ET_IDENTIFIANT = "ForbiddenFields";
+
+    internal const string SUPER_ADMIN = "SuperAdmin";
+
+    internal const string UTILISATEUR_COURANT = "CurrentUser";
+
+    internal const string CODE_VALIDATION_BALISE_ET_IDENTIFIANT = "ValidationCode";
+
     #endregion
 }

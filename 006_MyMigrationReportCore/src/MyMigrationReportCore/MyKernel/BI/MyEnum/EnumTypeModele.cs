@@ -6,6 +6,7 @@ namespace MyMigrationReportCore.MyKernel.BI.MyEnum
         Conso,
         Excel,
         Texte,
-        WebService
+        WebService,
+        ConsoExterne
     }
 }

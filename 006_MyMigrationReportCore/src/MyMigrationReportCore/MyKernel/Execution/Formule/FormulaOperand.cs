@@ -8,6 +8,12 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
     /// </summary>
     internal abstract class FormulaOperand : FormuleBase
     {
+        #region Variables d'instances
+
+        private Champ champRattache;
+
+        #endregion
+
         #region Constructeur
 
         protected FormulaOperand(EnumFormule typeFormule)
@@ -23,6 +29,30 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
         /// Le champ désigné par l'opérande
         /// </summary>
         internal new abstract Champ GetChamp();
+
+        /// <summary>
+        /// Le champ désigné par l'opérande : celui auquel il a été rattaché, sinon le sien
+        /// </summary>
+        internal Champ ejw()
+        {
+            return champRattache ?? GetChamp();
+        }
+
+        /// <summary>
+        /// Rattache l'opérande au champ <paramref name="champ"/> (retrouvé après le chargement)
+        /// </summary>
+        internal void ejw(Champ champ)
+        {
+            champRattache = champ;
+        }
+
+        /// <summary>
+        /// L'identifiant du champ désigné par l'opérande
+        /// </summary>
+        internal string iqm()
+        {
+            return ejw()?.Identifiant;
+        }
 
         #endregion
     }

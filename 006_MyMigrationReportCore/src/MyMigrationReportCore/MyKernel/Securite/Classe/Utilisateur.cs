@@ -15,7 +15,7 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
     /// Définit un utilisateur de MyReport.
     /// </summary>
     [ClasseAutomatized(Cle = "User", HasPostCharger = true)]
-    public sealed class Utilisateur : UtilisateurBase, ICopyable, IPersistable
+    public sealed partial class Utilisateur : UtilisateurBase, ICopyable, IPersistable
     {
         #region Fields
 
@@ -148,10 +148,10 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
         }
 
         [ProprieteAutomatized(Cle = "IsActive", ValeurParDefaut = true, ConditionCharger = "Origine == EnumOrigineUtilisateur.MyReport", ConditionEnregistrer = "Origine == EnumOrigineUtilisateur.MyReport", OrdreEnregistrer = -3)]
-        private bool IsActive
+        internal bool IsActive
         {
             get { return mIsActive; }
-            set
+            private set
             {
                 mIsActive = value;
             }
@@ -241,13 +241,27 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
             }
         }
 
+        /// <summary>
+        /// Migration: Les filtres de sécurité pour la version 1.0.
+        /// </summary>
+        protected override void MigrerAutorisationsFiltres()
+        {
+            if (_UtilisateurGray == null)
+                return;
+
+            if (_GestionUtilisateurs.ContainsUser(this))
+                return;
+
+            Filters.Copy(_UtilisateurGray.GetGroupFilter(), CopyArgs.Defaut);
+        }
+
         #endregion Migration MyReport 1.0 -> MyReport 2.0
 
         #endregion Public Methods
 
         #region Internal Methods
 
-        protected override string Salt
+        protected override string Sel
         {
             get { return Name; }
         }

@@ -44,7 +44,8 @@ internal enum LoadMode
 {
     Automatique,
     AvecETL,
-    SansETL
+    SansETL,
+    ExterneSansAfterExecuter
 }
 
 namespace MyMigrationReportCore.MyKernel.Attribut
@@ -306,6 +307,9 @@ internal interface IModelDefinition : ChampOwnerBase, MyMigrationReportCore.MyKe
     bool IsModeleFichierSansChargement { get; }
     bool IsModeleMySystem { get; }
     bool IsTraductionSQLPossible(MyMigrationReportCore.MyKernel.Moteur.MyEnum.EnumTypeExecution execution);
+    void RemplirFiltreWherePourSelect(MyMigrationReportCore.MyKernel.BI.Classe.FiltreGroupe filtre, MyMigrationReportCore.MyKernel.BI.Classe.GestionUtilisateurs gestionUtilisateurs, MyMigrationReportCore.MyKernel.Securite.Classe.Utilisateur utilisateur, bool isAvecJointures, bool isAvecRacine);
+    IEnumerable<MyMigrationReportCore.MyKernel.BI.Classe.FiltreBase> GetFiltreWherePourSelectAPlat(bool isAvecJointures, bool isActifsSeulement);
+    void RemplirFiltreHavingPourSelect(MyMigrationReportCore.MyKernel.BI.Classe.FiltreGroupe filtre);
 }
 
 namespace MyMigrationReportCore.MyBuilder.BI.MyEnum
@@ -387,6 +391,10 @@ internal interface IGroupLoader
     GalroVik.FW.Classe.RetourAvecErreur<MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantBinaire> LoadGroup(string serveur, string groupe, bool isLicenceETL, bool isLicenceCenter);
     GalroVik.FW.Classe.RetourAvecErreur<MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantBinaire> LoadGroup(string serveur, string groupe, int rolePeriod);
     GalroVik.FW.Classe.RetourAvecErreur<MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantBinaire> LoadGroup(string serveur, string role);
+    GalroVik.FW.Classe.RetourAvecErreur LoadGroup();
+    GalroVik.FW.Classe.RetourAvecErreur<MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantBinaire> LoadBinaryGroup();
+    GalroVik.FW.Classe.RetourAvecErreur PersistGroup(MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantDico groupe, string cible);
+    GalroVik.FW.Classe.RetourAvecErreur __n1570e9d2863bb6a56c403cb8();
 }
 
 internal readonly struct SourceToken

@@ -13,7 +13,7 @@ using MyMigrationReportCore.MyKernel.Persistance.Interface;
 namespace MyMigrationReportCore.MyBuilder.BI.Classe
 {
     [ClasseAutomatized(Cle="CalculatedField", HasPostEnregistrer = true, HasPostCharger = true, HasPostCopy = true)]
-    public class ChampCalculed : Champ, ICopyable, IPersistable
+    public partial class ChampCalculed : Champ, ICopyable, IPersistable
     {
         private FormulaTextItem _calculatedLabel;
         private bool _isDynamicLabel;

@@ -160,6 +160,8 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal String jcz(String cle, String valeurParDefaut) => Lire(cle, null, valeurParDefaut, null);
 
+        internal String cdv(String cle, String cleGray, String valeurParDefaut, Func<String, String> traduire) => Lire(cle, cleGray, valeurParDefaut, traduire);
+
         #endregion Lecture des valeurs
 
         #region Écriture des valeurs
@@ -266,6 +268,10 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal void gxt<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
+        internal void djf(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
+
+        internal void cep<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
+
         #endregion Écriture des valeurs
 
         #region Listes de textes
@@ -281,6 +287,8 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void EnregistrerListe(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
         internal void EnregistrerListFieldDef(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
+
+        internal void cdv(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
         /// <summary>
         /// Les textes de la liste de la clé, une liste vide si elle est absente
@@ -395,6 +403,8 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void SerialiserListe(EnumEnregistrerArgs args, IEnumerable<IPersistable> objets, String cle) => EcrireListe(args, objets, cle);
 
         internal void gxu(EnumEnregistrerArgs args, IEnumerable<IPersistable> objets, String cle) => EcrireListe(args, objets, cle);
+
+        internal void GetID(EnumEnregistrerArgs args, IEnumerable<IPersistable> objets, String cle) => EcrireListe(args, objets, cle);
 
         internal void SaveList<T>(EnumEnregistrerArgs args, IEnumerable<T> objets, String cle) where T : IPersistable => EcrireListe(args, objets?.Cast<IPersistable>(), cle);
 

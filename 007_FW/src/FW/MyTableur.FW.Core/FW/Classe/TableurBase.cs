@@ -177,6 +177,9 @@ namespace MyTableur.FW.FW.Classe
 
 		protected abstract IEnumerable<Tuple<IMyRange, string>> InterneEnumererCommentaires(string? nomfeuille = null);
 
+		/// <summary>Remplace le commentaire de la première cellule de la plage par <paramref name="commentaire"/>.</summary>
+		public abstract void EcrireCommentaire(IMyRange cellule, string commentaire);
+
 		public abstract IProprieteSparkline NettoyageRangeTableau(IMyRange range, IReportDeTableur report, bool isViderFormat, bool isUnMerge, bool hasReportTitre, bool hasDrill);
 
 		public abstract void Calculate();

@@ -31,6 +31,24 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 			_Message = CompressionHelper.Compresser(memoryStream);
 		}
 
+		private GroupePersistantBinaire(String message, bool isMessage)
+		{
+			_Message = message;
+		}
+
+		/// <summary>
+		/// Le groupe tel qu'il a été écrit : le texte que donne <see cref="Message"/>
+		/// </summary>
+		internal static GroupePersistantBinaire FromMessage(String message)
+		{
+			return new GroupePersistantBinaire(message, true);
+		}
+
+		/// <summary>
+		/// Le texte du groupe : ses données écrites en binaire, compressées puis en Base64
+		/// </summary>
+		internal String Message => _Message;
+
 		internal GroupePersistantDico? AsDico()
 		{
 			return (GroupePersistantDico?) GetDonneePersistanteBase();
@@ -43,6 +61,11 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
 		private DonneePersistanteBase? GetDonneePersistanteBase()
 		{
+			if (IsEmpty())
+			{
+				return null;
+			}
+
 			using Stream memoryStream = CompressionHelper.DecompresserToStream(_Message);
 			using BinaryReader binaryReader = new(memoryStream);
 

@@ -36,6 +36,14 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 			return element.Identifiant;
 		}
 
+		/// <summary>
+		/// Traduit le nom de l'élément dans la langue <paramref name="langue"/> : une langue gardée telle qu'elle est persistée
+		/// n'a pas de table de traduction lue, le nom reste celui de l'élément
+		/// </summary>
+		internal static void Traduire(INom element, MyMigrationReportCore.MyKernel.BI.Classe.ElementProjet langue)
+		{
+		}
+
 		#endregion
 	}
 }

@@ -94,7 +94,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal IRetourAvecErreur LoadModele(Modele modele, Boolean forcer, Boolean inclure)
         {
             var dicos = new List<GroupePersistantDico>();
-            if (forcer || !modele.gkm())
+            if (forcer || !modele.IsChargedCompletely())
             {
                 string chemin = modele.BuildPath("Tables", false);
                 for (var index = 0; index <= modele.hyy; index++)
@@ -114,7 +114,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
                     }
                 }
             }
-            if (forcer || !modele.gkm())
+            if (forcer || !modele.IsChargedCompletely())
             {
                 modele.ResetState();
                 foreach (GroupePersistantDico dico in dicos)
@@ -127,8 +127,8 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
                 }
             }
 
-            DataConnection connexion = modele.jaf();
-            AlternateModelIdentity identite = modele.jag();
+            DataConnection connexion = modele.GetConnexion();
+            AlternateModelIdentity identite = modele.GetConnexionSecondaire();
             ConnexionOptions options;
             if (connexion != null)
             {
@@ -205,7 +205,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         private IRetourAvecErreur LoadProjectGroup(Projet projet)
         {
-            RetourAvecErreur<GroupePersistantBinaire> chargement = this.loader.LoadGroup();
+            RetourAvecErreur<GroupePersistantBinaire> chargement = this.loader.LoadBinaryGroup();
             if (!chargement.IsOperationReussie)
             {
                 return chargement;
@@ -216,7 +216,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         private IRetourAvecErreur LoadPointsVue(Projet projet)
         {
-            RetourAvecErreur<GroupePersistantBinaire> chargement = this.loader.__n1570e9d2863bb6a56c403cb8();
+            RetourAvecErreur<GroupePersistantBinaire> chargement = this.loader.LoadGroup("PointsVues");
             if (!chargement.IsOperationReussie)
             {
                 return chargement;

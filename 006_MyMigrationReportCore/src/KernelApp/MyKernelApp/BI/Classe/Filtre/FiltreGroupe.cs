@@ -14,7 +14,7 @@ using System.Linq;
 namespace MyMigrationReportCore.MyKernel.BI.Classe
 {
     [ClasseAutomatized(Cle = "FilterGroup", HasPostCopy = true)]
-	public sealed class FiltreGroupe : FiltreBase, IMyGroupe, IFiltreGroupeExecution, IEnumerable<FiltreBase>
+	public sealed partial class FiltreGroupe : FiltreBase, IMyGroupe, IFiltreGroupeExecution, IEnumerable<FiltreBase>
 	{
 		#region Constructor
 		internal FiltreGroupe() : this(string.Empty, null) { }
@@ -61,7 +61,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
 		{
 			yield return this;
 
-			foreach (FiltreBase x in ArbreHelper.EnumererArbre<FiltreBase, FiltreGroupe, List<FiltreBase>>(Liste))
+			foreach (FiltreBase x in ArbreHelper.EnumererArbre<IFiltreExecutionBase, IFiltreGroupeExecution, IReadOnlyList<IFiltreExecutionBase>>(Liste))
 				yield return x;
 		}
 		#endregion
@@ -132,6 +132,25 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
 			return EnumResultatFiltre.Executable;
 		}
 
+		internal override ej EvaluateExecution(EnumTypeExecution n, bool x = true, bool y = false)
+		{
+			List<ej> k = (from u in Liste select u.EvaluateExecution(n, x, y)).ToList();
+
+			bool u1 = k.All(u => u is ej.Ok_All or ej.OK_Calcul);
+			bool u2 = k.All(u => u is ej.Ok_All or ej.OK_Attributes);
+
+			if (u1 && u2)
+				return ej.Ok_All;
+
+			if (u1)
+				return ej.OK_Calcul;
+
+			if (u2)
+				return ej.OK_Attributes;
+
+			return ej.Error;
+		}
+
 		IEnumerator<IFiltreExecutionBase> IEnumerable<IFiltreExecutionBase>.GetEnumerator() => Liste.GetEnumerator();
 		IEnumerator<FiltreBase> IEnumerable<FiltreBase>.GetEnumerator() => Liste.GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => Liste.GetEnumerator();
@@ -145,6 +164,11 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
 
 		public int Count => Liste.Count;
 
+		internal bool ContientAutreChoseQueEnVue()
+		{
+			return Enumerer().OfType<Filtre>().Any();
+		}
+
 		private void PostCopy()
 		{
 			foreach (FiltreBase x in Liste)
@@ -157,7 +181,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
 		{
 			base.Enregistrer(groupe, args);
 
-			groupe.AjouterOuRemplacerValeur(Operateur, nameof(EnumOperateurLogique), EnumOperateurLogique.And);
+			groupe.AjouterOuRemplacerValeur(Operateur, "Operator", EnumOperateurLogique.And);
 			groupe.AjouterOuRemplacerObjetAGroupeParValeur(ID, ID);
 		}
 
@@ -168,7 +192,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
 			if (elementACopier is not FiltreGroupe op)
 				throw new InterneException($"Impossible de faire la copy du type {elementACopier.GetType()} vers le type {GetType()}");
 			
-			CollectionHelper.Copy(Liste, op.Liste, null);
+			CollectionCopier.CopyList(Liste, op.Liste, null);
 			Operateur = op.Operateur;
 
 			PostCopy();

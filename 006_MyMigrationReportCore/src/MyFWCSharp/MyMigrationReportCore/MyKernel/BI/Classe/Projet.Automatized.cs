@@ -8,7 +8,7 @@ using MyMigrationReportCore.MyIdentity.MyEditeur.MyEnum;
 
 namespace MyMigrationReportCore.MyKernel.BI.Classe
 {
-    public sealed partial class Projet
+    public partial class Projet
     {
         #region Variables d'instances
 
@@ -31,6 +31,27 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         #endregion
 
         #region Méthodes
+
+        /// <inheritdoc />
+        public override RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
+        {
+            Initialiser();
+            RetourAvecListErreur retour = base.Charger(groupe, args, isChargerDepuisGray);
+            if (!retour.IsOperationReussie)
+            {
+                return retour;
+            }
+
+            CheminsDossierServeur = groupe.GetString("ServerDestinationFolder", string.Empty);
+            retour.AddRange(groupe.ChargerListe(TablesCorrespondance, isChargerDepuisGray, args, isChargerDepuisGray ? "TableCorrespondance" : "CorrespondenceTables", null, d => new TableCorrespondance()));
+            SauvegardeAttributes = groupe.GetListeString("Attributes", null);
+            IsSVN = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749942362), false);
+            IsCSVBOM = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749942358), true);
+            retour.AddRange(groupe.Charger(isChargerDepuisGray, args, SmtpServer, "SMTPServer"));
+            retour.AddRange(groupe.Charger(isChargerDepuisGray, args, Internationalisation));
+            retour.AddRange(ChargerInterne(groupe, args, isChargerDepuisGray));
+            return retour;
+        }
 
         /// <summary>
         /// L'élément du projet d'identifiant <paramref name="id"/>

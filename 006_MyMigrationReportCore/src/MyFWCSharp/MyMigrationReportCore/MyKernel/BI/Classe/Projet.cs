@@ -14,7 +14,7 @@ using MyMigrationReportCore.MyKernel.Attribut;
 namespace MyMigrationReportCore.MyKernel.BI.Classe
 {
     [ClasseAutomatized(Cle = "Project", HasPostCharger = true)]
-    public sealed partial class Projet : Dossier, ITableMappingHolder, IGenerateurIdentifiant<ItemProjetBase>, IGenerateurIdentifiant<Modele>, IGenerateurIdentifiant<Drive>, ICopyable, IPersistable
+    public partial class Projet : Dossier, ITableMappingHolder, IGenerateurIdentifiant<ItemProjetBase>, IGenerateurIdentifiant<Modele>, IGenerateurIdentifiant<Drive>, IFournisseurModele, ICopyable, IPersistable
     {
         private Projet()
         {

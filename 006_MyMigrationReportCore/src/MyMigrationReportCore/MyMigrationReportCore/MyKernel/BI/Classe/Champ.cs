@@ -82,6 +82,8 @@ return type;
 }
 internal EnumChamp GetResultType(){return ComputeFieldType(Aggregation,FieldType);}
 internal EnumChamp GetFieldType(){return FieldType;}
+/// <summary>Indique si le champ a un identifiant qui le retrouve à l'exécution</summary>
+internal bool IsIdentifiable(){return !string.IsNullOrEmpty(Identifiant);}
 [ProprieteAutomatized( Cle="Description",ValeurParDefaut="",IsAvecRetourChariot=true,IsChargerSiPropExiste=true,ConditionEnregistrer=@"args == EnumEnregistrerArgs.ExecutionTCPIP || String.IsNullOrEmpty(DescriptionAvantTraduction)")]
 public string Description{get;set;}
 [ProprieteAutomatized( Cle="DescriptionOrigin",ValeurParDefaut="",IsAvecRetourChariot=true,IsChargerSiPropExiste=true,ConditionCharger="args == EnumEnregistrerArgs.ExecutionTCPIP",ConditionEnregistrer="args == EnumEnregistrerArgs.ExecutionTCPIP")]

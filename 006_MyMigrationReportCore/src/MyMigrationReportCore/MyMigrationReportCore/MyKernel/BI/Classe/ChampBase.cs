@@ -92,6 +92,11 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         /// </summary>
         public IChampOwner Owner => owner;
 
+        /// <summary>
+        /// L'index du groupe de tables du modèle où l'élément est enregistré
+        /// </summary>
+        internal int Index { get; set; }
+
         #endregion
 
         #region Méthodes
@@ -109,6 +114,18 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
                     element.SetOwner(proprietaire, true);
                 }
             }
+        }
+
+        /// <summary>
+        /// Crée l'élément d'un groupe persistant chez son propriétaire : un groupe de champs ou un champ, selon la clé du groupe
+        /// </summary>
+        internal static ChampBase CreateFromPersistance(GroupePersistantDico groupe, IChampOwner owner)
+        {
+            if (groupe.Key == ChampGroupe.CLE)
+            {
+                return new ChampGroupe(string.Empty, string.Empty, null, owner);
+            }
+            return new Champ(owner);
         }
 
         void IIdentifiableModifiable.SetIdentifiant(string newId)

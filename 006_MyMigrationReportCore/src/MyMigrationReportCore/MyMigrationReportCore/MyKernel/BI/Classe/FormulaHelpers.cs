@@ -19,5 +19,21 @@ internal static class FormulaHelpers
         return new RetourAvecErreur<FormuleBase>("La formule « " + texte?.Text + " » ne peut pas être compilée");
     }
 
+    /// <summary>
+    /// Autre nom de <see cref="Compile"/>
+    /// </summary>
+    internal static IRetourAvecErreur<FormuleBase> ebc(FormulaTextItem texte, bool isVerifier, ChampOwnerList proprietaires, ITableResolver tables, ITableLabels libelles, IModelDefinition modeleSource, INameListProvider noms, EnumAgregation? agregation)
+    {
+        return Compile(texte, isVerifier, proprietaires, tables, libelles, modeleSource, noms, agregation);
+    }
+
+    /// <summary>
+    /// Autre nom de <see cref="Compile"/>
+    /// </summary>
+    internal static IRetourAvecErreur<FormuleBase> Compiler(FormulaTextItem texte, bool isVerifier, ChampOwnerList proprietaires, ITableResolver tables, ITableLabels libelles, IModelDefinition modeleSource, INameListProvider noms, EnumAgregation? agregation)
+    {
+        return Compile(texte, isVerifier, proprietaires, tables, libelles, modeleSource, noms, agregation);
+    }
+
     #endregion
 }

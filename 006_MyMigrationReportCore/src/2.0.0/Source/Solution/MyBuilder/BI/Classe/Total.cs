@@ -15,7 +15,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
     /// Cellule total
     /// </summary>
     [ClasseAutomatized(Cle = "Total", HasPostCopy = true, HasPreEnregistrer = true, HasPostCharger = true)]
-    public sealed class Total : ICopyable, IPersistable
+    public sealed partial class Total : ICopyable, IPersistable
     {
         #region private variables
         private IChampOwner _champOwner;

@@ -21,6 +21,10 @@ internal abstract class PersistenceGroupSourceBase : IGroupLoader
 
 	public abstract RetourAvecErreur<GroupePersistantBinaire> LoadGroup(string premier);
 
+	public abstract RetourAvecErreur LoadGroup();
+
+	public abstract RetourAvecErreur __n1570e9d2863bb6a56c403cb8();
+
 	protected PersistenceGroupSourceBase(ConfigurationMySystemLocal n)
 	{
 		Configuration = n;

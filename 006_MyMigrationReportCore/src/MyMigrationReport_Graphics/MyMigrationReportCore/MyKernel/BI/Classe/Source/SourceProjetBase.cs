@@ -44,6 +44,14 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
             return PersistanceProjetOld.GetProjet();
         }
 
+        /// <summary>
+        /// Le projet de la source, pour les reports qui lisent ses modèles
+        /// </summary>
+        internal Projet GetProjetCourant()
+        {
+            return GetProjet();
+        }
+
         protected virtual IRetourAvecErreur Deconnecter(bool isDeconnecterService)
         {
             return PersistanceProjetOld.Deconnecter(isDeconnecterService);

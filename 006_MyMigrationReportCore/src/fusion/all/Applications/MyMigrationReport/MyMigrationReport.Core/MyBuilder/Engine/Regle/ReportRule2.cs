@@ -24,7 +24,7 @@ internal sealed partial class ReportRule2 : RegleBIBase
         }
         SetIsSuccessful(true);
         SetErrorMessage(string.Empty);
-        if (aErreurs.Any())
+        if (aErreurs.Erreurs.Any())
         {
             SetIsSuccessful(false);
             SetErrorMessage(string.Format(Traduction.rs_DesChampsReportSontEnErreurX, aErreurs.MessageErreur));

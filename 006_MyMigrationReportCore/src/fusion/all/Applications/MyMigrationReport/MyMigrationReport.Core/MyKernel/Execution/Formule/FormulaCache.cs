@@ -3,7 +3,7 @@ using GalroVik.FW.Helper;
 using GalroVik.FW.MyEnum;
 using MyMigrationReportCore.MyKernel.BI.MyEnum;
 
-internal static class FormulaCache
+internal static partial class FormulaCache
 {
     private static List<EnumFormule> formulas;
     private static readonly Dictionary<EnumLangue, Dictionary<EnumFormule, string>> languageFormulaTexts;

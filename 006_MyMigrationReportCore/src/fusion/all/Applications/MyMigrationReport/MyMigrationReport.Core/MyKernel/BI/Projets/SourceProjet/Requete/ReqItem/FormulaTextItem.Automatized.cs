@@ -1,4 +1,5 @@
 using GalroVik.FW.Classe;
+using GalroVik.FW.Helper;
 using MyMigrationReportCore.MyKernel.BI.Classe;
 using MyMigrationReportCore.MyKernel.BI.Interface;
 using MyMigrationReportCore.MyKernel.Persistance.Classe;
@@ -57,6 +58,8 @@ internal sealed partial class FormulaTextItem
     public RetourAvecListErreur Charger(GroupePersistantDico n, EnumEnregistrerArgs x, bool y)
     {
         Initialiser();
+        Texte = n.GetString(StringTable2.Decode(-749943891), string.Empty).OterDiese();
+        GetLangue = n.ChargerEtObtenirLaValeur(StringTable2.Decode(-749944743), default(EnumLangue));
         return new RetourAvecListErreur();
     }
 

@@ -1,0 +1,2 @@
+// Les contrôles de l'assistant (MigrationProgressView, RuleControl) nomment Rule la règle qu'ils affichent : RuleItemBase
+global using Rule = RuleItemBase;

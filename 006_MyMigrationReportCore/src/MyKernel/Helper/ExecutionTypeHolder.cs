@@ -1,0 +1,20 @@
+using MyMigrationReportCore.MyKernel.BI.Classe;
+using MyMigrationReportCore.MyKernel.BI.MyEnum;
+
+/// <summary>
+/// Agrégation des formules des filtres
+/// </summary>
+internal static class ExecutionTypeHolder
+{
+    #region Méthodes
+
+    /// <summary>
+    /// L'agrégation appliquée à la formule du filtre
+    /// </summary>
+    internal static EnumAgregation? cqx(Filtre filtre)
+    {
+        return filtre.Agregation;
+    }
+
+    #endregion
+}

@@ -1,0 +1,27 @@
+internal sealed partial class FormulaChainWalker
+{
+    #region Méthodes
+
+    /// <summary>
+    /// La valeur de l'attribut, telle que la lisent les filtres
+    /// </summary>
+    internal string dtp()
+    {
+        return GetValeurAsString();
+    }
+
+    /// <summary>
+    /// Indique si l'attribut prend toutes les valeurs
+    /// </summary>
+    internal bool Attributaire => Equals(dtp(), StringTable2.Decode(-749954674));
+
+    /// <summary>
+    /// Indique si l'attribut a une valeur
+    /// </summary>
+    internal bool jdt()
+    {
+        return !string.IsNullOrEmpty(dtp());
+    }
+
+    #endregion
+}

@@ -1,0 +1,98 @@
+using System;
+using GalroVik.FW.Classe;
+using Irony;
+using Irony.Parsing;
+using MyMigrationReportCore.MyKernel.BI.Classe;
+using MyMigrationReportCore.MyKernel.BI.MyEnum;
+using MyMigrationReportCore.MyKernel.Execution.Formule;
+using Xunit;
+
+namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
+{
+    public class FormulesTests
+    {
+        /// <summary>Fournisseur de valeurs : le compteur que lit la formule Inc vaut 3</summary>
+        private sealed class Fournisseur : IValueProvider
+        {
+            public int Compute() => 3;
+            public object Compute(CalculExecutionItem item) => throw new NotSupportedException();
+            public object Format(CalculExecutionItem item) => throw new NotSupportedException();
+            public CalculExecutionItem Aggregate(Champ champ, EnumAgregation agregation) => throw new NotSupportedException();
+        }
+
+        private static readonly Fournisseur _Valeurs = new Fournisseur();
+
+        private static FormuleBase Entier(int valeur) => new FormulaTypeFilter(valeur);
+
+        private static FormuleBase Texte(string valeur) => new FormulaTypeMatcher(valeur);
+
+        [Fact]
+        public void Evaluation_ComparaisonSiMidDatePuissanceArrondi()
+        {
+            var superieur = new BinaryFormule(EnumFormule.GreaterThan, new IncrementFormule(), Entier(2));
+            Assert.True(superieur.EvaluateBoolean(_Valeurs).Retour);
+
+            var si = new ComposedFormula(EnumFormule.If, superieur, Texte("grand"), Texte("petit"));
+            Assert.Equal("grand", si.EvaluateString(_Valeurs).Retour);
+
+            Assert.Equal("ord", new ComposedFormula(EnumFormule.Mid, Texte("Bordeaux"), Entier(2), Entier(3)).EvaluateString(_Valeurs).Retour);
+
+            var date = new FormulaRecursiveWalker(EnumFormule.Date, new DateTime(2024, 1, 31));
+            Assert.Equal(new DateTime(2024, 4, 30), new BinaryFormule(EnumFormule.IncMonth, date, new IncrementFormule()).EvaluateDateTime(_Valeurs).Retour);
+
+            var puissance = new BinaryFormule(EnumFormule.Power, Entier(2), new DecimalFormula(0.5m));
+            Assert.Equal(1.414m, new BinaryFormule(EnumFormule.RoundTo, puissance, Entier(3)).EvaluateDecimal(_Valeurs).Retour);
+        }
+
+        [Fact]
+        public void Grammaire_AnalyseLeTexte_UneErreurDeSyntaxeEstRendueParLAnalyseur()
+        {
+            ParseTree arbre = GrammarParserHolder.Parser.Parse("ArronditA(Prix NEXT 2) >= 10 .and. Ville = 'Lyon'");
+            Assert.False(arbre.HasErrors());
+            Assert.Equal(ParseTreeStatus.Parsed, arbre.Status);
+
+            arbre = GrammarParserHolder.Parser.Parse("Gauche('abc' NEXT 2");
+            Assert.True(arbre.HasErrors());
+            Assert.Equal(ErrorLevel.Error, arbre.ParserMessages[0].Level);
+            Assert.False(string.IsNullOrEmpty(arbre.ParserMessages[0].Message));
+        }
+
+        [Fact]
+        public void Evaluation_ValeurDuMauvaisTypeCasNonPrevuDivisionParZeroDateInvalide()
+        {
+            // Une zone entière qui ne se lit pas comme un entier
+            Assert.False(new FormulaPairWalker(EnumFormule.ZoneInteger, "abc").EvaluateInt(_Valeurs).IsOperationReussie);
+            Assert.Equal(12, new FormulaPairWalker(EnumFormule.ZoneInteger, "12").EvaluateInt(_Valeurs).Retour);
+
+            // Comparer deux booléens n'est pas prévu
+            var booleens = new BinaryFormule(EnumFormule.LessThan, new FormulaPairWalker(EnumFormule.ZoneBoolean, "true"), new FormulaPairWalker(EnumFormule.ZoneBoolean, "false"));
+            Assert.False(booleens.EvaluateBoolean(_Valeurs).IsOperationReussie);
+
+            // Une valeur vide rend une comparaison vide, pas une erreur
+            RetourAvecErreur<bool?> vide = new BinaryFormule(EnumFormule.GreaterThan, new FormulaPairWalker(EnumFormule.ZoneInteger, ""), Entier(1)).EvaluateBoolean(_Valeurs);
+            Assert.True(vide.IsOperationReussie);
+            Assert.Null(vide.Retour);
+
+            // La division (coefficient autre que 1 dans la multiplication) par zéro
+            var division = new FormulaArrayWalker(EnumFormule.Multiplication, new FormuleBase[] { Entier(6), Entier(0) }, new[] { 1, -1 });
+            Assert.False(division.EvaluateDecimal(_Valeurs).IsOperationReussie);
+
+            Assert.False(new ComposedFormula(EnumFormule.EncodeDate, Entier(2023), Entier(2), Entier(29)).EvaluateDateTime(_Valeurs).IsOperationReussie);
+            Assert.False(new ComposedFormula(EnumFormule.SearchFrom, Texte("o"), Texte("Bordeaux"), Entier(0)).EvaluateInt(_Valeurs).IsOperationReussie);
+        }
+
+        [Fact]
+        public void Localisation_CommuneDuDepartementNumeroParCodePostalNomNormalise()
+        {
+            Assert.True(new BinaryFormule(EnumFormule.MunicipalityExist, Texte("saint etienne"), Texte("N° 42")).EvaluateBoolean(_Valeurs).Retour);
+            Assert.False(new BinaryFormule(EnumFormule.MunicipalityExist, Texte("Valence"), Texte("75")).EvaluateBoolean(_Valeurs).Retour);
+
+            // Deux communes Valence : le code postal dit laquelle
+            Assert.Equal("82", new BinaryFormule(EnumFormule.DepartmentNumberOfMunicipality, Texte("Valence"), Texte("82400")).EvaluateString(_Valeurs).Retour);
+            Assert.Null(new BinaryFormule(EnumFormule.DepartmentNumberOfMunicipality, Texte("Valence"), Texte("33000")).EvaluateString(_Valeurs).Retour);
+
+            var normalise = new ComposedFormula(EnumFormule.NormalizeMunicipality, Texte("SAINT-ETIENNE"), Texte("42"), new FormulaPairWalker(EnumFormule.ZoneBoolean, "false"));
+            Assert.Equal("Saint-Étienne", normalise.EvaluateString(_Valeurs).Retour);
+        }
+    }
+}
