@@ -124,7 +124,7 @@ internal static class StringTable2
         { -749941800, "DateFormat" },
         { -749941791, "TimeFormat" },
         { -749956623, "," },
-        { -749949534, " " },
+        { -749949534, "\u00A0" },
         { -749949526, "/" },
         { -749941838, ":" },
         // Noeuds fixés (FixerNode)

@@ -6,6 +6,8 @@ public static partial class Traduction
 
     public static string rs_BarreValeurAccolade => GetRessource("rs_BarreValeurAccolade", Properties.Resources.Culture);
 
+    public static string rs_ErreurChargementArbreInvite => GetRessource("rs_ErreurChargementArbreInvite", Properties.Resources.Culture);
+
     public static string rs_ErreurCopieAttenduCelluleTotal => GetRessource("rs_ErreurCopieAttenduCelluleTotal", Properties.Resources.Culture);
 
     public static string rs_ErreurTypeCopieCellule => GetRessource("rs_ErreurTypeCopieCellule", Properties.Resources.Culture);

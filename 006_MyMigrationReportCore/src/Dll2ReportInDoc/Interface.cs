@@ -619,6 +619,14 @@ internal sealed class ChampOwnerList
 
     internal ChampOwnerList(params MyMigrationReportCore.MyKernel.BI.Interface.IChampOwner[] cios)
         => owners = new(from cio in cios where cio is not null select cio);
+
+    /// <summary>
+    /// Le champ d'un des propriétaires désigné par <paramref name="reference"/> : son identifiant, sinon son nom
+    /// </summary>
+    internal MyMigrationReportCore.MyKernel.BI.Classe.Champ Trouver(string reference)
+        => owners.Where(o => o is not null).Select(o => o.GetChampByIdentifiant<MyMigrationReportCore.MyKernel.BI.Classe.Champ>(reference)).FirstOrDefault(c => c is not null)
+           ?? owners.Where(o => o is not null).SelectMany(o => o.EnumererChampDest<MyMigrationReportCore.MyKernel.BI.Classe.Champ>().Concat(o.EnumererChampSource<MyMigrationReportCore.MyKernel.BI.Classe.Champ>(string.Empty)))
+                    .FirstOrDefault(c => string.Equals(c.Name, reference, System.StringComparison.OrdinalIgnoreCase));
 }
 
 [MyMigrationReportCore.MyKernel.Attribut.ClasseAutomatized(Cle = "WebServiceAccess", HasPostCharger = true)]

@@ -35,7 +35,7 @@ internal sealed partial class ProjectServerSort
     /// <summary>
     /// L'identifiant du projet sur le serveur : le nom du compte
     /// </summary>
-    internal string IdentifiantDeProjet => Compte.GetAccountName();
+    internal string IdentifiantDeProjet => Compte?.GetAccountName();
 
     #endregion
 

@@ -72,12 +72,19 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
         }
 
         [Fact]
-        public void LoadProjet_FichierAbsentOuGroupeAbsent_EchecAvecSonMessage()
+        public void LoadProjet_FichierAbsentIllisibleOuGroupeAbsent_EchecAvecSonMessage()
         {
             var lecteur = new PersistanceMySystemClientLecture(new ConfigurationMySystemLocal(_Fichier), new SessionToken("Projet", "Test", EnumProduit.Builder), true);
             var retour = lecteur.LoadProjet(new Projet(EnumProduit.Builder));
             Assert.False(retour.IsOperationReussie);
             Assert.Contains("n'existe pas", retour.MessageErreur);
+
+            File.WriteAllText(_Fichier, "pas une archive");
+            lecteur = new PersistanceMySystemClientLecture(new ConfigurationMySystemLocal(_Fichier), new SessionToken("Projet", "Test", EnumProduit.Builder), true);
+            retour = lecteur.LoadProjet(new Projet(EnumProduit.Builder));
+            Assert.False(retour.IsOperationReussie);
+            Assert.Contains("n'est pas un fichier de projet", retour.MessageErreur);
+            File.Delete(_Fichier);
 
             // un fichier écrit pour un autre produit n'a pas le groupe du produit
             new PersistanceMySystemClientEcriture(new ConfigurationMySystemLocal(_Fichier)).SaveProjet(new Projet(EnumProduit.Data));

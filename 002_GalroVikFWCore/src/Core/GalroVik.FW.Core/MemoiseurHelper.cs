@@ -4,6 +4,21 @@ namespace GalroVik.FW.Helper
 {
     public static class MemoiseurHelper
     {
+        /// <summary>
+        /// Coupe <paramref name="texte"/> au premier <paramref name="separateur"/> : le segment qui le précède et celui qui le suit
+        /// (null sans séparateur) ; null pour un texte vide
+        /// </summary>
+        public static System.Tuple<string, string> RechargerQuelqueSegment(string texte, string separateur)
+        {
+            if (string.IsNullOrEmpty(texte))
+            {
+                return null;
+            }
+
+            int index = texte.IndexOf(separateur, System.StringComparison.Ordinal);
+            return index < 0 ? System.Tuple.Create(texte, (string)null) : System.Tuple.Create(texte.Substring(0, index), texte.Substring(index + separateur.Length));
+        }
+
         public static System.Func<T> Memoiser<T>(this System.Func<T> fonction)
         {
             var lazy = new System.Lazy<T>(() => fonction());

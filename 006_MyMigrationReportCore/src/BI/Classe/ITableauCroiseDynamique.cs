@@ -129,7 +129,7 @@ internal sealed partial class PivotTable : ITableauCroiseDynamique
     }
 }
 
-internal sealed class FieldEntry
+internal sealed partial class FieldEntry
 {
     internal readonly string fieldName;
 

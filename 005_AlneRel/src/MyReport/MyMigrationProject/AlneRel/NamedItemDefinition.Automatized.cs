@@ -22,6 +22,10 @@ internal sealed partial class NamedItemDefinition
 
 	#endregion
 
+	#region Implementation de IPersistable
+	public override string Cle { get { return string.Empty; } }
+	#endregion
+
 	#region Méthodes
 
 	/// <summary> Le chemin du dossier du projet, avec le séparateur final

@@ -7,7 +7,7 @@ using MyMigrationReportCore.MyKernel.Persistance.Classe;
 using MyMigrationReportCore.MyKernel.Persistance.Interface;
 
 [ClasseAutomatized]
-internal sealed partial class NamedItemDefinition : CopyableItemBase, ICopyable, IPersistable
+internal sealed partial class NamedItemDefinition : PersistableBase, ICopyable, IPersistable
 {
 	internal NamedItemDefinition(string nom)
 	{

@@ -21,5 +21,21 @@ internal static class ScriptAttribute
 
     internal const string Url = "Url";
 
+    internal const string EmailInformation = "EmailInformation";
+
+    internal const string SendEmail = "EmailToSend";
+
+    internal const string NothingToChange = "NothingToChange";
+
+    internal const string What = "Recipient";
+
+    internal const string Subject = "Subject";
+
+    internal const string Body = "Body";
+
+    internal const string JunctionTable = "LiaisonDetail";
+
+    internal const string SimpleJointure = "SimpleJointure";
+
     #endregion
 }

@@ -6,7 +6,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
     /// <summary>
     /// Opérande d'une formule qui désigne un champ
     /// </summary>
-    internal abstract class FormulaOperand : FormuleBase
+    internal abstract class FormulaOperand : FormulaOperandBase
     {
         #region Variables d'instances
 

@@ -138,7 +138,7 @@ public sealed class ElementsTableur
 		RetourAvecErreurDisposable<TableurBase> OuvrirTableur() =>
 			fournisseendeTableur is not null
 				? new RetourAvecErreurDisposable<TableurBase>(fournisseendeTableur, true, null, null)
-				: !string.IsNullOrEmpty(cheminFichier) ? FabriqueTableur.OuvrirClasseur(EnumTableur.ClosedXML, cheminFichier, false, false, EnumFiger.Aucun, false) : FabriqueTableur.SeConnecter(EnumTableur.ClosedXML, EnumFiger.Aucun, true, false);
+				: !string.IsNullOrEmpty(cheminFichier) ? FabriqueTableur.OuvrirClasseur(EnumTableur.DevExpress, cheminFichier, false, false, EnumFiger.Aucun, false) : FabriqueTableur.SeConnecter(EnumTableur.DevExpress, EnumFiger.Aucun, true, false);
 
 		try
 		{

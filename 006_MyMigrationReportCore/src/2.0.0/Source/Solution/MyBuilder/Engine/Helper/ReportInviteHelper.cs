@@ -2,18 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GalroVik.FW;
-using GalroVik.FW.Carto.Expressions.Classe.Interfaces.Syntaxe;
 using GalroVik.FW.Classe;
-using GalroVik.FW.Constants;
-using GalroVik.FW.Exceptions;
 using GalroVik.FW.Helper;
 using GalroVik.FW.Interface;
 using static GalroVik.FW.Traduction;
 using MyMigrationReportCore.MyBuilder.BI.Classe;
 using MyMigrationReportCore.MyBuilder.BI.Interface;
-using MyMigrationReportCore.MyBuilder.Engine.Helper.Source;
 using MyMigrationReportCore.MyBuilder.Engine.MyEnum;
-using MyMigrationReportCore.MyBuilder.MyEnum.MyTypeNative;
 using MyTableur.FW.FW.Classe;
 using MyTableur.FW.FW.Helper;
 using Tuple = System.Tuple;
@@ -41,7 +36,7 @@ namespace MyMigrationReportCore.MyBuilder.Engine.Helper
                     AddInviteRecursive(tableur, manager, informationRapport.ReportCharged, list, rechercheInfoRapport);
                 }
 
-                return new RetourAvecErreur<IEnumerable<Report>>(list.Select(x => x.Item1));
+                return new RetourAvecErreur<IEnumerable<Report>>(list.Select(x => x.Item1), true);
             }
             catch (Exception)
             {
