@@ -14,6 +14,8 @@ using GalroVik.RUI.Vue.Resources;
 using GalroVik.RUI.VueModele;
 using MyMigrationProjectCore;
 using MyMigrationReportCore.MyBuilder.Engine.Processus;
+using MyMigrationReportCore.MyIdentity.MyEditeur.MyEnum;
+using MyMigrationReportCore.MyKernel.BI.Classe;
 using MyMigrationReportCore.MyKernel.BI.Helper;
 using MyMigrationReportCore.MyMessenger.Engine.Processus;
 using MyTableur.FW.FW.Classe;
@@ -427,7 +429,9 @@ namespace Dialogs
             LogHelper.ActivateLog(true);
             LogHelper.InitialiserProjet(nomConfiguration);
 
-            ProcessusReporting processus = new ProcessusReporting(new ManagerReportExpedition(null), 0);
+            // Les reports sont fabriqués sur les modèles du projet migré, lu dans la destination
+            var source = new SourceProjetServeur(EnumProduit.Builder, new ConfigurationMySystemLocal(Path.Combine(cheminDestination, "MyReport.Mxct")), nomConfiguration, new InfoCompte());
+            ProcessusReporting processus = new ProcessusReporting(new ManagerReportExpedition(source), 0);
             foreach (string classeur in classeurs)
             {
                 AjouterLog(Traduction.rs_MiseAJourDuClasseur + " : " + Path.GetFileName(classeur));

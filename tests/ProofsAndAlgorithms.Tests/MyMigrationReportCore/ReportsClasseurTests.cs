@@ -150,6 +150,31 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
         }
 
         [Fact]
+        public void ProjetLuDansSonMxct_ReportsV1MigresSurSesModeles()
+        {
+            // Le projet du modèle Ventes, écrit dans un .Mxct puis ouvert comme source locale
+            CreerClasseurs();
+            string fichier = Path.ChangeExtension(_Donnees, ".Mxct");
+            try
+            {
+                Assert.True(new PersistanceMySystemClientEcriture(new ConfigurationMySystemLocal(fichier)).SaveProjet(CreerSource().GetProjetCourant()).IsOperationReussie);
+                var source = new SourceProjetServeur(EnumProduit.Builder, new ConfigurationMySystemLocal(fichier), "Ventes", new InfoCompte());
+                var processus = new ProcessusReporting(new ManagerReportExpedition(source), 0);
+                LogHelper.InitialiserLogs();
+
+                using var ouvert = FabriqueTableur.OuvrirClasseur(EnumTableur.DevExpress, _Classeur, false, false, EnumFiger.NeRienFaire, false);
+                var retour = processus.GetReportsClasseurEtFabriquer(ouvert.Retour, null, cellule => new RetourAvecErreur<bool>(true, true));
+
+                Assert.Equal(new[] { "Ventes par région", "Détail des coûts" }, retour.Retour.Select(r => r.ReportCharged.Name));
+                Assert.Same(source.GetProjetCourant().GetModeles().Single().GetChampByIdentifiant<Champ>("Cha1"), retour.Retour[0].ReportCharged.RowFields.Single().ReferencedField);
+            }
+            finally
+            {
+                File.Delete(fichier);
+            }
+        }
+
+        [Fact]
         public void ModeleSansFichier_ServeurDemande_InviteEtZoneRenommee()
         {
             // Un modèle dont la connexion ne nomme aucun fichier demande le serveur de reports, absent

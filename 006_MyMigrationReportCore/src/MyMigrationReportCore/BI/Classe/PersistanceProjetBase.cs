@@ -50,13 +50,20 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         }
 
         /// <summary>
-        /// Le projet de la persistance, créé pour le produit au premier appel
+        /// Le projet de la persistance, créé pour le produit au premier appel ; celui d'un MySystem local est lu, avec ses modèles, dans son fichier
         /// </summary>
         internal Projet GetProjet()
         {
             if (projet == null)
             {
                 projet = new Projet(produit);
+                if (GetConfiguration() is ConfigurationMySystemLocal && GetPersistance().LoadProjet(projet).IsOperationReussie)
+                {
+                    foreach (Modele modele in projet.GetModeles())
+                    {
+                        GetPersistance().LoadModele(modele, false, true);
+                    }
+                }
             }
             return projet;
         }

@@ -33,7 +33,7 @@ public sealed class SourceProjetServeur : SourceProjetBase
     {
     }
 
-    private SourceProjetServeur(EnumProduit produit, ConfigurationMySystemLocal configuration, string nomProjet, InfoCompte infoCompte)
+    internal SourceProjetServeur(EnumProduit produit, ConfigurationMySystemLocal configuration, string nomProjet, InfoCompte infoCompte)
         : base(produit, configuration, nomProjet)
     {
         ConfigurationLocal = configuration;
