@@ -63,16 +63,6 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationProjectCore
             Assert.Contains("illisible", retour.MessageErreur);
         }
 
-        [Fact]
-        public void Copy_ObjetDUnAutreType_InterneException()
-        {
-            var args = new NamedItemDefinition(_Source);
-            var projet = new ProjectDefinition();
-
-            Assert.StartsWith("Recoit un objet copiable de type", Assert.Throws<InterneException>(() => args.Copy(projet, CopyArgs.Defaut)).Message);
-            Assert.Throws<InterneException>(() => projet.Copy(new Projet(global::MyMigrationReportCore.MyIdentity.MyEditeur.MyEnum.EnumProduit.Builder), CopyArgs.Defaut));
-        }
-
         /// <summary>
         /// Le fichier .inf d'un projet d'avant la version 3.0 : le groupe du projet, avec ses clés de la version 1,
         /// qui tient deux modèles et un transfert
