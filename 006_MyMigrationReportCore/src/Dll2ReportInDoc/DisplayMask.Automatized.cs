@@ -65,6 +65,11 @@ internal sealed partial class DisplayMask
     public RetourAvecListErreur Charger(GroupePersistantDico gpdReference, EnumEnregistrerArgs args, bool isChargerDepuisGray)
     {
         Initialiser();
+        TypeMasque = gpdReference.ChargerEtObtenirLaValeur("TypeMask", DisplayFormat.MasqueStandard);
+        MasqueNum = TypeMasque == DisplayFormat.MasquePersonnalised
+            ? gpdReference.GetString("MaskNum", string.Empty)
+            : MaskFormatter.doj(TypeMasque);
+        SeparateurMilliers = gpdReference.ChargerEtObtenirLaValeur("CutterThousand", false);
         return new RetourAvecListErreur();
     }
 

@@ -50,6 +50,8 @@ internal abstract partial class FixedSortBase
     public override RetourAvecListErreur Charger(GroupePersistantDico gpdReference, EnumEnregistrerArgs args, bool isChargerDepuisGray)
     {
         Initialiser();
+        SortAscending = gpdReference.ChargerEtObtenirLaValeur("SortAscending", false);
+        FixeAtBottom = gpdReference.ChargerEtObtenirLaValeur("FixeAtBottom", false);
         return new RetourAvecListErreur();
     }
 

@@ -49,7 +49,9 @@ internal sealed partial class PropertyTotalSort
     public RetourAvecListErreur Charger(GroupePersistantDico gpdReference, EnumEnregistrerArgs args, bool isChargerDepuisGray)
     {
         Initialiser();
-        return new RetourAvecListErreur();
+        RetourAvecListErreur retour = gpdReference.LoadList(Totals, isChargerDepuisGray, args, GetTotalListKey(!isChargerDepuisGray), null, groupe => new MyMigrationReportCore.MyBuilder.BI.Classe.Total());
+        Position = gpdReference.ChargerEtObtenirLaValeur(GetPlacementKey(!isChargerDepuisGray), HeaderFooterPosition.Pied);
+        return retour;
     }
 
     private void Initialiser()

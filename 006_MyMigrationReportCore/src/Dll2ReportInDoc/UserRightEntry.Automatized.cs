@@ -42,6 +42,9 @@ internal sealed partial class UserRightEntry
     public RetourAvecListErreur Charger(GroupePersistantDico gpdReference, EnumEnregistrerArgs args, bool isChargerDepuisGray)
     {
         Initialiser();
+        Droit = gpdReference.GetString("Right", string.Empty);
+        NomExpliciteServeur = gpdReference.ChargerEtObtenirLaValeur("NameExplicitForServeur", false);
+        Acces = gpdReference.ChargerEtObtenirLaValeur("Accessistent", EmptyChoice.Aucun);
         return new RetourAvecListErreur();
     }
 

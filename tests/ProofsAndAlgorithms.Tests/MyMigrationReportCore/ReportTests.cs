@@ -55,6 +55,7 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             Assert.Equal("[Cha1]", region.Formula.Expression);
             Assert.Equal("[Cha2] * 2 - [Cha3]", calcule.Formula.Expression);
             Assert.Equal(EnumAgregation.Somme, calcule.Aggregation);
+            calcule.Totals.Totaux.Add(new Total(EnumAgregation.Moyenne));
 
             var copie = (Report)report.CreerInstance();
             copie.Copy(report, CopyArgs.Defaut);
@@ -68,6 +69,7 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             Assert.Equal(new[] { "Marge" }, relu.IndicatorFields.Select(c => c.Name));
             Assert.Equal("[Cha2] * 2 - [Cha3]", relu.IndicatorFields[0].Formula.Expression);
             Assert.Same(relu, relu.IndicatorFields[0].Owner);
+            Assert.Equal(EnumAgregation.Moyenne, Assert.Single(relu.IndicatorFields[0].Totals.Totaux).AgregationGenerale);
 
             // Les règles : aucune erreur, puis une pour deux champs d'un même nom
             Assert.Empty(report.VerifierReglesErreurs(null).Erreurs);

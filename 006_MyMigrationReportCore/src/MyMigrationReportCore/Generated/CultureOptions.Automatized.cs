@@ -47,6 +47,11 @@ internal sealed partial class CultureOptions
     public RetourAvecListErreur Charger(GroupePersistantDico inventaire, EnumEnregistrerArgs parametreDeSauvegarde, bool isChargerDepuisGray)
     {
         Initialiser();
+        DecimalUseComa = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749941937), true);
+        DecimalSeparateur = inventaire.GetString(StringTable2.Decode(-749941896), StringTable2.Decode(-749956623));
+        GroupSeparateur = inventaire.GetString(StringTable2.Decode(-749942008), StringTable2.Decode(-749949534));
+        DateFormat = inventaire.GetString(StringTable2.Decode(-749941800), StringTable2.Decode(-749949526));
+        TimeFormat = inventaire.GetString(StringTable2.Decode(-749941791), StringTable2.Decode(-749941838));
         return new RetourAvecListErreur();
     }
 

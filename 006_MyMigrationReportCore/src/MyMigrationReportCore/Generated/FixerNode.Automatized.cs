@@ -48,6 +48,8 @@ internal sealed partial class FixerNode
     public RetourAvecListErreur Charger(GroupePersistantDico inventaire, EnumEnregistrerArgs parametreDeSauvegarde, bool isChargerDepuisGray)
     {
         Initialiser();
+        SetEnfants(inventaire.GetListeString("Columns", null).Select(description => new NoeudFixer(description)).ToList());
+        IsBegin = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749954312), true);
         return new RetourAvecListErreur();
     }
 

@@ -190,7 +190,31 @@ internal sealed partial class GeneralProperties
     public RetourAvecListErreur Charger(GroupePersistantDico inventaire, EnumEnregistrerArgs parametreDeSauvegarde, bool isChargerDepuisGray)
     {
         Initialiser();
-        return new RetourAvecListErreur();
+        IsAliasField = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948263), false);
+        IsAliasTable = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948226), false);
+        IsFilterField = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948067), false);
+        IsFilterTable = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948062), false);
+        CanUseRequest = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948105), false);
+        IsWaterMarkCriteria = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749947963), true);
+        automaticWaterMark = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749947915), false);
+        autoWaterMarkWithValue = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948010), false);
+        useParameterSub = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948024), false);
+        TableWithoutFiltre = inventaire.GetListeString(StringTable2.Decode(-749947973), null);
+        showAllGrises = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948860), false);
+        SubBeginAuto = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948819), 1);
+        SubStepAuto = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948894), 1);
+        FrameCriteria = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948680), AssignmentMode.Affecter);
+        AutorizeSearchFr = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948795), true);
+        var retour = new RetourAvecListErreur();
+        retour.AddRange(inventaire.Charger(isChargerDepuisGray, parametreDeSauvegarde, Connection, StringTable2.Decode(-749948161)));
+        LabelPosition = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948608), SheetTarget.ACote);
+        LabelFilterPosition = inventaire.GetString(StringTable2.Decode(-749948560), String.Empty);
+        LabelFilterAlignement = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948564), SortPosition.EnHaut);
+        LabelHeight = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948666), 200);
+        LabelWidth = inventaire.ChargerEtObtenirLaValeur("LabelWidth", 150);
+        CanUserSelectField = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948619), true);
+        GroupByNode = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749948452), Axis.Colonne);
+        return retour;
     }
 
     private void PostCopy()

@@ -275,7 +275,7 @@ internal sealed partial class GeneralProperties : ICopyable, IPersistable
 
         if (IsAliasField)
         {
-            inventaire.SetValue<Int32>(LabelWidth, StringTable2.Decode(-749948564), 150);
+            inventaire.SetValue<Int32>(LabelWidth, "LabelWidth", 150);
         }
 
         inventaire.SetValue<Boolean>(CanUserSelectField, StringTable2.Decode(-749948619), true);

@@ -1,4 +1,5 @@
 using GalroVik.FW.Classe;
+using GalroVik.FW.Cryptage;
 using MyMigrationReportCore.MyKernel.Persistance.Classe;
 using MyMigrationReportCore.MyKernel.Persistance.Interface;
 
@@ -12,7 +13,15 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         public override RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
         {
             Initialiser();
-            return new RetourAvecListErreur();
+            RetourAvecListErreur retour = base.Charger(groupe, args, isChargerDepuisGray);
+            IsSSL = groupe.ChargerEtObtenirLaValeur("IsSSL", false);
+            DnsSSL = groupe.GetString("DnsSSL", null);
+            Server = groupe.GetString("Server", "localhost");
+            Port = groupe.ChargerEtObtenirLaValeur("Port", 9089);
+            Login = groupe.GetString("Login", string.Empty);
+            IsResterConnected = groupe.ChargerEtObtenirLaValeur("RememberMe", false);
+            MotDePasseEncrypte = groupe.GetString("Password", MyDES.Crypter(string.Empty, Login));
+            return retour;
         }
 
         /// <inheritdoc />
