@@ -82,8 +82,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal bool jdc(String cle, String cleGray) => ContainsKey(cle) || ContainsKey(cleGray);
 
-        internal bool ContainsAnyKey(params String[] cles) => cles.Any(ContainsKey);
-
         /// <summary>
         /// Un groupe artificiel est un groupe sans clé
         /// </summary>
@@ -138,10 +136,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal String ReadString(String cle, String cleGray, Func<String, String> traduire) => Lire<String>(cle, cleGray, null, traduire);
 
-        internal String LireString(String cle, String cleGray, String valeurParDefaut) => Lire(cle, cleGray, valeurParDefaut, null);
-
-        internal String LireTexte(String cle, String cleGray, String valeurParDefaut = null) => Lire(cle, cleGray, valeurParDefaut, null);
-
         internal String Recuperer(String cle, String valeurParDefaut) => Lire(cle, null, valeurParDefaut, null);
 
         internal String LireValeurPropriete(String cle) => Lire<String>(cle, null, null, null);
@@ -192,8 +186,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal void AjouterValeur<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
-        internal void AjouterValeurDefaut<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
-
         internal void AjouterString(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
         internal void AjouterTexte(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
@@ -232,25 +224,13 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal void EnregistrerValeur<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
-        internal void EnregistrerValeurDefaut<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
-
         internal void EnregistrerValeurPropriete<T>(T valeur, String cle) => Ecrire(valeur, cle);
 
         internal void EnregistrerValeurPropriete<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
-        internal void EnregistrerEnum<T>(T valeur, String cle) => Ecrire(valeur, cle);
-
         internal void EnregistrerTexte(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
-        internal void EnregistrerString(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
-
-        internal void EnregistrerChaine(String valeur, String cle) => Ecrire(valeur, cle);
-
         internal void WriteValue<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
-
-        internal void WriteEnum<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
-
-        internal void WriteRequiredValue<T>(T valeur, String cle) => Ecrire(valeur, cle);
 
         internal void WriteString(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
@@ -354,8 +334,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal void EnregistrerObjet(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
-        internal void AjouterObjet(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
-
         internal void Sauvegarder(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
         internal void SetValeurComplex(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
@@ -407,8 +385,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void GetID(EnumEnregistrerArgs args, IEnumerable<IPersistable> objets, String cle) => EcrireListe(args, objets, cle);
 
         internal void SaveList<T>(EnumEnregistrerArgs args, IEnumerable<T> objets, String cle) where T : IPersistable => EcrireListe(args, objets?.Cast<IPersistable>(), cle);
-
-        internal void WriteList<T>(EnumEnregistrerArgs args, IEnumerable<T> objets, String cle) where T : IPersistable => EcrireListe(args, objets?.Cast<IPersistable>(), cle);
 
         /// <summary>
         /// Enregistre les objets sous la clé du premier d'entre eux
