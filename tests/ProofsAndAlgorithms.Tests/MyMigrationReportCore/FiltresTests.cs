@@ -55,6 +55,12 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
 
             filtre.IsActif = false;
             Assert.Equal(EnumResultatFiltre.PossedeAuMoinsUnFiltreActif, Executer(groupe));
+
+            // sur un champ décimal : le libellé de la condition, et une virgule qui n'est pas un séparateur de milliers
+            filtre.FieldChamp = new Champ("Cha2", "MONTANT", "Montant", null, null) { FieldType = EnumChamp.Decimal };
+            filtre.Operator = FilterOperator.InferieurStrictA;
+            Assert.Equal("Montant inférieur à", filtre.BuildHeaderLabel());
+            Assert.Equal("12,5", filtre.GetValeurTyped("12,5"));
         }
     }
 }

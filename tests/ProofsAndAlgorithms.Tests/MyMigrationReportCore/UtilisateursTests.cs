@@ -69,7 +69,9 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             Assert.True(relu.GetIsCryptedData());
             Assert.False(relu.GetIsCryptedBuilder());
             Assert.Null(relu.GetIsCryptedViewer());
-            Assert.Same(ventes, Assert.Single(relu.Authorizations).GetPayload());
+            Authorization<Modele> autorisation = Assert.Single(relu.Authorizations);
+            Assert.Same(ventes, autorisation.GetPayload());
+            Assert.Equal(InheritanceRule.Interdit, autorisation.AuthorizationState);
             Assert.Equal(EnumOperateurLogique.Or, relu.Filters.Operateur);
             Assert.Equal("Nord", Assert.IsType<Filtre>(Assert.Single(relu.Filters.Liste)).Values1.Single());
         }

@@ -19,7 +19,7 @@ internal static class ValueComparison
             case EnumChamp.Entier:
                 return int.TryParse(valeur, NumberStyles.Integer, CultureInfo.InvariantCulture, out int entier) ? entier : null;
             case EnumChamp.Decimal:
-                return decimal.TryParse(valeur, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal nombre) ? nombre : null;
+                return decimal.TryParse(valeur, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal nombre) ? nombre : null;
             case EnumChamp.Date:
             case EnumChamp.DateHeure:
                 return DateTime.TryParse(valeur, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime date) ? date : null;

@@ -13,6 +13,7 @@ internal abstract partial class CopyableItem<T>
     public virtual RetourAvecListErreur Charger(GroupePersistantDico inventaire, EnumEnregistrerArgs parametreDeSauvegarde, bool isChargerDepuisGray)
     {
         Initialiser();
+        AuthorizationState = inventaire.ChargerEtObtenirLaValeur(StringTable2.Decode(-749986754), InheritanceRule.Herited);
         return PostCharger(inventaire, parametreDeSauvegarde);
     }
 
