@@ -1,18 +1,28 @@
 using System;
 using System.IO;
 using System.Linq;
-using MyMigrationReportCore.MyBuilder.Engine.MyEnum;
+using ClosedXML.Excel;
+using GalroVik.FW.Classe;
+using MyMigrationReportCore.MyBuilder.Engine.Processus;
+using MyMigrationReportCore.MyIdentity.MyEditeur.MyEnum;
+using MyMigrationReportCore.MyKernel.BI.Classe;
 using MyMigrationReportCore.MyKernel.BI.Helper;
+using MyMigrationReportCore.MyKernel.Persistance.Classe;
+using MyMigrationReportCore.MyMessenger.Engine.Processus;
+using MyTableur.FW.FW.Classe;
+using MyTableur.FW.FW.MyEnum;
 using Xunit;
 
 namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
 {
     public sealed class LogHelperTests : IDisposable
     {
+        private readonly ReportsClasseurTests _Classeurs = new ReportsClasseurTests();
         private readonly string _Dossier = Path.Combine(Path.GetTempPath(), "logs-" + Guid.NewGuid().ToString("N"));
 
         public LogHelperTests()
         {
+            Directory.CreateDirectory(_Dossier);
             LogHelper.InitialiserLogs();
             LogHelper.ActivateLog(true);
             LogHelper.InitialiserProjet("Ventes");
@@ -21,64 +31,75 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
         public void Dispose()
         {
             LogHelper.ActivateLog(false);
-            if (Directory.Exists(_Dossier))
-                Directory.Delete(_Dossier, true);
+            _Classeurs.Dispose();
+            Directory.Delete(_Dossier, true);
         }
 
-        /// <summary>Un classeur dont le report donne un message, puis la synthèse du classeur</summary>
-        private static void AnalyserClasseur(string classeur, string message, EnumDetailMigration resultat, int nombreMisAJour)
+        /// <summary>Migre les reports du classeur comme l'assistant, puis ajoute la synthèse du classeur</summary>
+        private static void MigrerClasseur(ProcessusReporting processus, string classeur)
         {
             LogHelper.InitialiserPathClasseur(classeur);
-            LogHelper.InitialiserNomFeuille("Feuil1");
-            LogHelper.InitialiserNomCellule("B2");
-            LogHelper.InitialiserNomReport("Report " + classeur);
-            LogHelper.InitialiserTypeReport(EnumTypeReport.Report);
-            LogHelper.InitialiserIdReport();
-            LogHelper.AjouterMessageLog(message, resultat);
-            LogHelper.AjouterSyntheseFichierEnCours(nombreMisAJour, 1);
+            using var ouvert = FabriqueTableur.OuvrirClasseur(EnumTableur.DevExpress, classeur, false, false, EnumFiger.NeRienFaire, false);
+            int nombreReports = 0;
+            var retour = processus.GetReportsClasseurEtFabriquer(ouvert.Retour, null, cellule =>
+            {
+                nombreReports++;
+                return new RetourAvecErreur<bool>(true, true);
+            });
+            LogHelper.AjouterSyntheseFichierEnCours(retour.Retour.Count, nombreReports);
         }
 
-        private string[][] Lignes(string fichier, string entete)
+        /// <summary>Les lignes du fichier, sans l'entête ni la suite des messages sur plusieurs lignes</summary>
+        private string[][] Lignes(string fichier)
         {
-            var lignes = File.ReadAllLines(Path.Combine(_Dossier, fichier));
-            Assert.StartsWith(entete, lignes[0]);
-            return lignes.Skip(1).Select(l => l.Split('¤')).ToArray();
+            return File.ReadAllLines(Path.Combine(_Dossier, fichier)).Where(l => l.StartsWith("Ventes¤")).Select(l => l.Split('¤')).ToArray();
         }
 
         [Fact]
-        public void GenererLog_DeuxClasseurs_TroisFichiersEtSynthese()
+        public void GenererLog_DeuxReportsMigresEtUnEnErreur_TroisFichiersEtSynthese()
         {
-            AnalyserClasseur("c1.xlsx", "Champ inconnu", EnumDetailMigration.Erreur, 0);
-            AnalyserClasseur("c2.xlsx", "Format ignoré", EnumDetailMigration.Avertissement, 1);
-
+            _Classeurs.CreerClasseurs();
+            MigrerClasseur(new ProcessusReporting(new ManagerReportExpedition(_Classeurs.CreerSource()), 0), _Classeurs._Classeur);
             LogHelper.GenererLog(_Dossier);
 
-            var details = Lignes(LogHelper.NOM_FICHIER_LOG_DETAIL_MIGRATION_REPORT, "\"Projet\"¤\"Classeur\"¤\"NomFeuille\"");
-            Assert.Equal(new[] { "Ventes¤c1.xlsx¤Feuil1¤B2¤Report c1.xlsx", "Ventes¤c2.xlsx¤Feuil1¤B2¤Report c2.xlsx" }, details.Select(l => string.Join("¤", l.Take(5))));
-            Assert.Equal(new[] { "Non migré¤Erreur¤Champ inconnu", "Non migré¤Avertissement¤Format ignoré" }, details.Select(l => string.Join("¤", l.Skip(6))));
+            // Une ligne par report : feuille, cellule, type, statut, informations, avertissements, erreurs
+            Assert.Equal(new[] { "Synthese¤B2¤TableauCroise¤Migré¤1¤0¤0", "Detail¤A1¤Listing¤Migré¤1¤0¤0", "Detail¤E5¤Listing¤Non migré¤0¤1¤1" },
+                         Lignes(LogHelper.NOM_FICHIER_LOG_MIGRATION_CLASSEUR).Select(l => string.Join("¤", l.Skip(2).Take(7))));
 
-            // Par report : statut, autres, avertissements, erreurs
-            var reports = Lignes(LogHelper.NOM_FICHIER_LOG_MIGRATION_CLASSEUR, "\"Projet\"¤\"Classeur\"¤\"NomFeuille\"¤\"NomCellule\"¤\"TypeReport\"");
-            Assert.Equal(new[] { "c1.xlsx¤Feuil1¤B2¤Report¤Non migré¤0¤0¤1", "c2.xlsx¤Feuil1¤B2¤Report¤Migré¤0¤1¤0" }, reports.Select(l => string.Join("¤", l.Skip(1).Take(8))));
-            Assert.Equal(details.Select(l => l[5]), reports.Select(l => l[11]));
+            // Chaque message des reports, trié par feuille
+            string nom = Path.GetFileName(_Classeurs._Classeur);
+            Assert.Equal(new[] { $"A1¤Information¤{nom} : Detail!A1 : Détail des coûts", "E5¤Avertissement¤Les noms des champs doivent être uniques",
+                                 "E5¤Erreur¤Les noms des champs doivent être uniques : Region", $"B2¤Information¤{nom} : Synthese!B2 : Ventes par région" },
+                         Lignes(LogHelper.NOM_FICHIER_LOG_DETAIL_MIGRATION_REPORT).Select(l => $"{l[3]}¤{l[7]}¤{l[8]}"));
 
-            // Par classeur : commentaires mis à jour sur reports
-            var classeurs = Lignes(LogHelper.NOM_FICHIER_LOG_MIGRATION_REPORT, "\"Projet\"¤\"Classeur\"¤\"Execution\"");
-            Assert.Equal(new[] { "c1.xlsx¤Non migré¤0/1", "c2.xlsx¤Migré¤1/1" }, classeurs.Select(l => string.Join("¤", l.Skip(1).Take(3))));
-
+            Assert.Equal("Non migré¤2/3", string.Join("¤", Assert.Single(Lignes(LogHelper.NOM_FICHIER_LOG_MIGRATION_REPORT)).Skip(2).Take(2)));
             var synthese = LogHelper.GetSyntheseMigrationClasseurs();
-            Assert.Equal((2, 1, 2, 2, 1), (synthese.NombreClasseurs, synthese.NombreReportsMigred, synthese.NombreTotalReports, synthese.NombreErreurs, synthese.NombreAvertissements));
+            Assert.Equal((1, 2, 3, 1, 1), (synthese.NombreClasseurs, synthese.NombreReportsMigred, synthese.NombreTotalReports, synthese.NombreErreurs, synthese.NombreAvertissements));
         }
 
         [Fact]
-        public void AjouterMessageLog_DoublonOuJournalInactif_NonAjoute()
+        public void GenererLog_TroisClasseursAvecUnReportDeMemeNom_TroisReportsMigres()
         {
-            AnalyserClasseur("c1.xlsx", "Champ inconnu", EnumDetailMigration.Erreur, 1);
-            LogHelper.AjouterMessageLog("Champ inconnu", EnumDetailMigration.Erreur);
-            LogHelper.ActivateLog(false);
-            LogHelper.AjouterMessageLog("Autre message", EnumDetailMigration.Erreur);
+            // Le projet lu dans son .Mxct, comme dans l'assistant : le premier report du premier classeur charge le projet
+            string mxct = Path.Combine(_Dossier, "MyReport.Mxct");
+            new PersistanceMySystemClientEcriture(new ConfigurationMySystemLocal(mxct)).SaveProjet(_Classeurs.CreerSource().GetProjetCourant());
+            var processus = new ProcessusReporting(new ManagerReportExpedition(new SourceProjetServeur(EnumProduit.Builder, new ConfigurationMySystemLocal(mxct), "Ventes", new InfoCompte())), 0);
 
-            Assert.Equal(1, LogHelper.GetSyntheseMigrationClasseurs().NombreErreurs);
+            foreach (string classeur in new[] { "Nord.xlsx", "Sud.xlsx", "Est.xlsx" }.Select(n => Path.Combine(_Dossier, n)))
+            {
+                using (var xl = new XLWorkbook())
+                {
+                    xl.AddWorksheet("Feuil1").Cell("B2").CreateComment().AddText(ReportsClasseurTests.ReportV1("Ventes", "Listing",
+                        ("ChampListingList", new[] { ReportsClasseurTests.ChampV1("Region", "Listing", "Cha1") })));
+                    xl.SaveAs(classeur);
+                }
+                MigrerClasseur(processus, classeur);
+            }
+            LogHelper.GenererLog(_Dossier);
+
+            Assert.Equal(new[] { "Nord.xlsx¤Migré¤1", "Sud.xlsx¤Migré¤1", "Est.xlsx¤Migré¤1" }, Lignes(LogHelper.NOM_FICHIER_LOG_MIGRATION_CLASSEUR).Select(l => $"{Path.GetFileName(l[1])}¤{l[5]}¤{l[6]}"));
+            var synthese = LogHelper.GetSyntheseMigrationClasseurs();
+            Assert.Equal((3, 3, 3, 0), (synthese.NombreClasseurs, synthese.NombreReportsMigred, synthese.NombreTotalReports, synthese.NombreErreurs));
         }
     }
 }

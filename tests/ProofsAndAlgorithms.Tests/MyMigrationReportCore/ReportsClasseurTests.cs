@@ -27,7 +27,7 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
     public sealed class ReportsClasseurTests : IDisposable
     {
         private readonly string _Donnees = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + "-donnees.xlsx");
-        private readonly string _Classeur = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + "-reports.xlsx");
+        internal readonly string _Classeur = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + "-reports.xlsx");
 
         public ReportsClasseurTests()
         {
@@ -43,7 +43,7 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
         }
 
         /// <summary>Un champ de report écrit en V1 (clés Gray) qui reprend un champ du modèle</summary>
-        private static GroupePersistantDico ChampV1(string nom, string fonction, string source, string agregation = null)
+        internal static GroupePersistantDico ChampV1(string nom, string fonction, string source, string agregation = null)
         {
             var champ = new GroupePersistantDico("ChampReport");
             champ.Add(new ProprieteString("ID", "S." + nom));
@@ -57,7 +57,7 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
         }
 
         /// <summary>Le commentaire d'un report V1 du modèle Ventes</summary>
-        private static string ReportV1(string nom, string type, params (string liste, GroupePersistantDico[] champs)[] listes)
+        internal static string ReportV1(string nom, string type, params (string liste, GroupePersistantDico[] champs)[] listes)
         {
             var report = new GroupePersistantDico("Etat");
             report.Add(new ProprieteString("Nom", nom));
@@ -73,7 +73,7 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             return new GroupePersistantBinaire(report).Message;
         }
 
-        private void CreerClasseurs()
+        internal void CreerClasseurs()
         {
             using (var donnees = new XLWorkbook())
             {
@@ -98,7 +98,7 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
         }
 
         /// <summary>Le projet Builder du modèle Ventes, qui lit le classeur de données</summary>
-        private BuilderProjet CreerSource()
+        internal BuilderProjet CreerSource()
         {
             var (report, _, _) = ReportTests.CreerReport(EnumTypeReport.TableauCroise);
             var source = (BuilderProjet)report.ReportSource.GetSourceBase();
@@ -126,10 +126,6 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
                 Dictionary<string, string> commentaires = tableur.EnumererCommentaires(false).ToDictionary(c => c.Item1.AdresseAbsolue, c => c.Item2);
                 Assert.Equal(new[] { true, true, false }, new[] { "'Synthese'!$B$2", "'Detail'!$A$1", "'Detail'!$E$5" }
                     .Select(a => CommentProcessor.LireGroupe(commentaires[a]).ContainsKey(CommentProcessor.CLE_V2)));
-
-                LogHelper.AjouterSyntheseFichierEnCours(retour.Retour.Count, 3);
-                var synthese = LogHelper.GetSyntheseMigrationClasseurs();
-                Assert.Equal((2, 3), (synthese.NombreReportsMigred, synthese.NombreTotalReports));
 
                 // Le tableau croisé lit le classeur de son modèle et écrit ses valeurs dans sa feuille
                 ReportExecutionCellule ventes = retour.Retour[0];

@@ -108,11 +108,11 @@ internal sealed partial class MigrationReportEntry
     }
 
     /// <summary>
-    /// Les entrées (messages et synthèses) sont écrites à la fin de l'étape analysée
+    /// Le moment de l'entrée : la synthèse d'un classeur (marquée), ou le message d'un report à la fin de son analyse
     /// </summary>
     internal EnumTypeLog GetTypeLog()
     {
-        return EnumTypeLog.Fin;
+        return _isFlagged ? EnumTypeLog.Synthese : EnumTypeLog.Fin;
     }
 
     /// <summary>

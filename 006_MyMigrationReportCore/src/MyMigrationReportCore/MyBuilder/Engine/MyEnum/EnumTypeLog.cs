@@ -13,6 +13,11 @@ namespace MyMigrationReportCore.MyBuilder.Engine.MyEnum
         /// <summary>
         /// Fin de l'analyse : l'entrée porte le résultat
         /// </summary>
-        Fin
+        Fin,
+
+        /// <summary>
+        /// Synthèse d'un classeur : reports migrés sur reports trouvés
+        /// </summary>
+        Synthese
     }
 }

@@ -114,7 +114,8 @@ namespace MyMigrationReportCore.MyBuilder.Engine.Processus
                 return new RetourAvecErreur<Report>(regles.MessageErreur);
             }
 
-            LogHelper.AjouterMessageLog(report.Name, EnumDetailMigration.Information);
+            // Le classeur, la feuille et la cellule distinguent les reports de même nom
+            LogHelper.AjouterMessageLog($"{Path.GetFileName(LogHelper.GetPathClasseur())} : {LogHelper.GetSheetName()}!{LogHelper.GetCellName()} : {report.Name}", EnumDetailMigration.Information);
             return new RetourAvecErreur<Report>(report, true);
         }
 

@@ -126,6 +126,9 @@ namespace MyMigrationReportCore.MyBuilder.Engine.Processus
             {
                 if (!_manager.IsSourceCharged())
                 {
+                    // Le premier report charge la source : ses journaux sont ceux de sa cellule
+                    LogHelper.InitialiserNomFeuille(retourReports.Retour[0].NomFeuille);
+                    LogHelper.InitialiserNomCellule(retourReports.Retour[0].Adresse);
                     CommentProcessor.GetClasseurSourceEtFabriquerBot(retourReports.Retour[0].Commentaire, _manager, identifiantLangueProjet);
                 }
             }

@@ -175,6 +175,14 @@ namespace MyMigrationReportCore.MyKernel.BI.Helper
         }
 
         /// <summary>
+        /// Le chemin du classeur
+        /// </summary>
+        internal static string GetPathClasseur()
+        {
+            return _pathClasseur;
+        }
+
+        /// <summary>
         /// La cellule du classeur
         /// </summary>
         internal static string GetCellName()
@@ -328,7 +336,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Helper
         public static void GenererLog(string cheminMySystem)
         {
             // Liste des logs des reports
-            List<MigrationReportEntry> logsReportMigration = _logs.Where(obj => obj.GetTypeReport() == EnumTypeReport.Drillthrough | obj.GetTypeReport() == EnumTypeReport.Linkedreport | obj.GetTypeReport() == EnumTypeReport.PivotTable | obj.GetTypeReport() == EnumTypeReport.SubReport | obj.GetTypeReport() == EnumTypeReport.TableauCroise2D | obj.GetTypeReport() == EnumTypeReport.Report).ToList();
+            List<MigrationReportEntry> logsReportMigration = _logs.Where(obj => obj.GetTypeReport() != EnumTypeReport.SyntheseFichier).ToList();
 
             #region Afficher le résumé des analyses de reports sous forme >>> classeur | nombreReports | classeur migré | nombre erreurs | nombre avertissements
 

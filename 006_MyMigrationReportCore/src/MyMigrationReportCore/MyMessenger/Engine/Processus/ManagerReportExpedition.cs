@@ -238,13 +238,7 @@ namespace MyMigrationReportCore.MyBuilder.Engine.MyEnum
         Carte,
         Aucun,
         // Types des entrées des journaux de migration (LogHelper)
-        SyntheseFichier,
-        Report,
-        SubReport,
-        Linkedreport,
-        Drillthrough,
-        PivotTable,
-        TableauCroise2D
+        SyntheseFichier
     }
 }
 
