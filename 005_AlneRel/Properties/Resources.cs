@@ -7,12 +7,6 @@ namespace MyMigrationProjectCore.AlneRel.Properties
     {
         private static global::System.Resources.ResourceManager resourceMan;
 
-        private static global::System.Globalization.CultureInfo resourceCulture;
-
-        internal Resources()
-        {
-        }
-
         /// <summary>
         ///   Retourne l'instance de ResourceManager mise en cache utilisée par cette classe.
         /// </summary>
@@ -26,22 +20,6 @@ namespace MyMigrationProjectCore.AlneRel.Properties
                     resourceMan = temp;
                 }
                 return resourceMan;
-            }
-        }
-
-        /// <summary>
-        ///   Remplace la propriété CurrentUICulture du thread actuel pour toutes
-        ///   les recherches de ressources à l'aide de cette classe de ressource fortement typée.
-        /// </summary>
-        internal static global::System.Globalization.CultureInfo Culture
-        {
-            get
-            {
-                return resourceCulture;
-            }
-            set
-            {
-                resourceCulture = value;
             }
         }
     }

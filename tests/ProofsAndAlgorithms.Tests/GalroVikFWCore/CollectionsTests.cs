@@ -15,7 +15,8 @@ namespace ProofsAndAlgorithms.Tests.GalroVikFWCore
         {
             public Noeud(string nom, Groupe parent) { Nom = nom; Parent = parent; parent?.Enfants.Add(this); }
             public string Nom { get; }
-            public IMyGroupe Parent { get; }
+            public Groupe Parent { get; }
+            IMyGroupe IMyComposite.Parent => Parent;
         }
 
         private sealed class Groupe : Noeud, IMyGroupe<Noeud, Groupe, List<Noeud>>

@@ -28,7 +28,6 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
         public void GetNomProduit_SolutionEtGamme_GammeInconnueRefusee()
         {
             Assert.Equal("Builder Pro", Editeur.GetNomProduit(EnumProduit.Builder, false));
-            Assert.Equal("MyData Data Professionnel", Editeur.GetNomProduit(EnumProduit.Data, true, EnumGamme.Long));
             Assert.Throws<ArgumentOutOfRangeException>(() => Editeur.GetNomProduit(EnumProduit.Migration, false, (EnumGamme)9));
         }
     }

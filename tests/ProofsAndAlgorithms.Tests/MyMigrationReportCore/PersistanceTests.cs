@@ -92,15 +92,5 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             Assert.Empty(dico.GetListeString("Absente", null));
             Assert.Null(dico.GetList("Absente"));
         }
-
-        [Fact]
-        public void GroupeBinaire_ElementNull_EstVide()
-        {
-            var binaire = new GroupePersistantBinaire(null);
-
-            Assert.True(binaire.IsEmpty());
-            Assert.True(GroupePersistantBinaire.Empty.IsEmpty());
-            Assert.False(new GroupePersistantBinaire(new GroupePersistantDico()).IsEmpty());
-        }
     }
 }

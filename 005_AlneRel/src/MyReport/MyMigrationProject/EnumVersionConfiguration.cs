@@ -4,9 +4,6 @@ namespace MyMigrationProjectCore.AlneRel
 	/// </summary>
 	public enum EnumVersionConfiguration
 	{
-		/// <summary> Fichier .inf des projets d'avant la version 3.0
-		/// </summary>
-		AncienneVersion = 0,
 		/// <summary> Fichier du projet en version 1 (clés Gray)
 		/// </summary>
 		Version1 = 1,

@@ -35,7 +35,7 @@ namespace GalroVik.FW.Interface
         /// <summary>
         /// Le groupe parent typé du noeud (null pour la racine)
         /// </summary>
-        new G Parent => ((IMyComposite)this).Parent as G;
+        new G Parent { get; }
     }
 
     /// <summary>

@@ -20,11 +20,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
     {
         #region Constructeurs
 
-        public GroupePersistantDico()
-            : this(string.Empty)
-        {
-        }
-
         public GroupePersistantDico(String cle)
             : base(cle)
         {

@@ -5,12 +5,5 @@ namespace MyTableur.FW.FW.Interface
     /// </summary>
     public interface IReadOnlyZoneValidation
     {
-        string TitreMessageSaisie { get; }
-
-        string MessageSaisie { get; }
-
-        string TitreMessageErreur { get; }
-
-        string MessageErreur { get; }
     }
 }
