@@ -1,7 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using GalroVik.FW.Classe;
+using GalroVik.FW.Interface;
+using GalroVik.FW.MyEnum;
 using Irony;
 using Irony.Parsing;
+using MyMigrationReportCore.MyBuilder.Engine.MyEnum;
+using MyMigrationReportCore.MyBuilder.Engine.Processus;
 using MyMigrationReportCore.MyKernel.BI.Classe;
 using MyMigrationReportCore.MyKernel.BI.MyEnum;
 using MyMigrationReportCore.MyKernel.Execution.Formule;
@@ -42,6 +48,39 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
 
             var puissance = new BinaryFormule(EnumFormule.Power, Entier(2), new DecimalFormula(0.5m));
             Assert.Equal(1.414m, new BinaryFormule(EnumFormule.RoundTo, puissance, Entier(3)).EvaluateDecimal(_Valeurs).Retour);
+        }
+
+        private static IRetourAvecErreur<FormuleBase> Compiler(string texte)
+        {
+            var (_, modele, _) = ReportTests.CreerReport(EnumTypeReport.Listing);
+            return FormulaHelpers.Compile(new FormulaTextItem(texte, EnumLangue.Francais), true, new ChampOwnerList(modele), null, null, null, null, null);
+        }
+
+        [Fact]
+        public void Compilation_SiSommeComparaison_ArbreTypeEtValeurSurLesLignes()
+        {
+            // Montant (Cha2, décimal) est nommé par son identifiant puis par son nom
+            FormuleBase formule = Compiler("If([Cha2] > 10, Sum([Montant]), 0)").Retour;
+            Assert.Equal((EnumFormule.If, EnumChamp.Decimal), (formule.GetFormuleType2(), formule.GetChampType()));
+            Assert.Equal(new[] { "Cha2", "Cha2" }, formule.GetReferenceFormules().Select(o => o.GetChamp().Identifiant));
+
+            // Sur une ligne, la somme est le montant de la ligne ; sur un groupe, la comparaison lit la première ligne
+            Func<decimal[], decimal?> calculer = montants => formule.EvaluateDecimal(new ValeursLignes(montants.Select(m => (IReadOnlyDictionary<string, object>)new Dictionary<string, object> { ["TCha2"] = m }).ToList(), EnumAgregation.Aucune, 1)).Retour;
+            Assert.Equal(12.5m, calculer(new[] { 12.5m }));
+            Assert.Equal(0m, calculer(new[] { 4m }));
+            Assert.Equal(16.5m, calculer(new[] { 12.5m, 4m }));
+        }
+
+        [Fact]
+        public void Compilation_FonctionInconnueTexteMalEcrit_EchecQuiLesNomme()
+        {
+            IRetourAvecErreur<FormuleBase> inconnue = Compiler("Bidule([Cha2]) + 1");
+            Assert.False(inconnue.IsOperationReussie);
+            Assert.Contains("fonction Bidule", inconnue.MessageErreur);
+
+            IRetourAvecErreur<FormuleBase> malEcrite = Compiler("If([Cha2] > , 1, 0)");
+            Assert.False(malEcrite.IsOperationReussie);
+            Assert.Contains("« , » inattendu en position 13", malEcrite.MessageErreur);
         }
 
         [Fact]

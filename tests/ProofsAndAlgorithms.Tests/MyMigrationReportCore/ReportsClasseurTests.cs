@@ -150,6 +150,24 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
         }
 
         [Fact]
+        public void TableauCroise_IndicateurCalcule_SaFormuleSurChaqueGroupeDansLaFeuille()
+        {
+            CreerClasseurs();
+            var (report, modele, marge) = ReportTests.CreerReport(EnumTypeReport.TableauCroise);
+            modele.GetConnexion().Sources.Add(new NamedElement(_Donnees, DataProvider.Fichier));
+            report.AjouterChamp(modele.GetChampByIdentifiant<Champ>("Cha1"), ComponentKind.Ligne);
+            report.AjouterChamp(marge, ComponentKind.Indicateur);
+
+            using TableurBase tableur = FabriqueTableur.CreerClasseur(EnumTableur.DevExpress, "Synthese", false);
+            var cellule = new ReportExecutionCellule(report, tableur.GetCellulePremiereFeuille("B2"));
+            Assert.True(new ProcessusReporting(report.Manager, 0).ExecuterCelluleActive(cellule, tableur, false, null, new List<Report>()).IsOperationReussie);
+
+            // [Cha2] * 2 - [Cha3] en somme : Nord 2 × (10 + 5) - (4 + 1) = 25, Sud 2 × 20 - 5 = 35
+            Assert.Equal(new List<List<object>> { new() { "Region", "Marge" }, new() { "Nord", 25.0 }, new() { "Sud", 35.0 } },
+                         tableur.LirePlage(new FeuillePlage("Synthese", "B2:C4", false, false)));
+        }
+
+        [Fact]
         public void ProjetLuDansSonMxct_ReportsV1MigresSurSesModeles()
         {
             // Le projet du modèle Ventes, écrit dans un .Mxct puis ouvert comme source locale

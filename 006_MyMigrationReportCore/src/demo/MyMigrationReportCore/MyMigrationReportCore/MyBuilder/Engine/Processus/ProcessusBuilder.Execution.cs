@@ -1,10 +1,13 @@
 using System.Globalization;
 using GalroVik.FW.Classe;
+using GalroVik.FW.Interface;
 using MyMigrationReportCore.MyBuilder.BI.Classe;
 using MyMigrationReportCore.MyBuilder.Engine.MyEnum;
 using MyMigrationReportCore.MyKernel.BI.Classe;
 using MyMigrationReportCore.MyKernel.BI.MyEnum;
+using MyMigrationReportCore.MyKernel.Execution.Formule;
 using MyMigrationReportCore.MyKernel.Moteur.Classe;
+using MyMigrationReportCore.MyKernel.Moteur.MyEnum;
 using MyTableur.FW.FW.Classe;
 using MyTableur.FW.FW.Interface;
 
@@ -53,7 +56,7 @@ public sealed partial class ProcessusBuilder
                 break;
             case EnumTypeReport.Cellule:
             case EnumTypeReport.KPI:
-                valeurs = new List<List<object>> { ChampsAffiches(rapport.CellFields).Take(1).Select(c => Agreger(c, lignes)).ToList() };
+                valeurs = new List<List<object>> { ChampsAffiches(rapport.CellFields).Take(1).Select(c => Agreger(c, lignes, 1)).ToList() };
                 break;
             case EnumTypeReport.TableauCroise:
             case EnumTypeReport.TableauCroiseTcd:
@@ -100,7 +103,7 @@ public sealed partial class ProcessusBuilder
     private static List<List<object>> CalculerListing(List<ChampReport> champs, IReadOnlyList<Dictionary<string, object>> lignes)
     {
         var valeurs = new List<List<object>> { champs.Select(c => (object)c.Name).ToList() };
-        valeurs.AddRange(lignes.Select(l => champs.Select(c => GetValeur(c, l)).ToList()));
+        valeurs.AddRange(lignes.Select((l, index) => champs.Select(c => GetValeur(c, l, index + 1)).ToList()));
         return valeurs;
     }
 
@@ -110,69 +113,72 @@ public sealed partial class ProcessusBuilder
     private static List<List<object>> CalculerTableauCroise(List<ChampReport> champsLigne, List<ChampReport> indicateurs, IReadOnlyList<Dictionary<string, object>> lignes)
     {
         var valeurs = new List<List<object>> { champsLigne.Concat(indicateurs).Select(c => (object)c.Name).ToList() };
-        foreach (IGrouping<string, Dictionary<string, object>> groupe in lignes.GroupBy(l => string.Join("\u0001", champsLigne.Select(c => Convert.ToString(GetValeur(c, l), CultureInfo.InvariantCulture)))))
+        foreach (IGrouping<string, Dictionary<string, object>> groupe in lignes.GroupBy(l => string.Join("\u0001", champsLigne.Select(c => Convert.ToString(GetValeur(c, l, 1), CultureInfo.InvariantCulture)))))
         {
             Dictionary<string, object> premiere = groupe.First();
-            valeurs.Add(champsLigne.Select(c => GetValeur(c, premiere)).Concat(indicateurs.Select(c => Agreger(c, groupe.ToList()))).ToList());
+            valeurs.Add(champsLigne.Select(c => GetValeur(c, premiere, valeurs.Count)).Concat(indicateurs.Select(c => Agreger(c, groupe.ToList(), valeurs.Count))).ToList());
         }
         return valeurs;
     }
 
     /// <summary>
-    /// La valeur du champ du report dans la ligne lue : celle de la colonne que reprend (par ses champs référencés) le champ du modèle du report
+    /// La valeur du champ du report dans la ligne lue (la n-ième) : celle de sa formule s'il est calculé, sinon celle de la colonne que reprend
+    /// (par ses champs référencés) le champ du modèle du report
     /// </summary>
-    private static object GetValeur(ChampReport champ, IReadOnlyDictionary<string, object> ligne)
+    private static object GetValeur(ChampReport champ, Dictionary<string, object> ligne, int numero)
     {
-        Champ source = champ.ReferencedField;
-        while (source?.ReferencedField != null)
-        {
-            source = source.ReferencedField;
-        }
-        return source != null && ligne.TryGetValue(source.Identifiant, out object valeur) ? valeur : null;
+        return IsCalcule(champ) ? Calculer(champ, new[] { ligne }, EnumAgregation.Aucune, numero) : ValeursLignes.GetValeur(champ, ligne);
     }
 
     /// <summary>
-    /// La valeur agrégée du champ sur les lignes lues, selon son agrégation
+    /// La valeur agrégée du champ sur les lignes lues (le n-ième groupe), selon son agrégation ; celle de sa formule sur ces lignes s'il est calculé
     /// </summary>
-    private static object Agreger(ChampReport champ, IReadOnlyList<Dictionary<string, object>> lignes)
+    private static object Agreger(ChampReport champ, IReadOnlyList<Dictionary<string, object>> lignes, int numero)
     {
-        List<object> valeurs = lignes.Select(l => GetValeur(champ, l)).Where(v => v != null && !(v is string texte && texte.Length == 0)).ToList();
-        switch (champ.Aggregation)
-        {
-            case EnumAgregation.NombreDe:
-                return valeurs.Count;
-            case EnumAgregation.NombreDeSansDoublon:
-                return valeurs.Distinct().Count();
-        }
+        return IsCalcule(champ) ? Calculer(champ, lignes, champ.Aggregation, numero) : ValeursLignes.Agreger(lignes.Select(l => ValeursLignes.GetValeur(champ, l)), champ.Aggregation);
+    }
 
-        List<decimal> nombres = valeurs.Select(ToDecimal).Where(n => n.HasValue).Select(n => n.Value).ToList();
-        if (nombres.Count == 0)
+    /// <summary>
+    /// Indique si la valeur du champ vient de sa formule
+    /// </summary>
+    private static bool IsCalcule(ChampReport champ)
+    {
+        return ExecutionPlanner.Decide(champ, EnumTypeExecution.Report) == ExecutionDecision.ByFormula;
+    }
+
+    /// <summary>
+    /// La valeur de la formule compilée du champ calculé sur les lignes, dans le type de la formule ; vide si elle ne se compile ou ne s'évalue pas
+    /// </summary>
+    private static object Calculer(ChampReport champ, IReadOnlyList<Dictionary<string, object>> lignes, EnumAgregation agregation, int numero)
+    {
+        IRetourAvecErreur<FieldResult<Champ>> compilation = champ.GetFormulaResult(false);
+        if (!compilation.IsOperationReussie)
         {
             return null;
         }
-        switch (champ.Aggregation)
+        FormuleBase formule = compilation.Retour.GetFormule();
+        var valeurs = new ValeursLignes(lignes, agregation, numero);
+        switch (formule.GetChampType())
         {
-            case EnumAgregation.Moyenne:
-                return nombres.Average();
-            case EnumAgregation.Maximum:
-                return nombres.Max();
-            case EnumAgregation.Minimum:
-                return nombres.Min();
+            case EnumChamp.Entier:
+                return GetRetour(formule.EvaluateInt(valeurs));
+            case EnumChamp.Decimal:
+                return GetRetour(formule.EvaluateDecimal(valeurs));
+            case EnumChamp.Date:
+            case EnumChamp.DateHeure:
+                return GetRetour(formule.EvaluateDateTime(valeurs));
+            case EnumChamp.Heure:
+                return GetRetour(formule.EvaluateTimeSpan(valeurs));
+            case EnumChamp.Booleen:
+                return GetRetour(formule.EvaluateBoolean(valeurs));
             default:
-                return nombres.Sum();
+                return GetRetour(formule.EvaluateString(valeurs));
         }
     }
 
-    private static decimal? ToDecimal(object valeur)
+    private static object GetRetour<T>(RetourAvecErreur<T> resultat)
     {
-        try
-        {
-            return Convert.ToDecimal(valeur, CultureInfo.InvariantCulture);
-        }
-        catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
-        {
-            return null;
-        }
+        return resultat.IsOperationReussie ? resultat.Retour : null;
     }
 
     #endregion

@@ -1131,10 +1131,10 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 
         internal override IEnumerable<FormuleBase> GetFormulesFor( EnumFormule? enumFormule )
         {
-            yield return leftOperand;
-            yield return rightOperand;
-            Debug.Assert( GetFormuleType2() == enumFormule.Value );
-            yield return this;
+            foreach ( FormuleBase formule in leftOperand.GetFormulesFor( enumFormule ).Concat( rightOperand.GetFormulesFor( enumFormule ) ) )
+                yield return formule;
+            if ( enumFormule == null || GetFormuleType2() == enumFormule )
+                yield return this;
         }
 
 
