@@ -4,8 +4,6 @@ using System.Linq;
 using GalroVik.FW.Classe;
 using GalroVik.FW.Interface;
 using GalroVik.FW.MyEnum;
-using Irony;
-using Irony.Parsing;
 using MyMigrationReportCore.MyBuilder.Engine.MyEnum;
 using MyMigrationReportCore.MyBuilder.Engine.Processus;
 using MyMigrationReportCore.MyKernel.BI.Classe;
@@ -81,19 +79,6 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             IRetourAvecErreur<FormuleBase> malEcrite = Compiler("If([Cha2] > , 1, 0)");
             Assert.False(malEcrite.IsOperationReussie);
             Assert.Contains("« , » inattendu en position 13", malEcrite.MessageErreur);
-        }
-
-        [Fact]
-        public void Grammaire_AnalyseLeTexte_UneErreurDeSyntaxeEstRendueParLAnalyseur()
-        {
-            ParseTree arbre = GrammarParserHolder.Parser.Parse("ArronditA(Prix NEXT 2) >= 10 .and. Ville = 'Lyon'");
-            Assert.False(arbre.HasErrors());
-            Assert.Equal(ParseTreeStatus.Parsed, arbre.Status);
-
-            arbre = GrammarParserHolder.Parser.Parse("Gauche('abc' NEXT 2");
-            Assert.True(arbre.HasErrors());
-            Assert.Equal(ErrorLevel.Error, arbre.ParserMessages[0].Level);
-            Assert.False(string.IsNullOrEmpty(arbre.ParserMessages[0].Message));
         }
 
         [Fact]

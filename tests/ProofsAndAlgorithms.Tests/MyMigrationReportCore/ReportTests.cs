@@ -41,8 +41,13 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             brut.Formula.Definir("[Cha2] * 2", EnumLangue.Francais);
             var marge = new ChampCalculed("Cal2", "Marge", "Marge", null, additionnel) { FieldType = EnumChamp.Decimal };
             marge.Formula.Definir("[Cal1] - [Cha3]", EnumLangue.Francais);
-            additionnel.ChampList.Items.AddRange(new ChampBase[] { brut, marge });
-            return (report, modele, marge);
+            // Les champs calculés du modèle additionnel sont lus de leur groupe, comme le report les charge
+            var champs = new GroupePersistantDico("PlaceHolder");
+            champs.AjouterListe(EnumEnregistrerArgs.Persistance, new[] { brut, marge }, "Fields");
+            var groupe = new GroupePersistantDico(additionnel.Cle);
+            groupe.Add(champs);
+            additionnel.Charger(groupe, EnumEnregistrerArgs.Persistance, false);
+            return (report, modele, additionnel.GetChampDestByIdentifiant<ChampCalculed>("Cal2"));
         }
 
         [Fact]

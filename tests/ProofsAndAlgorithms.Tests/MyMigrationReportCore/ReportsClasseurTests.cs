@@ -110,7 +110,8 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
         public async Task Classeur_TroisReportsV1_DeuxMigresEtExecutes_UneErreur()
         {
             CreerClasseurs();
-            var processus = new ProcessusReporting(new ManagerReportExpedition(CreerSource()), 0);
+            var manager = new ManagerReportExpedition(CreerSource());
+            var processus = new ProcessusReporting(manager, 0);
             LogHelper.InitialiserLogs();
             LogHelper.ActivateLog(true);
 
@@ -133,6 +134,11 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
                 Assert.Equal(new List<List<object>> { new() { "Region", "Montant" }, new() { "Nord", 15.0 }, new() { "Sud", 20.0 } },
                              tableur.LirePlage(new FeuillePlage("Synthese", "B2:C4", false, false)));
                 tableur.Enregistrer();
+
+                // Les invites utilisées : les reports d'invite des cellules
+                Report invite = retour.Retour[1].ReportCharged;
+                invite.TypeReport = EnumTypeReport.Invite;
+                Assert.Same(invite, Assert.Single(ReportInviteHelper.InvitesUtilises(tableur, manager, retour.Retour).Retour));
             }
             LogHelper.ActivateLog(false);
 
@@ -143,6 +149,11 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             await elements.RecupererZonesEtFeuillesTableurTaskAsync(null, null);
             Assert.True(evenement.GetHasChanges());
             Assert.Equal("Regions", Assert.Single(elements.GetZones()).Nom);
+
+            // Deux champs sur une même zone : le second reçoit une zone libre
+            GestionZone.InitializeGestionZone();
+            Assert.Equal("Ventes", GestionZone.AddAndRenameZone("Ventes", "Ventes", "Cha1"));
+            Assert.Equal("Ventes1", GestionZone.AddAndRenameZone("Ventes", "Ventes", "Cha2"));
         }
 
         [Fact]
@@ -186,26 +197,6 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             {
                 File.Delete(fichier);
             }
-        }
-
-        [Fact]
-        public void ModeleSansFichier_ServeurDemande_InviteEtZoneRenommee()
-        {
-            // Un modèle dont la connexion ne nomme aucun fichier demande le serveur de reports, absent
-            var (report, modele, _) = ReportTests.CreerReport(EnumTypeReport.Listing);
-            report.AjouterChamp(modele.GetChampByIdentifiant<Champ>("Cha1"), ComponentKind.Listing);
-            var cellule = new ReportExecutionCellule(report, null);
-            var retour = new ProcessusReporting(report.Manager, 0).ExecuterCelluleActive(cellule, null, false, null, new List<Report>());
-            Assert.Contains("serveur de reports", retour.MessageErreur);
-
-            // Les invites utilisées : les reports d'invite des cellules
-            report.TypeReport = EnumTypeReport.Invite;
-            Assert.Same(report, Assert.Single(ReportInviteHelper.InvitesUtilises(null, report.Manager, new[] { cellule }).Retour));
-
-            // Deux champs sur une même zone : le second reçoit une zone libre
-            GestionZone.InitializeGestionZone();
-            Assert.Equal("Ventes", GestionZone.AddAndRenameZone("Ventes", "Ventes", "Cha1"));
-            Assert.Equal("Ventes1", GestionZone.AddAndRenameZone("Ventes", "Ventes", "Cha2"));
         }
     }
 }

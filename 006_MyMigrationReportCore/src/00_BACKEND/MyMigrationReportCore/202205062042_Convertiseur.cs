@@ -4,7 +4,7 @@ static class GrammarParserHolder
 {
     #region Singleton
     static readonly LanguageData Langage;
-    internal static readonly Parser Parser;
+    static readonly Parser Parser;
     #endregion Singleton
 
     #region Constructeur

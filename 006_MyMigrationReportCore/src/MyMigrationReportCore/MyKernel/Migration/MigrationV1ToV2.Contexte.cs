@@ -33,11 +33,6 @@ namespace MyMigrationReportCore.MyKernel.Migration
         /// </summary>
         public string FichierMigration { get; }
 
-        /// <summary>
-        /// Le projet du fichier, chargé par <see cref="ChargementFichierContexte"/>
-        /// </summary>
-        internal Projet Projet => _Projet;
-
         #endregion
 
         #region Méthodes - Privées

@@ -9,11 +9,6 @@ internal sealed partial class AdditionalModel
     #region Propriétés
 
     /// <summary>
-    /// Les champs ajoutés au modèle source (champs calculés du report)
-    /// </summary>
-    internal ChampList ChampList => champList;
-
-    /// <summary>
     /// Les champs ajoutés, vus comme le modèle source de leurs champs calculés
     /// </summary>
     private ChampList iModeleSource => champList;

@@ -6,7 +6,6 @@ using MyMigrationReportCore.MyBuilder.BI.Classe;
 using MyMigrationReportCore.MyKernel.BI.Classe;
 using MyMigrationReportCore.MyKernel.BI.Interface;
 using MyMigrationReportCore.MyKernel.Helper;
-using MyReport.Server;
 using MyTableur.FW.FW.Classe;
 using MyTableur.FW.FW.MyEnum;
 using MyTableur.FW.FW.Struct;
@@ -99,12 +98,12 @@ namespace MyMigrationReportCore.MyBuilder.Engine.Processus
         /// </summary>
         private IRetourAvecErreur ChargerModele(Modele modele)
         {
-            // Un modèle sans fichier (base de données, projet du serveur) lit ses données par le serveur de reports
+            // Un modèle sans fichier (base de données, projet du serveur) lit ses données par le serveur de reports, qui n'est pas joignable
             DataConnection connexion = modele.GetConnexion();
             string chemin = connexion?.Sources.FirstOrDefault()?.Name;
             if (connexion == null || connexion.IsSGBD() || string.IsNullOrEmpty(chemin))
             {
-                return new RetourAvecErreur(false, ServeurReport.GetMessageIndisponible(modele.GetProjet2()?.Name, modele.Name));
+                return new RetourAvecErreur(false, string.Format(Traduction.rs_ConnexionServeurImpossibleXDepuisY, modele.GetProjet2()?.Name, modele.Name));
             }
             if (!File.Exists(chemin))
             {
