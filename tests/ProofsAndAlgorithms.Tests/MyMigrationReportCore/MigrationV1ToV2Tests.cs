@@ -38,6 +38,8 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             Assert.Equal("If([CHA1] > 10, Sum([CHA1]), 0)", total.Formula.Text);
             Assert.Equal(EnumCalcul.SQL, total.Calcul);
             Assert.Equal(LoadMode.SansETL, modele.LoadMode);
+            JoinFiltre jointure = modele.Joins.Single();
+            Assert.Equal((montant, "CHA2", MergeMode.Gauche, FilterOperator.SuperieurEgalA), (jointure.Gauche, jointure.Droite.Identifiant, jointure.TypeJointure, jointure.Operateur));
             Assert.Equal("20", projet.TablesCorrespondance.Single().Correspondances["Normal"].Single());
         }
 
@@ -90,11 +92,18 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             modele.SetString("TmrTable", "IsChargement");
             GroupePersistantDico table = modele.CreateList("TmrTableList", 1).AddDictionary("Table");
             table.SetString("COMMANDE", "Nom");
-            GroupePersistantDico montant = table.CreateList("TmrChampList", 1).AddDictionary("Field");
+            GroupePersistantList champs = table.CreateList("TmrChampList", 2);
+            GroupePersistantDico montant = champs.AddDictionary("Field");
             montant.SetString("CHA1", "ID");
             montant.SetString("Montant", "Nom");
             montant.SetString("MONTANT", "NomSQL");
             montant.SetString("MyChamp.TYPE_NUMERIC", "TypeChamp");
+            champs.AddDictionary("Field").SetString("CHA2", "ID");
+            GroupePersistantDico jointure = modele.CreateList("TmrJointureList", 1).AddDictionary("Join");
+            jointure.SetString("CHA1", "ChampGauche");
+            jointure.SetString("CHA2", "ChampDroite");
+            jointure.SetValue(MergeMode.Gauche, "TypeJointure");
+            jointure.SetValue(FilterOperator.SuperieurEgalA, "Operateur");
             GroupePersistantDico total = modele.CreateList("TmrChampBIList", 1).AddDictionary("Field");
             total.SetString("CHA3", "ID");
             total.SetString("Total", "Nom");

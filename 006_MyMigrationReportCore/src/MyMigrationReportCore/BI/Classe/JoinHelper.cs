@@ -31,8 +31,8 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
             var conditions = new List<JoinCondition>();
             foreach (JoinFiltre lien in liens)
             {
-                Query gauche = requetes.FirstOrDefault(r => r.Contient(lien.ChampGauche));
-                Query droite = requetes.FirstOrDefault(r => r.Contient(lien.ChampDroite));
+                Query gauche = requetes.FirstOrDefault(r => r.Contient(lien.Gauche));
+                Query droite = requetes.FirstOrDefault(r => r.Contient(lien.Droite));
                 if (gauche != null && droite != null && gauche != droite)
                 {
                     conditions.Add(new JoinCondition(gauche, droite));

@@ -638,13 +638,13 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
 
         internal void RelinkJoinFields(JoinFiltre n)
         {
-            if (n.ChampGauche?.Owner is Table tableGauche)
+            if (n.Gauche?.Owner is Table tableGauche)
             {
-                n.ChampGauche = this.FindChamp(n.ChampGauche.Identifiant, tableGauche.Identifiant);
+                n.Gauche = this.FindChamp(n.Gauche.Identifiant, tableGauche.Identifiant);
             }
-            if (n.ChampDroite?.Owner is Table tableDroite)
+            if (n.Droite?.Owner is Table tableDroite)
             {
-                n.ChampDroite = this.FindChamp(n.ChampDroite.Identifiant, tableDroite.Identifiant);
+                n.Droite = this.FindChamp(n.Droite.Identifiant, tableDroite.Identifiant);
             }
         }
 
@@ -838,12 +838,12 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
             this.SetChargedCompletely(n.IsChargedCompletely());
             foreach (JoinFiltre current in this.Joins)
             {
-                current.SetParent(this);
+                current.Parent = this;
                 this.RelinkJoinFields(current);
             }
             foreach (JoinFiltre current2 in this.VirtualLinks)
             {
-                current2.SetParent(this);
+                current2.Parent = this;
                 this.RelinkJoinFields(current2);
             }
             foreach (ChampBase current3 in CollectionHelper.EmptyIfNull(this.DestFields))

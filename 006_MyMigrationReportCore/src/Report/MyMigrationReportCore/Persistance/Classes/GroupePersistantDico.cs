@@ -186,6 +186,8 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal void AjouterValeur<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
+        internal void AjouterValeurDefaut<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
+
         internal void AjouterString(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
         internal void AjouterTexte(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
@@ -333,6 +335,8 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void Write(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
         internal void EnregistrerObjet(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
+
+        internal void AjouterObjet(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
         internal void Sauvegarder(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
