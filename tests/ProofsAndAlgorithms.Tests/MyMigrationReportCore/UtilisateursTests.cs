@@ -125,6 +125,35 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
         }
 
         [Fact]
+        public void GroupeDeDeuxUtilisateurs_EnregistrePuisRelu()
+        {
+            var projet = new Projet(EnumProduit.Data);
+            var source = new GroupePersistantDico("UserManagement");
+            GroupePersistantList utilisateurs = source.CreateList("Users", 2);
+            foreach (string login in new[] { "jdupont", "mmartin" })
+            {
+                GroupePersistantDico utilisateur = utilisateurs.AddDictionary("User");
+                utilisateur.SetValue("U_" + login, "ID");
+                utilisateur.SetValue(login, "Name");
+            }
+            var gestion = new GestionUtilisateurs(projet);
+            gestion.Charger(source, _Persistance, false);
+            var groupe = new SecurityGroup(projet, gestion, "Commerciaux");
+            gestion.UtilisateurGroupes.Add(groupe);
+            groupe.AjouterUtilisateur((Utilisateur)gestion.GetByIdentifiant("U_jdupont", null));
+            groupe.AjouterUtilisateur((Utilisateur)gestion.GetByIdentifiant("U_mmartin", null));
+
+            var enregistre = new GroupePersistantDico("UserManagement");
+            gestion.Enregistrer(enregistre, _Persistance);
+            var relue = new GestionUtilisateurs(projet);
+            relue.Charger(enregistre, _Persistance, false);
+
+            SecurityGroup relu = Assert.Single(relue.UtilisateurGroupes);
+            Assert.Equal("Commerciaux", relu.Nom);
+            Assert.Equal(new[] { "jdupont", "mmartin" }, relu.Select(u => u.Name));
+        }
+
+        [Fact]
         public void UtilisateurV1_DansUnGroupeSurTousLesModeles_GardeSesModelesAutorises()
         {
             var projet = new Projet(EnumProduit.Data);

@@ -136,6 +136,8 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal String ReadString(String cle, String cleGray, Func<String, String> traduire) => Lire<String>(cle, cleGray, null, traduire);
 
+        internal String LireTexte(String cle, String cleGray, String valeurParDefaut = null) => Lire(cle, cleGray, valeurParDefaut, null);
+
         internal String Recuperer(String cle, String valeurParDefaut) => Lire(cle, null, valeurParDefaut, null);
 
         internal String LireValeurPropriete(String cle) => Lire<String>(cle, null, null, null);
