@@ -1,36 +1,41 @@
-using MyMigrationReportCore.MyKernel.BI.Classe;
+using GalroVik.FW;
+using MyMigrationReportCore.MyKernel.Attribut;
 using MyMigrationReportCore.MyKernel.BI.Interface;
+using MyMigrationReportCore.MyKernel.Persistance.Classe;
+using MyMigrationReportCore.MyKernel.Persistance.Interface;
 
-namespace MyMigrationReportCore.MyKernel.Securite.Classe
+namespace MyMigrationReportCore.MyKernel.Securite.Classe;
+
+[ClasseAutomatized(Cle = "Authorization", HasPostCharger = true, HasPostEnregistrer = true)]
+internal sealed partial class AccessRight : ICopyable, IPersistable
 {
-    /// <summary>
-    /// Autorisations d'un élément de projet, gardées telles qu'elles sont persistées
-    /// </summary>
-    internal sealed class AccessRight : ElementProjet
+    private AccessLevel enumRessourceUtilisateur;
+    private GalroVik.FW.Classe.MyKeyedCollection<string, UserRightEntry> dicGroupeUtilisateur;
+
+    internal AccessRight()
     {
-        #region Méthodes
-
-        /// <summary>
-        /// Indique qu'il n'y a aucune autorisation à enregistrer
-        /// </summary>
-        internal bool IsEnregistrerVide()
-        {
-            return IsVide;
-        }
-
-        #endregion
-
-        #region ICopyable
-
-        /// <inheritdoc />
-        public override ICopyable CreerInstance()
-        {
-            return new AccessRight();
-        }
-
-        /// <inheritdoc />
-        public override string Cle => "Authorization";
-
-        #endregion
+        InitialiserValeurs();
     }
+
+    public ICopyable CreerInstance()
+    {
+        return new AccessRight();
+    }
+
+    public void Enregistrer(GroupePersistantDico groupePersistantParent, EnumEnregistrerArgs args)
+    {
+        groupePersistantParent.cep(RessourceUtilisateur, "RessourceUtilisateur", AccessLevel.Aucun);
+        PostEnregistrer(groupePersistantParent, args);
+    }
+
+    public void Copy(ICopyable pobjSource, CopyArgs args)
+    {
+        AccessRight objSource = pobjSource as AccessRight;
+        if (objSource == null) { throw new InterneException(StringTable2.Decode(-749949922) + pobjSource.GetType() + StringTable2.Decode(-749949754) + this.GetType()); }
+
+        this.RessourceUtilisateur = objSource.RessourceUtilisateur;
+        this.GroupesUtilisateur = objSource.GroupesUtilisateur;
+    }
+
+    public string Cle { get { return ids.AUTORISATION_BALISE_ET_IDENTIFIANT; } }
 }
