@@ -11,6 +11,7 @@ namespace System.Runtime.CompilerServices
     internal sealed partial class NullableAttribute : Attribute
 
     {
+        public readonly byte[] NullableFlags;
         public NullableAttribute(byte A_1)
         {
             this.NullableFlags = new[]
