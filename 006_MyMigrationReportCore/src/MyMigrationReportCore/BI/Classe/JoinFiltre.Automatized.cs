@@ -28,119 +28,73 @@ internal sealed partial class JoinFiltre
 
     #region Propriétés
 
-    /// <summary>
-    /// Le modèle de la jointure
-    /// </summary>
+    /// <summary>Le modèle de la jointure</summary>
     internal Modele Parent { get; set; }
 
-    /// <summary>
-    /// L'index du groupe de tables du modèle où la jointure est enregistrée
-    /// </summary>
+    /// <summary>L'index du groupe de tables du modèle où la jointure est enregistrée</summary>
     internal int Index { get; set; }
 
-    /// <summary>
-    /// Le numéro de la jointure, suffixe des identifiants de ses filtres
-    /// </summary>
+    /// <summary>Le numéro de la jointure, suffixe des identifiants de ses filtres</summary>
     internal int Numero { get; set; }
 
-    /// <summary>
-    /// Les filtres de la jointure
-    /// </summary>
+    /// <summary>Les filtres de la jointure</summary>
     internal FiltreGroupe Filtres { get; private set; }
 
-    /// <summary>
-    /// Le champ de gauche de la jointure
-    /// </summary>
+    /// <summary>Le champ de gauche de la jointure</summary>
     internal Champ Gauche { get; set; }
 
-    /// <summary>
-    /// Le champ de droite de la jointure
-    /// </summary>
+    /// <summary>Le champ de droite de la jointure</summary>
     internal Champ Droite { get; set; }
 
-    /// <summary>
-    /// La table du champ de gauche
-    /// </summary>
+    /// <summary>La table du champ de gauche</summary>
     internal Table ModeleGauche { get; set; }
 
-    /// <summary>
-    /// La table du champ de droite
-    /// </summary>
+    /// <summary>La table du champ de droite</summary>
     internal Table ModeleDroite { get; set; }
 
-    /// <summary>
-    /// Le nom de la jointure
-    /// </summary>
+    /// <summary>Le nom de la jointure</summary>
     internal string Nom { get; set; }
 
-    /// <summary>
-    /// Le libellé de la jointure
-    /// </summary>
+    /// <summary>Le libellé de la jointure</summary>
     internal string Libelle { get; set; }
 
-    /// <summary>
-    /// L'identifiant du champ de gauche
-    /// </summary>
+    /// <summary>L'identifiant du champ de gauche</summary>
     internal string ChampGauche { get; set; }
 
-    /// <summary>
-    /// L'identifiant du champ de droite
-    /// </summary>
+    /// <summary>L'identifiant du champ de droite</summary>
     internal string ChampDroite { get; set; }
 
-    /// <summary>
-    /// Le type de la jointure (simple, gauche, droite, totale)
-    /// </summary>
+    /// <summary>Le type de la jointure (simple, gauche, droite, totale)</summary>
     internal MergeMode TypeJointure { get; set; }
 
-    /// <summary>
-    /// L'opérateur qui compare les deux champs
-    /// </summary>
+    /// <summary>L'opérateur qui compare les deux champs</summary>
     internal FilterOperator Operateur { get; set; }
 
-    /// <summary>
-    /// La couleur du trait de la jointure
-    /// </summary>
+    /// <summary>La couleur du trait de la jointure</summary>
     internal Color Couleur { get; set; }
 
-    /// <summary>
-    /// Indique si la jointure est active
-    /// </summary>
+    /// <summary>Indique si la jointure est active</summary>
     internal bool Actif { get; set; }
 
-    /// <summary>
-    /// La condition sur la table de gauche
-    /// </summary>
+    /// <summary>La condition sur la table de gauche</summary>
     internal FiltreGroupe ConditionGauche { get; private set; }
 
-    /// <summary>
-    /// L'option de la condition sur la table de gauche
-    /// </summary>
+    /// <summary>L'option de la condition sur la table de gauche</summary>
     internal string OptionGauche { get; set; }
 
-    /// <summary>
-    /// Indique si la jointure a une condition sur la table de gauche
-    /// </summary>
+    /// <summary>Indique si la jointure a une condition sur la table de gauche</summary>
     internal bool AvecConditionGauche { get; set; }
 
-    /// <summary>
-    /// La condition sur la table de droite
-    /// </summary>
+    /// <summary>La condition sur la table de droite</summary>
     internal FiltreGroupe ConditionDroite { get; private set; }
 
-    /// <summary>
-    /// L'option de la condition sur la table de droite
-    /// </summary>
+    /// <summary>L'option de la condition sur la table de droite</summary>
     internal string OptionDroite { get; set; }
 
-    /// <summary>
-    /// Indique si la jointure a une condition sur la table de droite
-    /// </summary>
+    /// <summary>Indique si la jointure a une condition sur la table de droite</summary>
     internal bool AvecConditionDroite { get; set; }
 
-    /// <summary>
-    /// Indique si la jointure est masquée
-    /// </summary>
+    /// <summary>Indique si la jointure est masquée</summary>
     internal bool Masque { get; set; }
 
     #endregion
@@ -175,18 +129,14 @@ internal sealed partial class JoinFiltre
         return retour;
     }
 
-    /// <summary>
-    /// Avant l'enregistrement : les identifiants des champs sont pris des champs liés
-    /// </summary>
+    /// <summary>Avant l'enregistrement : les identifiants des champs sont pris des champs liés</summary>
     private void PreEnregistrer(GroupePersistantDico pDico)
     {
         ChampGauche = Gauche?.Identifiant ?? ChampGauche;
         ChampDroite = Droite?.Identifiant ?? ChampDroite;
     }
 
-    /// <summary>
-    /// Après le chargement : les champs et leurs tables sont retrouvés dans le modèle par leurs identifiants
-    /// </summary>
+    /// <summary>Après le chargement : les champs et leurs tables sont retrouvés dans le modèle par leurs identifiants</summary>
     private RetourAvecListErreur PostCharger(GroupePersistantDico pDico)
     {
         Gauche = Parent?.GetChampByIdentifiant<Champ>(ChampGauche);
@@ -196,9 +146,7 @@ internal sealed partial class JoinFiltre
         return new RetourAvecListErreur();
     }
 
-    /// <summary>
-    /// Initialise les propriétés à leurs valeurs par défaut
-    /// </summary>
+    /// <summary>Initialise les propriétés à leurs valeurs par défaut</summary>
     private void InitCache()
     {
         Filtres = new FiltreGroupe();

@@ -13,29 +13,19 @@ sealed partial class SecurityGroup
 {
     #region Propriétés
 
-    /// <summary>
-    /// Les utilisateurs du groupe
-    /// </summary>
+    /// <summary>Les utilisateurs du groupe</summary>
     internal List<Utilisateur> ListUtilisateurs => usersInGroupList;
 
-    /// <summary>
-    /// Autre nom de <see cref="ListUtilisateurs"/>
-    /// </summary>
+    /// <summary>Autre nom de <see cref="ListUtilisateurs"/></summary>
     internal List<Utilisateur> UTILISATEURS => usersInGroupList;
 
-    /// <summary>
-    /// Les autorisations des champs du groupe
-    /// </summary>
+    /// <summary>Les autorisations des champs du groupe</summary>
     internal List<AuthorizationField> Champs => AuthorizationsField;
 
-    /// <summary>
-    /// Indique si c'est le groupe des administrateurs
-    /// </summary>
+    /// <summary>Indique si c'est le groupe des administrateurs</summary>
     internal bool IsAdmin => Nom == ids.SUPER_ADMIN;
 
-    /// <summary>
-    /// Indique si c'est le groupe de l'utilisateur courant
-    /// </summary>
+    /// <summary>Indique si c'est le groupe de l'utilisateur courant</summary>
     internal bool IsUtilisateurCourant => Nom == ids.UTILISATEUR_COURANT;
 
     /// <inheritdoc />
@@ -48,33 +38,25 @@ sealed partial class SecurityGroup
 
     #region Méthodes
 
-    /// <summary>
-    /// Indique si le groupe n'est restreint à aucun modèle : tous les modèles lui sont permis
-    /// </summary>
+    /// <summary>Indique si le groupe n'est restreint à aucun modèle : tous les modèles lui sont permis</summary>
     internal bool IsAllModeles()
     {
         return Authorizations.Count == 0;
     }
 
-    /// <summary>
-    /// Indique si <paramref name="utilisateur"/> est dans le groupe
-    /// </summary>
+    /// <summary>Indique si <paramref name="utilisateur"/> est dans le groupe</summary>
     internal bool Contient(Utilisateur utilisateur)
     {
         return usersInGroupList.Contains(utilisateur);
     }
 
-    /// <summary>
-    /// Ajoute <paramref name="utilisateur"/> au groupe
-    /// </summary>
+    /// <summary>Ajoute <paramref name="utilisateur"/> au groupe</summary>
     internal void AjouterUtilisateur(Utilisateur utilisateur)
     {
         usersInGroupList.Add(utilisateur);
     }
 
-    /// <summary>
-    /// Retrouve les utilisateurs du groupe, lus par leurs identifiants, parmi <paramref name="utilisateurs"/>
-    /// </summary>
+    /// <summary>Retrouve les utilisateurs du groupe, lus par leurs identifiants, parmi <paramref name="utilisateurs"/></summary>
     internal void RelierUtilisateurs(IEnumerable<Utilisateur> utilisateurs)
     {
         usersInGroupList.Clear();
@@ -92,23 +74,17 @@ sealed partial class SecurityGroup
         return Nom;
     }
 
-    /// <summary>
-    /// Un groupe n'existe pas en version 1.0 : rien à migrer
-    /// </summary>
+    /// <summary>Un groupe n'existe pas en version 1.0 : rien à migrer</summary>
     protected override void MigrerAutorisationModele()
     {
     }
 
-    /// <summary>
-    /// Un groupe n'existe pas en version 1.0 : rien à migrer
-    /// </summary>
+    /// <summary>Un groupe n'existe pas en version 1.0 : rien à migrer</summary>
     protected override void MigrerAutorisationsChamps()
     {
     }
 
-    /// <summary>
-    /// Un groupe n'existe pas en version 1.0 : rien à migrer
-    /// </summary>
+    /// <summary>Un groupe n'existe pas en version 1.0 : rien à migrer</summary>
     protected override void MigrerAutorisationsFiltres()
     {
     }
@@ -117,9 +93,7 @@ sealed partial class SecurityGroup
 
     #region IPersistable
 
-    /// <summary>
-    /// Après le chargement : les identifiants des utilisateurs du groupe, retrouvés par <see cref="RelierUtilisateurs"/>
-    /// </summary>
+    /// <summary>Après le chargement : les identifiants des utilisateurs du groupe, retrouvés par <see cref="RelierUtilisateurs"/></summary>
     private RetourAvecListErreur postCharger(GroupePersistantDico groupe)
     {
         _aliasUsersCharges.Clear();
@@ -127,9 +101,7 @@ sealed partial class SecurityGroup
         return new RetourAvecListErreur();
     }
 
-    /// <summary>
-    /// Après l'enregistrement : les identifiants des utilisateurs du groupe
-    /// </summary>
+    /// <summary>Après l'enregistrement : les identifiants des utilisateurs du groupe</summary>
     private void postEnregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
     {
         groupe.gwz(usersInGroupList.Select(u => u.Identifiant).ToList(), ids.USER_GROUP_USERS_BALISE_ET_IDENTIFIANT);
