@@ -131,6 +131,8 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal String ReadString(String cle, String cleGray, Func<String, String> traduire) => Lire<String>(cle, cleGray, null, traduire);
 
+        internal String LireTexte(String cle, String cleGray, String valeurParDefaut = null) => Lire(cle, cleGray, valeurParDefaut, null);
+
         internal String Recuperer(String cle, String valeurParDefaut) => Lire(cle, null, valeurParDefaut, null);
 
         internal String LireValeurPropriete(String cle) => Lire<String>(cle, null, null, null);
@@ -180,6 +182,8 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void AjouterValeur<T>(T valeur, String cle) => Ecrire(valeur, cle);
 
         internal void AjouterValeur<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
+
+        internal void AjouterValeurDefaut<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
         internal void AjouterString(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
@@ -328,6 +332,8 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void Write(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
         internal void EnregistrerObjet(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
+
+        internal void AjouterObjet(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
         internal void Sauvegarder(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
