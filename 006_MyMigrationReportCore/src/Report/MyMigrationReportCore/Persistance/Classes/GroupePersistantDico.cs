@@ -129,8 +129,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal String ReadString(String cle, String cleGray, String valeurParDefaut) => Lire(cle, cleGray, valeurParDefaut, null);
 
-        internal String ReadString(String cle, String cleGray, Func<String, String> traduire) => Lire<String>(cle, cleGray, null, traduire);
-
         internal String LireTexte(String cle, String cleGray, String valeurParDefaut = null) => Lire(cle, cleGray, valeurParDefaut, null);
 
         internal String Recuperer(String cle, String valeurParDefaut) => Lire(cle, null, valeurParDefaut, null);
@@ -179,8 +177,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal void Ajouter<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
-        internal void AjouterValeur<T>(T valeur, String cle) => Ecrire(valeur, cle);
-
         internal void AjouterValeur<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
         internal void AjouterValeurDefaut<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
@@ -206,8 +202,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void ApresCreationDEntite<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
         internal void DefinirUneValeur<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
-
-        internal void Enregistrer<T>(T valeur, String cle) => Ecrire(valeur, cle);
 
         internal void Enregistrer<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
@@ -262,8 +256,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void GetID(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
         internal void AddPersistant(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
-
-        internal void EnregistrerListe(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
         internal void EnregistrerListFieldDef(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
