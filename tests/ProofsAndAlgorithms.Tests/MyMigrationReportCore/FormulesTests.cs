@@ -67,6 +67,9 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             Assert.Equal(12.5m, calculer(new[] { 12.5m }));
             Assert.Equal(0m, calculer(new[] { 4m }));
             Assert.Equal(16.5m, calculer(new[] { 12.5m, 4m }));
+
+            // Date() : la date du jour
+            Assert.Equal(DateTime.Today, Compiler("Date()").Retour.EvaluateDateTime(_Valeurs).Retour);
         }
 
         [Fact]

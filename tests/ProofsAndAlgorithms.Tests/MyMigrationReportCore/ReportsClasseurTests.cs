@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using ClosedXML.Excel;
 using GalroVik.FW;
 using GalroVik.FW.Classe;
+using GalroVik.FW.MyEnum;
 using MyMigrationReportCore;
 using MyMigrationReportCore.MyBuilder.BI.Classe;
 using MyMigrationReportCore.MyBuilder.Engine.Helper;
@@ -172,6 +173,33 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             // [Cha2] * 2 - [Cha3] en somme : Nord 2 × (10 + 5) - (4 + 1) = 25, Sud 2 × 20 - 5 = 35
             Assert.Equal(new List<List<object>> { new() { "Region", "Marge" }, new() { "Nord", 25.0 }, new() { "Sud", 35.0 } },
                          tableur.LirePlage(new FeuillePlage("Synthese", "B2:C4", false, false)));
+        }
+
+        [Fact]
+        public void Listing_ChampDuModeleAvecFormule_SaFormuleSurChaqueLigneDansLaFeuille()
+        {
+            CreerClasseurs();
+            BuilderProjet source = CreerSource();
+            var modele = (Modele)source.GetProjetCourant().GetModeles().Single();
+            var valeur = new Champ("Cha4", "Valeur", "Valeur", null, modele) { FieldType = EnumChamp.Decimal };
+            valeur.Formula.Definir("If([Cha2] > 8, [Cha2] * 2, 0)", EnumLangue.Francais);
+            modele.InsertDestField(valeur, null, -1);
+            using (var classeur = new XLWorkbook())
+            {
+                classeur.AddWorksheet("Detail").Cell("A1").CreateComment().AddText(ReportV1("Valeurs", "Listing",
+                    ("ChampListingList", new[] { ChampV1("Region", "Listing", "Cha1"), ChampV1("Valeur", "Listing", "Cha4") })));
+                classeur.SaveAs(_Classeur);
+            }
+            var processus = new ProcessusReporting(new ManagerReportExpedition(source), 0);
+            LogHelper.InitialiserLogs();
+
+            using var ouvert = FabriqueTableur.OuvrirClasseur(EnumTableur.DevExpress, _Classeur, false, false, EnumFiger.NeRienFaire, false);
+            var retour = processus.GetReportsClasseurEtFabriquer(ouvert.Retour, null, cellule => new RetourAvecErreur<bool>(true, true));
+            Assert.True(processus.ExecuterCelluleActive(Assert.Single(retour.Retour), ouvert.Retour, true, null, new List<Report>()).IsOperationReussie);
+
+            // If([Cha2] > 8, [Cha2] * 2, 0) sur chaque ligne lue : 10 → 20, 20 → 40, 5 → 0
+            Assert.Equal(new List<List<object>> { new() { "Region", "Valeur" }, new() { "Nord", 20.0 }, new() { "Sud", 40.0 }, new() { "Nord", 0.0 } },
+                         ouvert.Retour.LirePlage(new FeuillePlage("Detail", "A1:B4", false, false)));
         }
 
         [Fact]

@@ -290,6 +290,10 @@ internal static class FormulaHelpers
             {
                 return new FormulaMultiWalker(formule);
             }
+            if (arguments.Count == 0 && formule == EnumFormule.Date)
+            {
+                return new FormulaRecursiveWalker(formule, DateTime.Today);
+            }
             throw Inconnue(nom, arguments.Count);
         }
 

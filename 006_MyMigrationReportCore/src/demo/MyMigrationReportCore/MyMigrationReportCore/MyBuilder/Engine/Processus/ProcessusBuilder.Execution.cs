@@ -1,11 +1,9 @@
 using System.Globalization;
 using GalroVik.FW.Classe;
-using GalroVik.FW.Interface;
 using MyMigrationReportCore.MyBuilder.BI.Classe;
 using MyMigrationReportCore.MyBuilder.Engine.MyEnum;
 using MyMigrationReportCore.MyKernel.BI.Classe;
 using MyMigrationReportCore.MyKernel.BI.MyEnum;
-using MyMigrationReportCore.MyKernel.Execution.Formule;
 using MyMigrationReportCore.MyKernel.Moteur.Classe;
 using MyMigrationReportCore.MyKernel.Moteur.MyEnum;
 using MyTableur.FW.FW.Classe;
@@ -127,7 +125,7 @@ public sealed partial class ProcessusBuilder
     /// </summary>
     private static object GetValeur(ChampReport champ, Dictionary<string, object> ligne, int numero)
     {
-        return IsCalcule(champ) ? Calculer(champ, new[] { ligne }, EnumAgregation.Aucune, numero) : ValeursLignes.GetValeur(champ, ligne);
+        return IsCalcule(champ) ? ValeursLignes.Calculer(champ, new[] { ligne }, EnumAgregation.Aucune, numero) : ValeursLignes.GetValeur(champ, ligne, numero);
     }
 
     /// <summary>
@@ -135,7 +133,7 @@ public sealed partial class ProcessusBuilder
     /// </summary>
     private static object Agreger(ChampReport champ, IReadOnlyList<Dictionary<string, object>> lignes, int numero)
     {
-        return IsCalcule(champ) ? Calculer(champ, lignes, champ.Aggregation, numero) : ValeursLignes.Agreger(lignes.Select(l => ValeursLignes.GetValeur(champ, l)), champ.Aggregation);
+        return IsCalcule(champ) ? ValeursLignes.Calculer(champ, lignes, champ.Aggregation, numero) : ValeursLignes.Agreger(lignes.Select(l => ValeursLignes.GetValeur(champ, l, numero)), champ.Aggregation);
     }
 
     /// <summary>
@@ -144,41 +142,6 @@ public sealed partial class ProcessusBuilder
     private static bool IsCalcule(ChampReport champ)
     {
         return ExecutionPlanner.Decide(champ, EnumTypeExecution.Report) == ExecutionDecision.ByFormula;
-    }
-
-    /// <summary>
-    /// La valeur de la formule compilée du champ calculé sur les lignes, dans le type de la formule ; vide si elle ne se compile ou ne s'évalue pas
-    /// </summary>
-    private static object Calculer(ChampReport champ, IReadOnlyList<Dictionary<string, object>> lignes, EnumAgregation agregation, int numero)
-    {
-        IRetourAvecErreur<FieldResult<Champ>> compilation = champ.GetFormulaResult(false);
-        if (!compilation.IsOperationReussie)
-        {
-            return null;
-        }
-        FormuleBase formule = compilation.Retour.GetFormule();
-        var valeurs = new ValeursLignes(lignes, agregation, numero);
-        switch (formule.GetChampType())
-        {
-            case EnumChamp.Entier:
-                return GetRetour(formule.EvaluateInt(valeurs));
-            case EnumChamp.Decimal:
-                return GetRetour(formule.EvaluateDecimal(valeurs));
-            case EnumChamp.Date:
-            case EnumChamp.DateHeure:
-                return GetRetour(formule.EvaluateDateTime(valeurs));
-            case EnumChamp.Heure:
-                return GetRetour(formule.EvaluateTimeSpan(valeurs));
-            case EnumChamp.Booleen:
-                return GetRetour(formule.EvaluateBoolean(valeurs));
-            default:
-                return GetRetour(formule.EvaluateString(valeurs));
-        }
-    }
-
-    private static object GetRetour<T>(RetourAvecErreur<T> resultat)
-    {
-        return resultat.IsOperationReussie ? resultat.Retour : null;
     }
 
     #endregion

@@ -1,4 +1,6 @@
 using System.Globalization;
+using GalroVik.FW.Classe;
+using GalroVik.FW.Interface;
 using MyMigrationReportCore.MyKernel.BI.Classe;
 using MyMigrationReportCore.MyKernel.BI.MyEnum;
 using MyMigrationReportCore.MyKernel.Execution.Formule;
@@ -52,9 +54,9 @@ internal sealed class ValeursLignes : IValueProvider
         EnumAgregation agregationChamp = item.GetAgregation() == EnumAgregation.Aucune ? agregation : item.GetAgregation();
         if (agregationChamp == EnumAgregation.Aucune)
         {
-            return lignes.Count > 0 ? GetValeur(item.GetChamp(), lignes[0]) : null;
+            return lignes.Count > 0 ? GetValeur(item.GetChamp(), lignes[0], numero) : null;
         }
-        return Agreger(lignes.Select(l => GetValeur(item.GetChamp(), l)), agregationChamp);
+        return Agreger(lignes.Select(l => GetValeur(item.GetChamp(), l, numero)), agregationChamp);
     }
 
     public object Format(CalculExecutionItem item)
@@ -67,16 +69,56 @@ internal sealed class ValeursLignes : IValueProvider
     #region Méthodes
 
     /// <summary>
-    /// La valeur du champ dans la ligne lue : celle de la colonne que reprend le champ par ses champs référencés
+    /// La valeur du champ dans la ligne lue (la n-ième) : celle de la colonne que reprend le champ par ses champs référencés,
+    /// ou celle de la formule du dernier champ référencé, s'il en a une
     /// </summary>
-    internal static object GetValeur(Champ champ, IReadOnlyDictionary<string, object> ligne)
+    internal static object GetValeur(Champ champ, IReadOnlyDictionary<string, object> ligne, int numero)
     {
         Champ source = champ;
         while (source.ReferencedField != null)
         {
             source = source.ReferencedField;
         }
+        if (!source.Formula.IsFormuleVide())
+        {
+            return Calculer(source, new[] { ligne }, EnumAgregation.Aucune, numero);
+        }
         return ligne.TryGetValue(source.Identifiant, out object valeur) ? valeur : null;
+    }
+
+    /// <summary>
+    /// La valeur de la formule compilée du champ calculé sur les lignes, dans le type de la formule ; vide si elle ne se compile ou ne s'évalue pas
+    /// </summary>
+    internal static object Calculer(Champ champ, IReadOnlyList<IReadOnlyDictionary<string, object>> lignes, EnumAgregation agregation, int numero)
+    {
+        IRetourAvecErreur<FieldResult<Champ>> compilation = champ.GetFormulaResult(false);
+        if (!compilation.IsOperationReussie)
+        {
+            return null;
+        }
+        FormuleBase formule = compilation.Retour.GetFormule();
+        var valeurs = new ValeursLignes(lignes, agregation, numero);
+        switch (formule.GetChampType())
+        {
+            case EnumChamp.Entier:
+                return GetRetour(formule.EvaluateInt(valeurs));
+            case EnumChamp.Decimal:
+                return GetRetour(formule.EvaluateDecimal(valeurs));
+            case EnumChamp.Date:
+            case EnumChamp.DateHeure:
+                return GetRetour(formule.EvaluateDateTime(valeurs));
+            case EnumChamp.Heure:
+                return GetRetour(formule.EvaluateTimeSpan(valeurs));
+            case EnumChamp.Booleen:
+                return GetRetour(formule.EvaluateBoolean(valeurs));
+            default:
+                return GetRetour(formule.EvaluateString(valeurs));
+        }
+    }
+
+    private static object GetRetour<T>(RetourAvecErreur<T> resultat)
+    {
+        return resultat.IsOperationReussie ? resultat.Retour : null;
     }
 
     /// <summary>
