@@ -101,7 +101,7 @@ public sealed partial class ProcessusBuilder
     private static List<List<object>> CalculerListing(List<ChampReport> champs, IReadOnlyList<Dictionary<string, object>> lignes)
     {
         var valeurs = new List<List<object>> { champs.Select(c => (object)c.Name).ToList() };
-        valeurs.AddRange(lignes.Select((l, index) => champs.Select(c => GetValeur(c, l, index + 1)).ToList()));
+        valeurs.AddRange(lignes.Select((l, index) => champs.Select(c => ValeursLignes.GetValeur(c, l, index + 1)).ToList()));
         return valeurs;
     }
 
@@ -111,21 +111,12 @@ public sealed partial class ProcessusBuilder
     private static List<List<object>> CalculerTableauCroise(List<ChampReport> champsLigne, List<ChampReport> indicateurs, IReadOnlyList<Dictionary<string, object>> lignes)
     {
         var valeurs = new List<List<object>> { champsLigne.Concat(indicateurs).Select(c => (object)c.Name).ToList() };
-        foreach (IGrouping<string, Dictionary<string, object>> groupe in lignes.GroupBy(l => string.Join("\u0001", champsLigne.Select(c => Convert.ToString(GetValeur(c, l, 1), CultureInfo.InvariantCulture)))))
+        foreach (IGrouping<string, Dictionary<string, object>> groupe in lignes.GroupBy(l => string.Join("\u0001", champsLigne.Select(c => Convert.ToString(ValeursLignes.GetValeur(c, l, 1), CultureInfo.InvariantCulture)))))
         {
             Dictionary<string, object> premiere = groupe.First();
-            valeurs.Add(champsLigne.Select(c => GetValeur(c, premiere, valeurs.Count)).Concat(indicateurs.Select(c => Agreger(c, groupe.ToList(), valeurs.Count))).ToList());
+            valeurs.Add(champsLigne.Select(c => ValeursLignes.GetValeur(c, premiere, valeurs.Count)).Concat(indicateurs.Select(c => Agreger(c, groupe.ToList(), valeurs.Count))).ToList());
         }
         return valeurs;
-    }
-
-    /// <summary>
-    /// La valeur du champ du report dans la ligne lue (la n-ième) : celle de sa formule s'il est calculé, sinon celle de la colonne que reprend
-    /// (par ses champs référencés) le champ du modèle du report
-    /// </summary>
-    private static object GetValeur(ChampReport champ, Dictionary<string, object> ligne, int numero)
-    {
-        return IsCalcule(champ) ? ValeursLignes.Calculer(champ, new[] { ligne }, EnumAgregation.Aucune, numero) : ValeursLignes.GetValeur(champ, ligne, numero);
     }
 
     /// <summary>
