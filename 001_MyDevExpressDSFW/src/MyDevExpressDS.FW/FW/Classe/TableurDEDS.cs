@@ -534,6 +534,16 @@ namespace MyDevExpressDS.FW.FW.Classe
                     };
                 }
             }
+
+            foreach (DefinedName definedName in _workbook.DefinedNames)
+            {
+                yield return new Zone()
+                {
+                    Feuille = ParseName(definedName.Name).feuille,
+                    Name    = ParseName(definedName.Name).nom,
+                    Range   = RangeFactory.Creer(definedName.Range, null),
+                };
+            }
         }
 
         private DefinedName SafeGetDefinedName(string nom, DefinedNameCollection definedNameCollection)
@@ -798,14 +808,14 @@ namespace MyDevExpressDS.FW.FW.Classe
                     uneCellule = range.GetRange(0, 0, 1, 1).AdresseFixe;
 
                     List<string> l = uneCellule.Split('$').Where(s => !string.IsNullOrEmpty(s)).ToList();
-                    uneCellule = EnumCaractere.Egal + l[0] + (iAlerte.IsListing ? (int.Parse(l[1]) + 1).ToString() : l[1]);
+                    uneCellule = "$" + l[0] + (iAlerte.IsListing ? (int.Parse(l[1]) + 1).ToString() : l[1]);
                 }
                 else
                 {
                     uneCellule = range.GetRange(0, 0, 1, 1).AdresseFixe;
 
                     List<string> l = uneCellule.Split('$').Where(s => !string.IsNullOrEmpty(s)).ToList();
-                    uneCellule = l[0] + EnumCaractere.Egal + l[1];
+                    uneCellule = l[0] + "$" + l[1];
                 }
 
                 string operande1 = iAlerte.GetValeurDetail1().Replace(',', '.');
@@ -2509,7 +2519,7 @@ namespace MyDevExpressDS.FW.FW.Classe
 
                 serie.SeriesName.SetValue(graphiqueSerie.GetNom());
 
-                ISurchargeSerie surchageSerie = properties.SurchargeSeries.Where(r => r.NomSerie == graphiqueSerie.GetNom()).ToList().Where(r => r.IsSerie).ToList().LastOrDefault(r => r.Couleur != null);
+                ISurchargeSerie surchageSerie = properties.SurchargeSeries.Where(r => r.NomSerie == graphiqueSerie.GetNom()).ToList().Where(r => r.IsSerie).ToList().LastOrDefault(r => r.Type != EnumTypeGraphique.Automatique);
 
                 serie.ChangeType(surchageSerie != null ? EnumMapper.Convertir(surchageSerie.Type) : sdChartType);
             }
