@@ -26,7 +26,7 @@ namespace GalroVik.FW.Helper
 
         #region Constructeur
 
-        protected MemoryCacheHelperBase()
+        static MemoryCacheHelperBase()
         {
             _LockCache = new object();
             var taille = Environment.Is64BitProcess ? 4_294_967_296L : _1_GO; // 1 Go en processus 32 bits, 4 Go en processus 64 bits
