@@ -71,7 +71,12 @@ namespace GalroVik.FW.Helper
                 // Il se peut que le cache ne puisse pas tenir dans le cache et qu'il soit supprimé : cas de cache trop gros
                 while (!_Cache.TryGetValue(cle, out var _))
                 {
+                    var nbEntrees = _Cache.Count;
+
                     _Cache.Compact(_COMPACTION_PERCENTAGE);
+
+                    if (_Cache.Count >= nbEntrees)
+                        break;
 
                     _Cache.Set(cle, valeur, cacheEntryOptions);
                 }
