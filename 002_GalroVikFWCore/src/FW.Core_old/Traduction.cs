@@ -696,7 +696,7 @@ namespace GalroVik.FW
         /// <summary>
         /// Traduction du label "Etes vous sûr de vouloir supprimer les utilisateurs AD inactifs ?"
         /// </summary>
-        public static string rs_EtesVousSurVouloirSupprimerUtilisateursADInactifs { get { return GetRessource("rs_EtesVousSurVouloirSupprimerUtilisateursADInactifs ", Properties.Resources.Culture); } }
+        public static string rs_EtesVousSurVouloirSupprimerUtilisateursADInactifs { get { return GetRessource("rs_EtesVousSurVouloirSupprimerUtilisateursADInactifs_", Properties.Resources.Culture); } }
 
         /// <summary>
         /// Traduction du label "Etes-vous sûr de vouloir supprimer l'utilisateur X ?"
