@@ -68,7 +68,7 @@ namespace GalroVik.FW.Helper
 
         internal static string GetNomValeurRetourMethode<T>(Expression<Func<T>> expression)
         {
-            return ((InvocationExpression)expression.Body).Type.Name;
+            return ((MethodCallExpression)expression.Body).Method.ReturnType.Name;
         }
     }
 }
