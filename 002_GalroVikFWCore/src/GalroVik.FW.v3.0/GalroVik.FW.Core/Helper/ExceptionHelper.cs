@@ -22,7 +22,7 @@ namespace GalroVik.FW.Helper
 				if (!string.IsNullOrEmpty(ret)) ret += Environment.NewLine;
 
 				ret += exception.Message;
-				if (isAvecPileAppel) ret += Environment.NewLine + $"Source : {ex.Source} : {ex.TargetSite.Name}\tException type : {exception.GetType()}" + Environment.NewLine + ex.StackTrace + Environment.NewLine;
+				if (isAvecPileAppel) ret += Environment.NewLine + $"Source : {exception.Source} : {exception.TargetSite?.Name}\tException type : {exception.GetType()}" + Environment.NewLine + exception.StackTrace + Environment.NewLine;
 				exception = exception.InnerException;
 			}
 
