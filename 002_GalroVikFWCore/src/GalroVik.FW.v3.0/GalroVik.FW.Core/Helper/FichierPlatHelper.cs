@@ -35,7 +35,7 @@ namespace GalroVik.FW.Helper
 		public static List<string> DefinirEnteteFichier(MyDisposable<Stream> stream, int noLigne, Func<string, List<string>> definirEnteteFichier, Func<string, string, bool, string> ajouterColonne)
 		{
 			stream.Element.Seek(0, SeekOrigin.Begin);
-			using (var sr = new StreamReader(stream.Element, Encoding.Default, true))
+			using (var sr = new StreamReader(stream.Element, Encoding.Default, true, 1024, true))
 			{
 				return DefinirEnteteFichier(sr, noLigne, definirEnteteFichier, ajouterColonne);
 
@@ -46,17 +46,16 @@ namespace GalroVik.FW.Helper
 		{
 			var colonnes = new List<string>();
 			var enumerator = lignes.GetEnumerator();
-			enumerator.MoveNext();
-			var hasDonnes = true;
+			var hasDonnes = enumerator.MoveNext();
 
-			if (hasEntete)
+			if (hasEntete && hasDonnes)
 			{
 				colonnes.AddRange(definirEnteteFichier(enumerator.Current));
 
 				hasDonnes = enumerator.MoveNext();
 			}
 
-			var donnees = decouperColonne(enumerator.Current);
+			var donnees = hasDonnes ? decouperColonne(enumerator.Current) : new List<string>();
 
 			while (donnees.Count > colonnes.Count)
 			{
@@ -110,7 +109,7 @@ namespace GalroVik.FW.Helper
 				var fichierElement = fichier.Retour.Element;
 				if (fichierElement is FileStream fs) path = fs.Name;
 				fichierElement.Seek(0, SeekOrigin.Begin);
-				using (var sr = new StreamReader(fichierElement, Encoding.Default, true))
+				using (var sr = new StreamReader(fichierElement, Encoding.Default, true, 1024, true))
 				{
 					foreach (var ligne in InterneChargerFichierPlat(sr, hasEntete, noLigneEntete, noPremiereLigneImportation, isFirstFichier))
 					{
