@@ -30,6 +30,8 @@ namespace GalroVik.FW.Classe
                         else _Duree = DateTime.Now - _DebutPourDuree.Value;
                     else _Duree = TimeSpan.Zero;
                 }
+                else if (_DebutPourDuree != null && _DatePaused != null)
+                    _Duree = (Fin < _DatePaused ? Fin.Value : _DatePaused.Value) - _DebutPourDuree.Value;
                 return _Duree ?? TimeSpan.Zero;
             }
         }
@@ -38,6 +40,7 @@ namespace GalroVik.FW.Classe
         {
             Debut = DateTime.Now;
             _DebutPourDuree = Debut;
+            Fin = null;
         }
 
         public void Stop()
