@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -72,6 +73,7 @@ namespace GalroVik.FW.Helper
             // Est-on dans un thread de l'IHM (Single Thread Apartment après un thread.Join bloquant)
             bool estThreadAffichage = Thread.CurrentThread.GetApartmentState() == ApartmentState.STA;
             Task<T> retour = null;
+            ExceptionDispatchInfo erreur = null;
             if (!estThreadAffichage)
                 return fonction().GetAwaiter().GetResult();
             
@@ -79,8 +81,15 @@ namespace GalroVik.FW.Helper
             Thread thread = new Thread(
                 () =>
                 {
-                    retour = fonction();
-                    retour.Wait();
+                    try
+                    {
+                        retour = fonction();
+                        retour.Wait();
+                    }
+                    catch (Exception e)
+                    {
+                        erreur = ExceptionDispatchInfo.Capture(e);
+                    }
                 });
             // Execution du thread et attente de la fin de l'executionAsync.
             thread.Start();
@@ -91,6 +100,7 @@ namespace GalroVik.FW.Helper
                 Thread.Sleep(100);
             }
 
+            erreur?.Throw();
             return retour.Result;
         }
         
@@ -103,6 +113,7 @@ namespace GalroVik.FW.Helper
         {
             // Est-on dans un thread de l'IHM (Single Thread Apartment si après un thread.Join bloquant)
             bool estThreadAffichage = Thread.CurrentThread.GetApartmentState() == ApartmentState.STA;
+            ExceptionDispatchInfo erreur = null;
             if (!estThreadAffichage)
             {
                 fonction().GetAwaiter().GetResult();
@@ -113,8 +124,15 @@ namespace GalroVik.FW.Helper
             Thread thread = new Thread(
                 () =>
                 {
-                    var task = fonction();
-                    task.Wait();
+                    try
+                    {
+                        var task = fonction();
+                        task.Wait();
+                    }
+                    catch (Exception e)
+                    {
+                        erreur = ExceptionDispatchInfo.Capture(e);
+                    }
                 });
             // Execution du thread et attente de la fin de l'executionAsync.
             thread.Start();
@@ -124,6 +142,8 @@ namespace GalroVik.FW.Helper
                 rafraichir?.Invoke();
                 Thread.Sleep(100);
             }
+
+            erreur?.Throw();
         }
         
         /// <summary>
