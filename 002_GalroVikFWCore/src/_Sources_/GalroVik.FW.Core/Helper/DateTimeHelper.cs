@@ -16,7 +16,7 @@ namespace GalroVik.FW.Helper
         {
             var beginningOfTheMonth = new DateTime(date.Year, date.Month, 1);
             
-            if (date.Date.DayOfWeek != DayOfWeek.Monday)
+            if (date.Date.DayOfWeek != DayOfWeek.Sunday)
                 while (date.Date.AddDays(1).DayOfWeek != DayOfWeek.Monday)
                     date = date.AddDays(1);
 
