@@ -134,6 +134,8 @@ namespace GalroVik.FW.Helper
 
             if (isDoublerDelimiteurs)
                 texte = texte.Replace(debut, debut + debut, StringComparison.Ordinal);
+            if (isDoublerDelimiteurs && fin != debut)
+                texte = texte.Replace(fin, fin + fin, StringComparison.Ordinal);
 
             return debut + texte + fin;
         }
