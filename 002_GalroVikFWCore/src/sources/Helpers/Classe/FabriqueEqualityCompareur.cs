@@ -45,7 +45,7 @@ namespace GalroVik.FW.Classe
         // then GetHashCode() must return the same value for these objects. 
         public int GetHashCode(T obj)
         {
-            return HashCodeHelper.GetHashCode(obj);
+            return 0;
         }
     }
     
