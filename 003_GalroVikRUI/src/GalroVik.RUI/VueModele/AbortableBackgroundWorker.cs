@@ -10,6 +10,7 @@ namespace GalroVik.RUI.VueModele
 		private readonly WorkerManager _WorkerManager;
 		private Thread _WorkerThread;
 		private readonly bool _IsAfficherCursorWait;
+		private bool _IsTermine;
 
 		public AbortableBackgroundWorker(WorkerManager workerManager, string descriptionTache, bool isAbortableSansDemanderConfirmation, bool isAfficherCursorWait)
 		{
@@ -31,6 +32,7 @@ namespace GalroVik.RUI.VueModele
 
 		protected override void OnDoWork(DoWorkEventArgs e)
 		{
+			_IsTermine = false;
 			_WorkerManager.AjouterWorker(this);
 			_WorkerThread = Thread.CurrentThread;
 			try
@@ -49,6 +51,9 @@ namespace GalroVik.RUI.VueModele
 
 		protected override void OnRunWorkerCompleted(RunWorkerCompletedEventArgs e)
 		{
+			if (_IsTermine)
+				return;
+			_IsTermine = true;
 			_WorkerManager.RetirerWorker(this);
 			base.OnRunWorkerCompleted(e);
 			if (_IsAfficherCursorWait)
