@@ -399,6 +399,8 @@ namespace GalroVik.RUI.Composant
                 textBox.Text = valeur.ToString();
             }
 
+            AppliquerValeurHeureMinuteSeconde(textBox, valeur);
+
             _IsMiseAJourAffichageEnCours = false;
         }
 
@@ -430,7 +432,20 @@ namespace GalroVik.RUI.Composant
                 textBox.Text = valeur.ToString();
             }
 
+            AppliquerValeurHeureMinuteSeconde(textBox, valeur);
+
             _IsMiseAJourAffichageEnCours = false;
+        }
+
+        /// <summary>  
+        /// Appliquer la valeur de la textbox à DateTimeValue
+        /// </summary>
+        private void AppliquerValeurHeureMinuteSeconde(TextBox textBox, Int32 valeur)
+        {
+            if ((valeur < 0) || (valeur >= (textBox == _TbxHeure ? 24 : 60))) return;
+
+            var reference = DateTimeValue ?? DateTime.Now;
+            DateTimeValue = new DateTime(reference.Year, reference.Month, reference.Day, textBox == _TbxHeure ? valeur : reference.Hour, textBox == _TbxMinute ? valeur : reference.Minute, textBox == _TbxSeconde ? valeur : reference.Second);
         }
 
         /// <summary>  
@@ -499,12 +514,12 @@ namespace GalroVik.RUI.Composant
         /// <creation>01/04/2021</creation>
         private void EditButtonOnClick(Object sender, RoutedEventArgs routedEventArgs)
         {
-            _Popup.IsOpen = true;
-
             if (DateTimeValue.HasValue)
             {
                 _Calendar.SelectedDate = DateTimeValue.Value;
             }
+
+            _Popup.IsOpen = true;
         }
 
         /// <summary>  
@@ -658,7 +673,7 @@ namespace GalroVik.RUI.Composant
                 return;
             }
 
-            if ((textBox != null) && Int32.TryParse(textBox.Text, out Int32 valeur))
+            if ((textBox != null) && Int32.TryParse(textBox.Text, out Int32 valeur) && (valeur >= 0) && (valeur < (isModifierHeure ? 24 : 60)))
             {
                 if (DateTimeValue.HasValue)
                 {
@@ -715,6 +730,29 @@ namespace GalroVik.RUI.Composant
                 if (dtPicker._TbxSeconde != null && !dtPicker._TbxSeconde.IsFocused)
                 {
                     dtPicker._TbxSeconde.Text = date.Second.ToString("00");
+                }
+            }
+            else if (!newDateTime.HasValue && (dtPicker._TbJour != null))
+            {
+                dtPicker._TbJour.Text = String.Empty;
+
+                dtPicker._TbMois.Text = String.Empty;
+
+                dtPicker._TbAn.Text = String.Empty;
+
+                if (!dtPicker._TbxHeure.IsFocused)
+                {
+                    dtPicker._TbxHeure.Text = String.Empty;
+                }
+
+                if (!dtPicker._TbxMinute.IsFocused)
+                {
+                    dtPicker._TbxMinute.Text = String.Empty;
+                }
+
+                if (dtPicker._TbxSeconde != null && !dtPicker._TbxSeconde.IsFocused)
+                {
+                    dtPicker._TbxSeconde.Text = String.Empty;
                 }
             }
         }
