@@ -59,7 +59,7 @@ sealed internal class OperationResult : IRetourAvecErreur
   /// Sucess ou erreur Algo Métier
   /// </summary>
   public OperationResult(string pstrMessageErreur, string strMessageErreurDetail)
-    : this(true, string.Empty, string.Empty, pstrMessageErreur, strMessageErreurDetail)
+    : this(string.IsNullOrEmpty(pstrMessageErreur), pstrMessageErreur, strMessageErreurDetail)
   {
 
   }
