@@ -21,7 +21,7 @@ namespace MyMigrationProjectCore.AlneRel
             this.cmm.Charger( groupe, args, option );
             foreach ( var modele in this.GetFirstLz()
                 .dgw()
-                .Cast<Modele>() )
+                .OfType<Modele>() )
             {
                 modele.Tables.OfType<ExtendedTable>()
                     .ForEach( AttachIdentifierGenerator );
