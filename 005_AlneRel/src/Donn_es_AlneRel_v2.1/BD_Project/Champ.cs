@@ -485,6 +485,7 @@ namespace MyMigrationProjectCore.AlneRel
                 if (lFormuleParse.IsOperationReussie)
                 {
                     this.SetCachedFormula(lFormuleParse.Retour);
+                    this._FormuleBuffer = null;
                     this._DerniereFormuleParseeIdChamp = this.FormulaText.Texte;
                     return RetourAvecErreurHelper.Create(new CalculationEntry(this.Identifiant, this.GetCachedFormula(), this.FieldCalcul));
                 }
