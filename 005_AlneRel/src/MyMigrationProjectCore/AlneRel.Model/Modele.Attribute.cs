@@ -573,7 +573,7 @@ namespace MyMigrationProjectCore.AlneRel
 		{
 			GalroVik.FW.Helper.EnumerableHelper.ForEach<ExtendedTable>(Tables.OfType<ExtendedTable>(), delegate(ExtendedTable du)
 			{
-				du.Model.AssignIdentifiersToTables(generator);
+				du.Model?.AssignIdentifiersToTables(generator);
 			});
 		}
 
@@ -650,7 +650,7 @@ namespace MyMigrationProjectCore.AlneRel
 			if (!string.IsNullOrEmpty(cik) && cik != StringTable.ahq(-526331716))
 			{
 				projet = djp();
-				account = projet.UserManagement.aeb(cik, false) ?? projet.UserManagement.aeb(cik, true);
+				account = projet == null ? null : (projet.UserManagement.aeb(cik, false) ?? projet.UserManagement.aeb(cik, true));
 				if (account != null)
 				{
 					cxr.cwk.Add(new UserShare(account, SharingMode.Proprietaire));
@@ -737,6 +737,10 @@ namespace MyMigrationProjectCore.AlneRel
 				{
 					list2.Add(list3);
 				}
+			}
+			if (list2.Count == 0)
+			{
+				return false;
 			}
 			System.Collections.Generic.List<Query> list4 = list2[0].ToList<Query>();
 			foreach (System.Collections.Generic.IEnumerable<Query> current2 in list2.Skip(1))
