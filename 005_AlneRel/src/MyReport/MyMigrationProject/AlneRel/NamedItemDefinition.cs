@@ -39,6 +39,7 @@ internal sealed partial class NamedItemDefinition : PersistableBase, ICopyable, 
 	public override void Enregistrer(GroupePersistantDico element, EnumEnregistrerArgs enregistrerArgs)
 	{
 		base.Enregistrer(element, enregistrerArgs);
+		element.djf(this.crb, "Project", string.Empty);
 		element.djf(this.crc, "Nom", string.Empty);
 	}
 
