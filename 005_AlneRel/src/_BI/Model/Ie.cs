@@ -146,7 +146,7 @@ internal partial class FilterDefinition : FiltreBase, IMyComposite, IMyFeuille, 
 	{
 		get
 		{
-			return "DATA"; 
+			return "Filter"; 
 		}
 	}
 }
