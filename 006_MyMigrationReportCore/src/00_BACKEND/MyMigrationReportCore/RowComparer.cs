@@ -43,7 +43,7 @@ sealed partial class RowComparer : IComparer<object[]>, IEqualityComparer<object
     {
         for (int i = 0; i < x.Length; i++)
         {
-            if (x[i] == null || y[i] == null || !x[i].Equals(y[i]))
+            if (!object.Equals(x[i], y[i]))
             {
                 return false;
             }
