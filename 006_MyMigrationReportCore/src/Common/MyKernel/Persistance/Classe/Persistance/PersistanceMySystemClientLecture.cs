@@ -174,6 +174,10 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
                     return chargement;
                 }
                 GroupePersistantDico dico = chargement.Retour.AsDico();
+                if (dico == null)
+                {
+                    return RetourAvecErreur.OperationReussie;
+                }
                 return table.Charger(dico, EnumEnregistrerArgs.Persistance, !dico.jcv("Cle")).ToRetourAvecErreur();
             }
             return RetourAvecErreur.OperationReussie;
@@ -229,7 +233,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         {
             GroupePersistantDico dico = binaire.AsDico();
             projet.GetLinks().Clear();
-            var liste = dico.jcr("PointsVues") as GroupePersistantList;
+            var liste = dico != null ? dico.jcr("PointsVues") as GroupePersistantList : null;
             if (liste != null)
             {
                 foreach (GroupePersistantDico element in liste.OfType<GroupePersistantDico>())
