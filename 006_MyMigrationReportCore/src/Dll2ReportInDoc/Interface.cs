@@ -208,7 +208,7 @@ internal sealed partial class ItemIndicatorSort : AlphaSortSetting, MyMigrationR
     {
         base.Enregistrer(gpdReference, args);
         PreEnregistrer(gpdReference);
-        gpdReference.jde(indicator, "NameIndicator", string.Empty);
+        gpdReference.jde(indicator, "Indicator", string.Empty);
         gpdReference.gxt(ComputeGroupRow, "ComputeGroupRow", true);
     }
     #endregion

@@ -34,6 +34,15 @@ internal sealed partial class ItemIndicatorSort
 
     #region Méthodes
 
+    /// <inheritdoc />
+    public override RetourAvecListErreur Charger(GroupePersistantDico gpdReference, EnumEnregistrerArgs args, bool isChargerDepuisGray)
+    {
+        RetourAvecListErreur retour = base.Charger(gpdReference, args, isChargerDepuisGray);
+        indicator = gpdReference.GetString("Indicator", "Indicateur", string.Empty);
+        ComputeGroupRow = gpdReference.ChargerEtObtenirLaValeur("ComputeGroupRow", true);
+        return retour;
+    }
+
     /// <summary>
     /// Avant l'enregistrement : l'indicateur suit l'identifiant de son champ
     /// </summary>
