@@ -563,7 +563,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
                         int? operand2 = operand2Retour.Retour;
                         if ( !operand2.HasValue )
                             return GalroVik.FW.Classe.RetourAvecErreurHelper.Create<decimal?>( null );
-                        return GalroVik.FW.Classe.RetourAvecErreurHelper.Create<decimal?>( Math.Round( operand1.Value, operand2.Value ) );
+                        return GalroVik.FW.Classe.RetourAvecErreurHelper.Create<decimal?>( Math.Round( operand1.Value, operand2.Value, MidpointRounding.ToZero ) );
                     }
                 case EnumFormule.YearSpan:
                     {
