@@ -7,7 +7,7 @@ internal sealed class FormuleTraversal : FormuleBase
 {
     internal IEnumerable<FormuleBase> EnumererFormules(EnumFormule? typeFormule)
     {
-        if (GetFormuleType2() == typeFormule)
+        if (typeFormule.HasValue && GetFormuleType2() != typeFormule)
         {
             yield break;
         }
