@@ -31,6 +31,27 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 			}
 		}
 
+		/// <summary>
+		/// Les clés (V2, Gray) des indicateurs de référence (ligne, colonne) selon l'opération
+		/// </summary>
+		private (string ligne, string colonne, string ligneGray, string colonneGray) GetClesIsReference()
+		{
+			switch (GetOperation())
+			{
+				case EnumOperation.Pourcentage:
+					return ("IsRefRow", "IsRefColumn", "IsRefL", "IsRefC");
+				case EnumOperation.Cumul:
+					return ("CumulIsRow", "CumulIsColumn", "CumulIsLigne", "CumulIsCol");
+				case EnumOperation.Difference:
+				case EnumOperation.Variation:
+					return ("DifVarIsRow", "DifVarIsColumn", "DifVarIsLigne", "DifVarIsCol");
+				case EnumOperation.Rang:
+					return ("IsRankOnRow", "IsRankOnColumn", "IsRankOnRow", "IsRankOnColumn");
+				default:
+					return ("OpIsRefRow", "OpIsRefColumn", "OpIsRefL", "OpIsRefC");
+			}
+		}
+
 		public RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
 		{
 			Initialiser();
@@ -44,6 +65,9 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 			{
 				_referenceIndicateurIdentifiant = groupe.GetString("RefChampIndicator", "RefChampI", string.Empty);
 			}
+			(string isLigne, string isColonne, string isLigneGray, string isColonneGray) = GetClesIsReference();
+			IsReferenceLigne = groupe.ChargerEtObtenirLaValeur(isChargerDepuisGray ? isLigneGray : isLigne, false);
+			IsReferenceColonne = groupe.ChargerEtObtenirLaValeur(isChargerDepuisGray ? isColonneGray : isColonne, false);
 			IsPrecedent = groupe.ChargerEtObtenirLaValeur(isChargerDepuisGray ? "IsPrecedent" : "IsPrevious", true);
 			_cumulInverted = groupe.ChargerEtObtenirLaValeur("IsCumulInverted", false);
 			return new RetourAvecListErreur();

@@ -225,42 +225,42 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 
 			if (GetOperation() == EnumOperation.Pourcentage)
 			{
-				groupe.Enregistrer(IsReferenceLigne, "RefChampRow", false);
+				groupe.Enregistrer(IsReferenceLigne, "IsRefRow", false);
 			}
 
 			if (GetOperation() == EnumOperation.Cumul)
 			{
-				groupe.Enregistrer(IsReferenceLigne, "Cumulchprow", false);
+				groupe.Enregistrer(IsReferenceLigne, "CumulIsRow", false);
 			}
 
 			if (GetOperation() == EnumOperation.Difference || GetOperation() == EnumOperation.Variation)
 			{
-				groupe.Enregistrer(IsReferenceLigne, "DifVarchprow", false);
+				groupe.Enregistrer(IsReferenceLigne, "DifVarIsRow", false);
 			}
 
 			if (GetOperation() == EnumOperation.Rang)
 			{
-				groupe.Enregistrer(IsReferenceLigne, "RankOnRowName", false);
+				groupe.Enregistrer(IsReferenceLigne, "IsRankOnRow", false);
 			}
 
 			if (GetOperation() == EnumOperation.Pourcentage)
 			{
-				groupe.Enregistrer(IsReferenceColonne, "RefChampColumn", false);
+				groupe.Enregistrer(IsReferenceColonne, "IsRefColumn", false);
 			}
 
 			if (GetOperation() == EnumOperation.Cumul)
 			{
-				groupe.Enregistrer(IsReferenceColonne, "CumulchpColumn", false);
+				groupe.Enregistrer(IsReferenceColonne, "CumulIsColumn", false);
 			}
 
 			if (GetOperation() == EnumOperation.Difference || GetOperation() == EnumOperation.Variation)
 			{
-				groupe.Enregistrer(IsReferenceColonne, "DifVarchpColumn", false);
+				groupe.Enregistrer(IsReferenceColonne, "DifVarIsColumn", false);
 			}
 
 			if (GetOperation() == EnumOperation.Rang)
 			{
-				groupe.Enregistrer(IsReferenceColonne, "RankOnColumnName", false);
+				groupe.Enregistrer(IsReferenceColonne, "IsRankOnColumn", false);
 			}
 
 			if (GetOperation() == EnumOperation.Pourcentage)
