@@ -644,7 +644,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
             {
                 case EnumFormule.And:
                     {
-                        var list = ((FormulaArrayWalker)formule).ccc().Skip(1).Where(n => n is FormulaPairWalker { IsActifFiltre: true }).Cast<FormulaPairWalker>().ToList();
+                        var list = ((FormulaArrayWalker)formule).ccc().Skip(1).Where(n => n is FormulaPairWalker).Cast<FormulaPairWalker>().ToList();
                         if (list.Count != 0)
                         {
                             return list.All(n => n.IsActifFiltre);
