@@ -11,7 +11,10 @@ internal sealed partial class NodeTree : IReadOnlyList<object>
         }
         foreach (NodeTree enfant in enfants)
         {
-            yield return enfant;
+            foreach (NodeTree noeud in enfant.EnumererNoeuds())
+            {
+                yield return noeud;
+            }
         }
     }
 }
