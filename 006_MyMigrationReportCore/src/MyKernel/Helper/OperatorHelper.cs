@@ -13,7 +13,7 @@ internal static class OperatorHelper
     /// </summary>
     internal static FilterOperator cyb(string nom)
     {
-        if (!Enum.TryParse(NameNormalizer.brb(nom), out FilterOperator operateur) && !Enum.TryParse(nom, out operateur))
+        if (!Enum.TryParse(NameNormalizer.brb(nom), true, out FilterOperator operateur) && !Enum.TryParse(nom, out operateur))
         {
             operateur = FilterOperator.EgalA;
         }

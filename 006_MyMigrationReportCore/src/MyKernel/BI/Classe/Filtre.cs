@@ -164,7 +164,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     private static EnumAgregation ConvertEnumAgregationGrey(string n)
     {
         EnumAgregation x;
-        if (!Enum.TryParse(NameNormalizer.brb(n), out x))
+        if (!Enum.TryParse(NameNormalizer.brb(n), true, out x))
         {
             Enum.TryParse(n, out x);
         }

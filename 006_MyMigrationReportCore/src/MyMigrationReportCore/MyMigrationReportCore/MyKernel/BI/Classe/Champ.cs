@@ -58,7 +58,7 @@ return qualification;
 internal FieldKind Qualification{get;set;}
 static EnumAgregation ConvertEnumAgregationGrey(string chaine){
 EnumAgregation agregation;
-if(!Enum.TryParse<EnumAgregation>(NameNormalizer.Normalize(chaine),out agregation))Enum.TryParse<EnumAgregation>(chaine,out agregation);
+if(!Enum.TryParse<EnumAgregation>(NameNormalizer.Normalize(chaine),true,out agregation))Enum.TryParse<EnumAgregation>(chaine,out agregation);
 return agregation;
 }
 [ProprieteAutomatized( Cle="Aggregation",CleGray="Agregation",NomFonctionConvertionGrayPink="ConvertEnumAgregationGrey",ValeurParDefaut=EnumAgregation.Aucune)]
