@@ -47,7 +47,9 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         /// <inheritdoc />
         public override RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
         {
+            string chemin = Chemin;
             Initialiser();
+            Chemin = chemin;
             return new RetourAvecListErreur();
         }
 
