@@ -39,7 +39,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         [ProprieteAutomatized(Cle = "Items", ValeurParDefaut = "$gp => GetProjet().GetItemProjet(gp, this)$", IsInitialiser = false, ConditionEnregistrer = "false", ConditionCopy = "!copyArgs.IsVide", TypeDeCopie = EnumCasDeCopie.ListeDObjet, IsChargerSiPropExiste = true, ConditionCharger = "false")]
         public List<ItemProjetBase> Liste { get => items; }
 
-        internal override bool IsDossierVide { get => Liste.Any(x => !x.IsDossierVide); set => throw new InterneException(); }
+        internal override bool IsDossierVide { get => Liste.All(x => x.IsDossierVide); set => throw new InterneException(); }
 
         [ProprieteAutomatized(IsPersistant = false, IsInitialiser = false, TypeDeCopie = EnumCasDeCopie.TypeDObjet)]
         private ObjectCopier ItemCopier { get => itemCopier; }
