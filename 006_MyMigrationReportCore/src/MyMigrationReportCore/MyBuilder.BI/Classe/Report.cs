@@ -451,7 +451,10 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
                 return convertName;
             }
             // Permet la compatibilité avec le nom d'enum InValeurSurLibelle de version antérieur
-            Enum.TryParse(dispositionHeaders.Substring(3), out convertName);
+            if (dispositionHeaders.Length > 2)
+            {
+                Enum.TryParse(dispositionHeaders.Substring(2), out convertName);
+            }
             return convertName;
         }
 
@@ -874,6 +877,10 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
                 formulaOwner != null ? ChampSourceHelper.GetTables(formulaOwner) : null,
                 formulaOwner != null ? ChampSourceHelper.GetJointures(formulaOwner) : null, null);
             string expression = champ.Formula.Expression;
+            if (!compilation.IsOperationReussie)
+            {
+                return expression;
+            }
             foreach (FormulaOperand operande in compilation.Retour.GetReferenceFormules())
             {
                 var champCalcule = operande.GetChamp() as ChampCalculed;
@@ -1536,7 +1543,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
                 if (wrapper != null)
                 {
                     groupe.Ajouter(((UserContextBase)wrapper).GetSourceName(), StringTable2.Decode(-749960261));
-                    if (!string.IsNullOrEmpty(SourceModel.Identifiant))
+                    if (SourceModel != null && !string.IsNullOrEmpty(SourceModel.Identifiant))
                     {
                         groupe.Ajouter(SourceModel.Identifiant, StringTable2.Decode(-749951503));
                     }
