@@ -332,7 +332,8 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return RetourAvecErreurHelper.Create<System.String>();
 					}
-					return deleteText.Retour.Remove(deletePosition.Retour.Value - 1, deleteCount.Retour.Value);
+					(int removeStart, int removeLength) = cmi(deleteText.Retour.Length, deletePosition.Retour.Value, deleteCount.Retour.Value);
+					return deleteText.Retour.Remove(removeStart, removeLength);
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Extract:
 					RetourAvecErreur<System.String> extractText = cmi().EvaluateString(valueProvider);
 					if (extractText.IsOperationReussie == false)
@@ -348,7 +349,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return separator;
 					}
-					if (separator.Retour == null)
+					if (String.IsNullOrEmpty(separator.Retour))
 					{
 						return separator;
 					}
@@ -362,7 +363,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 						return RetourAvecErreurHelper.Create<System.String>();
 					}
 					String[] parts = extractText.Retour.Split(Convert.ToChar(separator.Retour.Substring(0, 1)), StringSplitOptions.None);
-					if (parts.Length >= extractIndex.Retour.Value)
+					if (extractIndex.Retour.Value >= 1 && parts.Length >= extractIndex.Retour.Value)
 					{
 						return parts[extractIndex.Retour.Value - 1];
 					}
@@ -404,7 +405,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					}
 					if (String.IsNullOrEmpty(insertedText.Retour) == false)
 					{
-						return (targetText.Retour ?? String.Empty).Insert(insertPosition.Retour.Value - 1, insertedText.Retour);
+						return (targetText.Retour ?? String.Empty).Insert(cmi((targetText.Retour ?? String.Empty).Length, insertPosition.Retour.Value, 0).Item1, insertedText.Retour);
 					}
 					return targetText;
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.RepeatLeft:
@@ -591,6 +592,10 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					if (startIndex.Retour.Value < 1)
 					{
 						return RetourAvecErreurHelper.CreateAvecErreur<System.Nullable<System.Decimal>>(null, Traduction.rs_IndexFonctionChercheAPartirDoitEtreSupperieurA0, null);
+					}
+					if (startIndex.Retour.Value - 1 > text.Retour.Length)
+					{
+						return (decimal)(-1);
 					}
 					int position = text.Retour.IndexOf(searchedText.Retour, startIndex.Retour.Value - 1, StringComparison.Ordinal);
 					if (position == -1)
