@@ -61,7 +61,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
                     yield return itemFormule;
                 }
             }
-            else
+            else if (GetFormuleRubriqueNMoins1SelonTypeExecution() is not null)
             {
                 foreach (IFormule itemFormule in GetFormuleRubriqueNMoins1SelonTypeExecution())
                 {

@@ -23,9 +23,12 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
                     yield return itemFormule;
                 }
             }
-            foreach (IFormule itemFormule in GetFormuleRubriqueNMoins1SelonTypeExecution())
+            if (GetFormuleRubriqueNMoins1SelonTypeExecution() is not null)
             {
-                yield return itemFormule;
+                foreach (IFormule itemFormule in GetFormuleRubriqueNMoins1SelonTypeExecution())
+                {
+                    yield return itemFormule;
+                }
             }
         }
 
