@@ -34,7 +34,11 @@ internal sealed partial class AccessRight : ICopyable, IPersistable
         if (objSource == null) { throw new InterneException(StringTable2.Decode(-749949922) + pobjSource.GetType() + StringTable2.Decode(-749949754) + this.GetType()); }
 
         this.RessourceUtilisateur = objSource.RessourceUtilisateur;
-        this.GroupesUtilisateur = objSource.GroupesUtilisateur;
+        if (!ReferenceEquals(objSource, this))
+        {
+            this.dicGroupeUtilisateur.Clear();
+            foreach (UserRightEntry entry in objSource.dicGroupeUtilisateur) { this.dicGroupeUtilisateur.Add(entry); }
+        }
     }
 
     public string Cle { get { return ids.AUTORISATION_BALISE_ET_IDENTIFIANT; } }
