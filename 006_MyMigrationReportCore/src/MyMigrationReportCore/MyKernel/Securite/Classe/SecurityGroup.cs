@@ -106,7 +106,7 @@ sealed partial class SecurityGroup
         }
 
         Nom = userGroup.Nom;
-        usersInGroupList=userGroup.usersInGroupList;
+        usersInGroupList=new List<Utilisateur>(userGroup.usersInGroupList);
     }
 
     protected override void Initialiser()
