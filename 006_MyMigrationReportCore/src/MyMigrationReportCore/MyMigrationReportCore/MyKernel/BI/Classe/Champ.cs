@@ -212,7 +212,7 @@ if(FormuleMyReport!=null&&!FormulaCache.IsAggregateFormule(FormuleMyReport.GetFo
 void AddFormulaFields(FormuleBase listePareils,ICollection<Champ> listeChampsutilises,bool isRecursif,bool isFormuleDEparante){
 Champ champ;
 
-foreach(FormuleBase element in listePareils.GetPreviousRecordFormules())
+foreach(FormuleBase element in listePareils.GetReferenceFormules())
           if(element is FormulaOperand operande)
             if(!isFormuleDEparante||(object)operande.GetChamp()!=this){
    champ=operande.GetChamp();
