@@ -139,6 +139,16 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         public IEnumerator<ChampBase> GetEnumerator()
         {
             yield return this;
+            if (this is ChampGroupe groupe)
+            {
+                foreach (ChampBase element in groupe.Liste)
+                {
+                    foreach (ChampBase sousElement in element)
+                    {
+                        yield return sousElement;
+                    }
+                }
+            }
         }
 
         IEnumerator IEnumerable.GetEnumerator()
