@@ -76,8 +76,9 @@ public sealed class SourceProjetServeur : SourceProjetBase
 
     private RetourAvecListErreur Recharger()
     {
-        InfoCompte infoCompte = GetProjetSession().GetInfoCompte();
-        SetProjet(ProjetFactory.Charger(Produit, GetProjetSession().GetTypedConfiguration(), Name, infoCompte));
+        LocalSystemSession projetSession = GetProjetSession();
+        InfoCompte infoCompte = projetSession?.GetInfoCompte() ?? new InfoCompte();
+        SetProjet(ProjetFactory.Charger(Produit, projetSession?.GetTypedConfiguration() ?? ConfigurationLocal, Name, infoCompte));
         return new RetourAvecListErreur();
     }
 
