@@ -192,7 +192,7 @@ public partial class Table : ITableEquivalent, INom, IChampOwner, IIdentifiable,
     internal string GetAliasComplet()
     {
         string gray = SuffixIndex == 0 ? string.Empty : SuffixIndex.ToString();
-        return "TT" + gray;
+        return Alias + gray;
     }
 
     /// <inheritdoc cref="Interface.ITableEquivalent.IsUtiliseDoubleCrochet"/>
