@@ -5,6 +5,11 @@ internal sealed class MultiKeyComparer : IComparer<IReadOnlyList<object>>
 {
 	private readonly IReadOnlyCollection<Tuple<int, Comparison<object>>> _comparisons;
 
+	public MultiKeyComparer(IReadOnlyCollection<Tuple<int, Comparison<object>>> comparisons)
+	{
+		this._comparisons = comparisons;
+	}
+
 	public int Compare(IReadOnlyList<object> x, IReadOnlyList<object> y)
 	{
 		foreach (var comparison in this._comparisons)
