@@ -9,7 +9,7 @@ internal sealed class FormulaTypeFilter : FormuleBase
 	/// </summary>
 	/// <param name="aType">Le type de formule</param>
 	/// <returns>Les formules</returns>
-	public override IEnumerable<FormuleBase> GetFormulesFor(EnumFormule? aType)
+	internal override IEnumerable<FormuleBase> GetFormulesFor(EnumFormule? aType)
 	{
 		if (this.GetFormuleType2() == aType)
 		{
