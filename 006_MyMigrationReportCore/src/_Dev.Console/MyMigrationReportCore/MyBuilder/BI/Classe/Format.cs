@@ -325,13 +325,13 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
             String x = n;
             if (n.StartsWith("xl", StringComparison.OrdinalIgnoreCase))
             {
-                x = n.Substring(3);
+                x = n.Substring(2);
             }
             if (!Enum.TryParse<EnumEpaisseurBordure>(x, out var width))
             {
                 Enum.TryParse<EnumEpaisseurBordure>(n, out width);
             }
-            if (width != 0)
+            if (width == 0)
             {
                 width = EnumEpaisseurBordure.Trait1;
             }
