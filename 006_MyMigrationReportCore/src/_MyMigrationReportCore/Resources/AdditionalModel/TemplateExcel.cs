@@ -55,6 +55,7 @@ internal sealed partial class GraphicStructure : ICopyable, IPersistable
         ContenuSyntheseInternal.Copy(temp.ContenuSyntheseInternal, args);
         LettresInternal.Copy(temp.LettresInternal, args);
         TableurInternalType = temp.TableurInternalType;
+        TableurInternalValeur = temp.TableurInternalValeur;
     }
     
     public string Cle
