@@ -29,7 +29,7 @@ internal sealed partial class CorrespondenceFormula : FormuleBase
         {
             this.SetFormuleType(EnumFormule.Correspondance3Param);
         }
-        if (colArg != null)
+        else if (colArg != null)
         {
             this.SetFormuleType(EnumFormule.Correspondance2Param);
         }
