@@ -43,7 +43,7 @@ internal sealed partial class FormatFactoryHolder
                     return false;
                 return GetSecond() != null && n.GetSecond() != null && GetSecond().Equals(n.GetSecond());
             }
-            return GetFirst().Equals(n.GetFirst()) && GetSecond().Equals(n.GetSecond());
+            return GetFirst().Equals(n.GetFirst()) && (GetSecond() == null ? n.GetSecond() == null : GetSecond().Equals(n.GetSecond()));
         }
 
         public override int GetHashCode()
