@@ -389,13 +389,15 @@ namespace MyTableur.FW.FW.Classe
 			// Mettre en forme des dates
 			if (masqueLocal.Contains("HH:mm:ss", StringComparison.Ordinal))
 				masqueLocal = masqueLocal.Replace("HH:mm:ss", "hh:mm:ss", StringComparison.Ordinal);
-			else if (masqueLocal.Contains("h:mm:ss", StringComparison.OrdinalIgnoreCase) && !masqueLocal.Contains("AM/PM", StringComparison.Ordinal))
+			else if (masqueLocal.Contains("h:mm:ss", StringComparison.OrdinalIgnoreCase) && !masqueLocal.Contains("AM/PM", StringComparison.Ordinal)
+					 && !masqueLocal.Contains("hh:mm:ss", StringComparison.Ordinal))
 				masqueLocal = masqueLocal.Replace("h:mm:ss", "hh:mm:ss", StringComparison.Ordinal);
 
 			// Mettre en forme des heures
 			if (masqueLocal.Contains("HH:mm;@", StringComparison.Ordinal))
 				masqueLocal = masqueLocal.Replace("HH:mm;@", "hh:mm;@", StringComparison.Ordinal);
-			else if (masqueLocal.Contains("h:mm;@", StringComparison.Ordinal) && !masqueLocal.Contains("AM/PM;@", StringComparison.Ordinal))
+			else if (masqueLocal.Contains("h:mm;@", StringComparison.Ordinal) && !masqueLocal.Contains("AM/PM;@", StringComparison.Ordinal)
+					 && !masqueLocal.Contains("hh:mm;@", StringComparison.Ordinal))
 				masqueLocal = masqueLocal.Replace("h:mm;@", "hh:mm;@", StringComparison.Ordinal);
 
 			return InterneTraduireDeMasqueLocalAInternationnal(masqueLocal);
@@ -614,7 +616,11 @@ namespace MyTableur.FW.FW.Classe
 				ActiverFeuille(GetFeuille(cellule.NomFeuille));
 
 			if (tableauDeCellule.Largeur == 0 || tableauDeCellule.Hauteur == 0)
+			{
+				IntenrneFinEcrire();
+				ActiverFeuille(feuilleEnCours);
 				return;
+			}
 
 			var range = GetRange(cellule, tableauDeCellule.Largeur, tableauDeCellule.Hauteur, 0, 0);
 
