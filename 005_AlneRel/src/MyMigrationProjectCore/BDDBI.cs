@@ -63,24 +63,24 @@ internal sealed partial class EtlConfiguration : IProgrammableItem, IPersistable
 
     public void Enregistrer(GroupePersistantDico groupePersistantParent, EnumEnregistrerArgs args)
     {
-        groupePersistantParent.djf(Identifiant, StringTable.ahq(-526333802), string.Empty);
+        groupePersistantParent.SetString(Identifiant, StringTable.ahq(-526333802), string.Empty);
         if (args == EnumEnregistrerArgs.ExecutionTCPIP)
         {
-            groupePersistantParent.djf(NomProjet, StringTable.ahq(-526333795), string.Empty);
+            groupePersistantParent.SetString(NomProjet, StringTable.ahq(-526333795), string.Empty);
         }
-        groupePersistantParent.djf(StringHelper.AjouterDiese(strDescription), StringTable.ahq(-526333782), null);
+        groupePersistantParent.SetString(StringHelper.AjouterDiese(strDescription), StringTable.ahq(-526333782), null);
 
         if (DisplaysODBC.Any())
         {
-            groupePersistantParent.cdv(DisplaysODBC, StringTable.ahq(-526333768));
+            groupePersistantParent.EcrireTextes(DisplaysODBC, StringTable.ahq(-526333768));
         }
         
         if (ViewsSQL.Any())
         {
-            groupePersistantParent.cdv(ViewsSQL, StringTable.ahq(-526333116));
+            groupePersistantParent.EcrireTextes(ViewsSQL, StringTable.ahq(-526333116));
         }
 
-        groupePersistantParent.cep(enumTypeTraitementODBC, StringTable.ahq(-526333090), ParallelizationMode.Task);
+        groupePersistantParent.SetValue(enumTypeTraitementODBC, StringTable.ahq(-526333090), ParallelizationMode.Task);
     }
 
     public void Copy(ICopyable pobjSource, CopyArgs args)

@@ -84,8 +84,8 @@ internal abstract partial class FixedSortBase : ChampComponent, MyMigrationRepor
     #region Enregistrer
     public override void Enregistrer(MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantDico gpdReference, MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs args)
     {
-        gpdReference.gxt(SortAscending, "SortAscending", false);
-        gpdReference.gxt(FixeAtBottom, "FixeAtBottom", false);
+        gpdReference.SetValue(SortAscending, "SortAscending", false);
+        gpdReference.SetValue(FixeAtBottom, "FixeAtBottom", false);
     }
     #endregion
     #region Copy
@@ -152,8 +152,8 @@ internal sealed partial class PropertyTotalSort : MyMigrationReportCore.MyKernel
     #region Enregistrer
     public void Enregistrer(MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantDico gpdReference, MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs args)
     {
-        gpdReference.gxu(args, Totals, GetTotalListKey(true));
-        gpdReference.gxt(Position, GetPlacementKey(true), HeaderFooterPosition.Pied);
+        gpdReference.EnregistrerListe(args, Totals, GetTotalListKey(true));
+        gpdReference.SetValue(Position, GetPlacementKey(true), HeaderFooterPosition.Pied);
     }
     #endregion
     #region Copy
@@ -208,8 +208,8 @@ internal sealed partial class ItemIndicatorSort : AlphaSortSetting, MyMigrationR
     {
         base.Enregistrer(gpdReference, args);
         PreEnregistrer(gpdReference);
-        gpdReference.jde(indicator, "Indicator", string.Empty);
-        gpdReference.gxt(ComputeGroupRow, "ComputeGroupRow", true);
+        gpdReference.SetString(indicator, "Indicator", string.Empty);
+        gpdReference.SetValue(ComputeGroupRow, "ComputeGroupRow", true);
     }
     #endregion
     #region Copy
@@ -259,14 +259,14 @@ internal sealed partial class ProjectServerSort : ServerBase, IPersistable, MyMi
         }
 
         gpdReference.n(filter, args, Compte, "ProjectServerBase");
-        retourAvecListErreur.AddRange(gpdReference.gxo(Sources, filter, args, "UtilisateurListe", null, CreerSource));
+        retourAvecListErreur.AddRange(gpdReference.ChargerListe(Sources, filter, args, "UtilisateurListe", null, CreerSource));
         return retourAvecListErreur;
     }
 
     public override void Enregistrer(MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantDico gpdReference, MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs args)
     {
         base.Enregistrer(gpdReference, args);
-        gpdReference.gwz(args, Compte, false, "ProjectServerBase");
+        gpdReference.EnregistrerObjet(args, Compte, false, "ProjectServerBase");
         PostEnregistrer(gpdReference, args);
     }
     #endregion
@@ -313,10 +313,10 @@ internal sealed partial class ConfigurationEtlSort : MyMigrationReportCore.MyKer
 
     public void Enregistrer(MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantDico gpdReference, MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs args)
     {
-        gpdReference.gwz(args, InsertionMode, false, string.Empty);
-        gpdReference.gxt(IsExplicitDate, "IsExplicitDate", false);
-        gpdReference.gxt(XmlPCDataSource, "XmlPCDataSource", false);
-        gpdReference.gwz(args, Destination, false, string.Empty);
+        gpdReference.EnregistrerObjet(args, InsertionMode, false, string.Empty);
+        gpdReference.SetValue(IsExplicitDate, "IsExplicitDate", false);
+        gpdReference.SetValue(XmlPCDataSource, "XmlPCDataSource", false);
+        gpdReference.EnregistrerObjet(args, Destination, false, string.Empty);
     }
     #endregion
     #region Copy
@@ -423,11 +423,11 @@ internal sealed partial class DisplayMask : MyMigrationReportCore.MyKernel.BI.In
     {
         if (TypeMasque == DisplayFormat.MasquePersonnalised)
         {
-            gpdReference.jde(MasqueNum, "MaskNum", (string)null);
+            gpdReference.SetString(MasqueNum, "MaskNum", (string)null);
         }
 
-        gpdReference.gxt(TypeMasque, "TypeMask", DisplayFormat.MasqueStandard);
-        gpdReference.gxt(SeparateurMilliers, "CutterThousand", false);
+        gpdReference.SetValue(TypeMasque, "TypeMask", DisplayFormat.MasqueStandard);
+        gpdReference.SetValue(SeparateurMilliers, "CutterThousand", false);
     }
     #endregion
     #region Copy
@@ -503,14 +503,14 @@ internal sealed partial class PublishedFolder : ColumnInfo, MyMigrationReportCor
         Initialiser();
         GalroVik.FW.Classe.RetourAvecListErreur retVal = new();
 
-        if (gpdReference.jdc("Name", "Nom"))
+        if (gpdReference.Contient("Name", "Nom"))
         {
-            Name = gpdReference.gwz("Name", "Nom");
+            Name = gpdReference.LireChaine("Name", "Nom");
         }
 
-        if (gpdReference.jcv("NameOrigin") && args == MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs.ExecutionTCPIP)
+        if (gpdReference.Contient("NameOrigin") && args == MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs.ExecutionTCPIP)
         {
-            NomAvantTraduction = gpdReference.gwz("NameOrigin");
+            NomAvantTraduction = gpdReference.LireChaine("NameOrigin");
         }
 
         GalroVik.FW.Classe.RetourAvecListErreur retourRecursif = PostCharger(gpdReference);
@@ -529,17 +529,17 @@ internal sealed partial class PublishedFolder : ColumnInfo, MyMigrationReportCor
 
         if (args == MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs.ExecutionTCPIP || string.IsNullOrEmpty(NomAvantTraduction))
         {
-            gpdReference.jde(Name, "Name", string.Empty);
+            gpdReference.SetString(Name, "Name", string.Empty);
         }
 
         if (args == MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs.ExecutionTCPIP)
         {
-            gpdReference.jde(NomAvantTraduction, "NameOrigin", string.Empty);
+            gpdReference.SetString(NomAvantTraduction, "NameOrigin", string.Empty);
         }
 
         if (args == MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs.Persistance && !string.IsNullOrEmpty(NomAvantTraduction))
         {
-            gpdReference.jde(NomAvantTraduction, "Name", string.Empty);
+            gpdReference.SetString(NomAvantTraduction, "Name", string.Empty);
         }
     }
     #endregion
@@ -584,9 +584,9 @@ internal sealed partial class UserRightEntry : GalroVik.FW.Interface.IMyKeyedIte
     #region Enregistrer
     public void Enregistrer(MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantDico gpdReference, MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs args)
     {
-        gpdReference.jde(Droit, "Right", string.Empty);
-        gpdReference.gxt(NomExpliciteServeur, "NameExplicitForServeur", false);
-        gpdReference.gxt(Acces, "Accessistent", EmptyChoice.Aucun);
+        gpdReference.SetString(Droit, "Right", string.Empty);
+        gpdReference.SetValue(NomExpliciteServeur, "NameExplicitForServeur", false);
+        gpdReference.SetValue(Acces, "Accessistent", EmptyChoice.Aucun);
     }
     #endregion
     #region Copy
@@ -663,14 +663,14 @@ internal sealed partial class WebServiceAccess : PersistableBase, MyMigrationRep
     public override void Enregistrer(MyMigrationReportCore.MyKernel.Persistance.Classe.GroupePersistantDico gpdReference, MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs args)
     {
         base.Enregistrer(gpdReference, args);
-        gpdReference.jde(suffixDataUrl, "SuffixDataUrl", string.Empty);
-        gpdReference.gxu(args, Parametres, "LastValueIdResultList");
-        gpdReference.jde(offsetNamePagination, "OffsetNamePagination", string.Empty);
-        gpdReference.gxt(offsetValuePagination, "OffsetValuePagination", 1);
-        gpdReference.gxt(firstCallUseOffsetPagination, "FirstCallUseOffsetPagination", false);
-        gpdReference.gxt(methodOffSet, "MethodOffSet", HttpMethod.GET);
-        gpdReference.gxt(typePagination, "TypePagination", PagingMode.Aucun);
-        gpdReference.gxt(initialValueWebService, "InitialValueWebService", 1);
+        gpdReference.SetString(suffixDataUrl, "SuffixDataUrl", string.Empty);
+        gpdReference.EnregistrerListe(args, Parametres, "LastValueIdResultList");
+        gpdReference.SetString(offsetNamePagination, "OffsetNamePagination", string.Empty);
+        gpdReference.SetValue(offsetValuePagination, "OffsetValuePagination", 1);
+        gpdReference.SetValue(firstCallUseOffsetPagination, "FirstCallUseOffsetPagination", false);
+        gpdReference.SetValue(methodOffSet, "MethodOffSet", HttpMethod.GET);
+        gpdReference.SetValue(typePagination, "TypePagination", PagingMode.Aucun);
+        gpdReference.SetValue(initialValueWebService, "InitialValueWebService", 1);
     }
     #endregion
     #region Copy

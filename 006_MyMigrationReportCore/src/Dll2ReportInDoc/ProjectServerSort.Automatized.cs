@@ -48,7 +48,7 @@ internal sealed partial class ProjectServerSort
 
     private void PostEnregistrer(GroupePersistantDico gpdReference, EnumEnregistrerArgs args)
     {
-        gpdReference.gxu(args, Sources, "UtilisateurListe");
+        gpdReference.EnregistrerListe(args, Sources, "UtilisateurListe");
     }
 
     #endregion

@@ -39,7 +39,7 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             groupe.SetValue(login + "@societe.fr", "Mail");
             GroupePersistantDico autorisation = groupe.CreateList("TmrModeleAutoriseList", 1).AddDictionary("Authorization");
             autorisation.SetValue(modeleAutorise, "Model");
-            autorisation.gwz(champsInterdits, "ForbiddenFields");
+            autorisation.EcrireTextes(champsInterdits, "ForbiddenFields");
             var utilisateur = new TimerUser(projet, login);
             utilisateur.Charger(groupe, _Persistance, true);
             return utilisateur;

@@ -28,8 +28,8 @@ internal sealed partial class NamedItemDefinition : PersistableBase, ICopyable, 
 		RetourAvecListErreur res = base.Charger(element, enregistrerArgs, isRecursif);
 		if ( ! res.IsOperationReussie ) return res;
 
-		this.crb = element.cdv("Project", null, string.Empty, null);
-		this.crc = element.cdv("Nom", null, string.Empty, null);
+		this.crb = element.LireChaine("Project", null, string.Empty, null);
+		this.crc = element.LireChaine("Nom", null, string.Empty, null);
 
 		return result;
 	}
@@ -39,8 +39,8 @@ internal sealed partial class NamedItemDefinition : PersistableBase, ICopyable, 
 	public override void Enregistrer(GroupePersistantDico element, EnumEnregistrerArgs enregistrerArgs)
 	{
 		base.Enregistrer(element, enregistrerArgs);
-		element.djf(this.crb, "Project", string.Empty);
-		element.djf(this.crc, "Nom", string.Empty);
+		element.SetString(this.crb, "Project", string.Empty);
+		element.SetString(this.crc, "Nom", string.Empty);
 	}
 
 	public override void Copy(ICopyable elementACopier, CopyArgs copyArgs)

@@ -62,11 +62,11 @@ internal sealed partial class FixedSortZone : FixedSortBase, ChampOptions, IName
         }
 
 
-        LogTri = collection.gwz(ScriptAttribute.Url, null, string.Empty, null);
+        LogTri = collection.LireChaine(ScriptAttribute.Url, null, string.Empty, null);
 
         if ((args == EnumEnregistrerArgs.ExecutionTCPIP))
         {
-            collection.gwz(GetNames(), ScriptAttribute.PersonnalizedValues, null);
+            collection.EcrireTextes(GetNames(), ScriptAttribute.PersonnalizedValues, null);
         }
 
         RetourAvecListErreur retourPostLogique = PostCharger(collection);
@@ -86,12 +86,12 @@ internal sealed partial class FixedSortZone : FixedSortBase, ChampOptions, IName
         base.Enregistrer(collection, args);
 
 
-        collection.jde(LogTri, ScriptAttribute.Url, string.Empty);
+        collection.SetString(LogTri, ScriptAttribute.Url, string.Empty);
 
 
         if ((args == EnumEnregistrerArgs.ExecutionTCPIP))
         {
-            collection.gwz(GetNames(), ScriptAttribute.PersonnalizedValues);
+            collection.EcrireTextes(GetNames(), ScriptAttribute.PersonnalizedValues);
         }
     }
 

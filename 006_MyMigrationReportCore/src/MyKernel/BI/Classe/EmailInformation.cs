@@ -51,11 +51,11 @@ internal sealed partial class EmailSettings : ICopyable, IPersistable
     /// <inheritdoc />
     public void Enregistrer(GroupePersistantDico collection, EnumEnregistrerArgs args)
     {
-        collection.gxt(emailToSend, ScriptAttribute.SendEmail, false);
-        collection.gxt(PasDeModification, ScriptAttribute.NothingToChange, true);
-        collection.jde(recipient, ScriptAttribute.What, string.Empty);
-        collection.jde(subject, ScriptAttribute.Subject, string.Empty);
-        collection.jde(body, ScriptAttribute.Body, string.Empty);
+        collection.SetValue(emailToSend, ScriptAttribute.SendEmail, false);
+        collection.SetValue(PasDeModification, ScriptAttribute.NothingToChange, true);
+        collection.SetString(recipient, ScriptAttribute.What, string.Empty);
+        collection.SetString(subject, ScriptAttribute.Subject, string.Empty);
+        collection.SetString(body, ScriptAttribute.Body, string.Empty);
     }
 
     /// <inheritdoc />

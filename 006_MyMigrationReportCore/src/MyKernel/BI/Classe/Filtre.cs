@@ -778,17 +778,17 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     private RetourAvecListErreur ResolveChamps(GroupePersistantDico n)
     {
         var retourAvecListErreur = new RetourAvecListErreur();
-        var text = n.jdd(StringTable2.Decode(-749929973), string.Empty);
+        var text = n.GetString(StringTable2.Decode(-749929973), string.Empty);
         if (!string.IsNullOrEmpty(text))
         {
             FieldChamp = Owner.GetChampByIdentifiant<Champ>(text);
         }
         else
         {
-            text = n.jdd(StringTable2.Decode(-749929950), string.Empty);
+            text = n.GetString(StringTable2.Decode(-749929950), string.Empty);
             if (Owner is Modele modele)
             {
-                var text2 = n.gwz(StringTable2.Decode(-749946817), StringTable2.Decode(-749929772), string.Empty);
+                var text2 = n.LireChaine(StringTable2.Decode(-749946817), StringTable2.Decode(-749929772), string.Empty);
                 if (!string.IsNullOrEmpty(text2))
                 {
                     FieldChamp = ChampFinder.ard(modele, text2, text);
@@ -810,20 +810,20 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
             }
         }
 
-        var text3 = n.jdd(StringTable2.Decode(-749929654), string.Empty);
+        var text3 = n.GetString(StringTable2.Decode(-749929654), string.Empty);
         if (!string.IsNullOrEmpty(text3))
         {
             SecondChamp = Owner.GetChampByIdentifiant<Champ>(text3);
         }
         else
         {
-            var dpd = n.gxb(StringTable2.Decode(-749929605));
+            var dpd = n.GetDonnee(StringTable2.Decode(-749929605));
             if (dpd != null)
             {
                 if (dpd is GroupePersistantDico dpd2)
                 {
-                    var name = dpd2.jdd(StringTable2.Decode(-749929605), null);
-                    var text4 = dpd2.gwz(StringTable2.Decode(-749946817), StringTable2.Decode(-749929772), string.Empty);
+                    var name = dpd2.GetString(StringTable2.Decode(-749929605), null);
+                    var text4 = dpd2.LireChaine(StringTable2.Decode(-749946817), StringTable2.Decode(-749929772), string.Empty);
                     if (!string.IsNullOrEmpty(text4))
                     {
                         SecondChamp = ChampFinder.ard((Modele)Owner, text4, name);
@@ -840,20 +840,20 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
             }
         }
 
-        var text6 = n.jdd(StringTable2.Decode(-749929706), string.Empty);
+        var text6 = n.GetString(StringTable2.Decode(-749929706), string.Empty);
         if (!string.IsNullOrEmpty(text6))
         {
             ThirdChamp = Owner.GetChampByIdentifiant<Champ>(text6);
         }
         else
         {
-            var dpk = n.gxb(StringTable2.Decode(-749929721));
+            var dpk = n.GetDonnee(StringTable2.Decode(-749929721));
             if (dpk != null)
             {
                 if (dpk is GroupePersistantDico dpi)
                 {
-                    var name2 = dpi.jdd(StringTable2.Decode(-749929721), null);
-                    var text7 = dpi.gwz(StringTable2.Decode(-749946817), StringTable2.Decode(-749929772), string.Empty);
+                    var name2 = dpi.GetString(StringTable2.Decode(-749929721), null);
+                    var text7 = dpi.LireChaine(StringTable2.Decode(-749946817), StringTable2.Decode(-749929772), string.Empty);
                     if (!string.IsNullOrEmpty(text7))
                     {
                         ThirdChamp = ChampFinder.ard((Modele)Owner, text7, name2);
@@ -900,40 +900,40 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     {
         if (SecondChamp != null)
         {
-            n.jdb(SecondChamp.Identifiant, StringTable2.Decode(-749929654));
+            n.SetValue(SecondChamp.Identifiant, StringTable2.Decode(-749929654));
         }
         else
         {
-            var text = geq?.jcz(StringTable2.Decode(-749929654), string.Empty);
+            var text = geq?.GetString(StringTable2.Decode(-749929654), string.Empty);
             if (text != null)
             {
-                n.jdb(text, StringTable2.Decode(-749929654));
+                n.SetValue(text, StringTable2.Decode(-749929654));
             }
         }
 
         if (ThirdChamp != null)
         {
-            n.jdb(ThirdChamp.Identifiant, StringTable2.Decode(-749929706));
+            n.SetValue(ThirdChamp.Identifiant, StringTable2.Decode(-749929706));
         }
         else
         {
-            var text2 = geq?.jcz(StringTable2.Decode(-749929706), string.Empty);
+            var text2 = geq?.GetString(StringTable2.Decode(-749929706), string.Empty);
             if (text2 != null)
             {
-                n.jdb(text2, StringTable2.Decode(-749929706));
+                n.SetValue(text2, StringTable2.Decode(-749929706));
             }
         }
 
         if (FieldChamp != null)
         {
-            n.jdb(FieldChamp.Identifiant, StringTable2.Decode(-749929973));
+            n.SetValue(FieldChamp.Identifiant, StringTable2.Decode(-749929973));
             return;
         }
 
-        var text3 = geq?.jcz(StringTable2.Decode(-749929973), string.Empty);
+        var text3 = geq?.GetString(StringTable2.Decode(-749929973), string.Empty);
         if (text3 != null)
         {
-            n.jdb(text3, StringTable2.Decode(-749929973));
+            n.SetValue(text3, StringTable2.Decode(-749929973));
         }
     }
 
@@ -954,46 +954,46 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     {
         base.Enregistrer(groupe, args);
         //Active
-        groupe.gxt<bool>(IsActif, StringTable2.Decode(-749929474), true);
+        groupe.SetValue<bool>(IsActif, StringTable2.Decode(-749929474), true);
 
         //condition
-        groupe.gwz(Values1, StringTable2.Decode(-749957062));
-        groupe.gwz(Attributes1, StringTable2.Decode(-749929503));
-        groupe.jde(Attribute2, StringTable2.Decode(-749929570), string.Empty);
-        groupe.gwz(Variables1, StringTable2.Decode(-749929537));
-        groupe.jde(Variable2, StringTable2.Decode(-749929553), string.Empty);
-        groupe.jde(Zone1, StringTable2.Decode(-749930401), string.Empty);
-        groupe.gxt(TypeZone1, StringTable2.Decode(-749930429), EnumZone.Zone);
-        groupe.jde(Zone2, StringTable2.Decode(-749930381), string.Empty);
-        groupe.gxt(TypeZone2, StringTable2.Decode(-749930393), EnumZone.Zone);
-        groupe.gxt(Agregation, StringTable2.Decode(-749933861), EnumAgregation.Aucune);
-        groupe.gxt(IsDynamicHeaderLabel, StringTable2.Decode(-749930473), true);
+        groupe.EcrireTextes(Values1, StringTable2.Decode(-749957062));
+        groupe.EcrireTextes(Attributes1, StringTable2.Decode(-749929503));
+        groupe.SetString(Attribute2, StringTable2.Decode(-749929570), string.Empty);
+        groupe.EcrireTextes(Variables1, StringTable2.Decode(-749929537));
+        groupe.SetString(Variable2, StringTable2.Decode(-749929553), string.Empty);
+        groupe.SetString(Zone1, StringTable2.Decode(-749930401), string.Empty);
+        groupe.SetValue(TypeZone1, StringTable2.Decode(-749930429), EnumZone.Zone);
+        groupe.SetString(Zone2, StringTable2.Decode(-749930381), string.Empty);
+        groupe.SetValue(TypeZone2, StringTable2.Decode(-749930393), EnumZone.Zone);
+        groupe.SetValue(Agregation, StringTable2.Decode(-749933861), EnumAgregation.Aucune);
+        groupe.SetValue(IsDynamicHeaderLabel, StringTable2.Decode(-749930473), true);
         if (!IsDynamicHeaderLabel)
         {
-            groupe.jde(HeaderLabel, StringTable2.Decode(-749945186), string.Empty);
+            groupe.SetString(HeaderLabel, StringTable2.Decode(-749945186), string.Empty);
         }
 
-        groupe.gxt(IsDynamicHeaderValue, StringTable2.Decode(-749930486), true);
+        groupe.SetValue(IsDynamicHeaderValue, StringTable2.Decode(-749930486), true);
         if (!IsDynamicHeaderValue)
         {
-            groupe.jde(HeaderValue, StringTable2.Decode(-749945170), string.Empty);
+            groupe.SetString(HeaderValue, StringTable2.Decode(-749945170), string.Empty);
         }
 
         //affichage
-        groupe.gxt(IsAfficher, StringTable2.Decode(-749930463), false);
+        groupe.SetValue(IsAfficher, StringTable2.Decode(-749930463), false);
 
         //Options
-        groupe.gxt(Operator, StringTable2.Decode(-749957742), FilterOperator.EgalA);
-        groupe.gxt(FiltreType, StringTable2.Decode(-749930249), EnumFiltre.Valeur);
-        groupe.jde(Value2, StringTable2.Decode(-749930348), string.Empty);
-        groupe.gxt(IsDynamicText, StringTable2.Decode(-749930343), true);
-        groupe.gxt(IsAlwaysApplied, StringTable2.Decode(-749930326), true);
+        groupe.SetValue(Operator, StringTable2.Decode(-749957742), FilterOperator.EgalA);
+        groupe.SetValue(FiltreType, StringTable2.Decode(-749930249), EnumFiltre.Valeur);
+        groupe.SetString(Value2, StringTable2.Decode(-749930348), string.Empty);
+        groupe.SetValue(IsDynamicText, StringTable2.Decode(-749930343), true);
+        groupe.SetValue(IsAlwaysApplied, StringTable2.Decode(-749930326), true);
         if (args == EnumEnregistrerArgs.ExecutionTCPIP)
         {
-            groupe.gxt(Calcul, StringTable2.Decode(-749934250), EnumCalcul.Aucun);
+            groupe.SetValue(Calcul, StringTable2.Decode(-749934250), EnumCalcul.Aucun);
         }
 
-        groupe.gwz(args, Formule);
+        groupe.EnregistrerObjet(args, Formule);
         SaveChampIdentifiers(groupe);
     }
     #endregion

@@ -63,7 +63,7 @@ internal sealed partial class DetailLink : ICopyable, IPersistable
     {
         NotifierDossierModification(collection);
 
-        collection.gxt(jointureSimple, ScriptAttribute.SimpleJointure, ScopeFilter.Tous);
+        collection.SetValue(jointureSimple, ScriptAttribute.SimpleJointure, ScopeFilter.Tous);
     }
 
     public void Copy(ICopyable source, CopyArgs src)

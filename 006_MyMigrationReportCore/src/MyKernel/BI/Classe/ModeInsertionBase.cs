@@ -60,15 +60,15 @@ internal abstract partial class InsertionModeBase : ICopyable, IPersistable
 
     public virtual void Enregistrer(GroupePersistantDico collection, EnumEnregistrerArgs args)
     {
-        collection.gxt(InsertMode, ScriptAttribute.InsertMode, WriteMode.SuppressionTable);
+        collection.SetValue(InsertMode, ScriptAttribute.InsertMode, WriteMode.SuppressionTable);
 
     
-        collection.gxt(this.hasPersonnalizedValues, ScriptAttribute.PersonnalizedValues, true);
+        collection.SetValue(this.hasPersonnalizedValues, ScriptAttribute.PersonnalizedValues, true);
 
-        collection.gxt(personnalizedValuesTimeOut, ScriptAttribute.PersonnalizedValuesTimeOut, new TimeSpan(0, 2, 0));
+        collection.SetValue(personnalizedValuesTimeOut, ScriptAttribute.PersonnalizedValuesTimeOut, new TimeSpan(0, 2, 0));
 
 
-        collection.gwz(args, ListeJointurePourInsertAThroughPersonnalized, false,
+        collection.EnregistrerObjet(args, ListeJointurePourInsertAThroughPersonnalized, false,
             ScriptAttribute.PersonnalizedValues);
     }
 

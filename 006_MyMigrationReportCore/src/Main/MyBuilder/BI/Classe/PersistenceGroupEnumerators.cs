@@ -20,7 +20,7 @@ internal static class PersistenceGroupEnumerators
 			yield break;
 		}
 
-		for (var i = 1; noeud.gxa("Op" + i) is GroupePersistantDico operation; i++)
+		for (var i = 1; noeud.GetDonnee("Op" + i) is GroupePersistantDico operation; i++)
 		{
 			yield return operation;
 		}

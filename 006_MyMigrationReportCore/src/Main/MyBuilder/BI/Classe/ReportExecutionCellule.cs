@@ -90,7 +90,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 				return ReportCharged.GeneralSettings.Titre.Expression;
 			}
 
-			return (GetNoeudLigneRapport().Item1.gxa("Op1") as GroupePersistantDico)?.jcz("OpChampRow", string.Empty);
+			return (GetNoeudLigneRapport().Item1.GetDonnee("Op1") as GroupePersistantDico)?.GetString("OpChampRow", string.Empty);
 		}
 
 		/// <summary>
@@ -120,7 +120,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 			//En 1 er Il faut trouver les operations qui lui corresponde
 			foreach (GroupePersistantDico grpope in PersistenceGroupEnumerators.eds(GetNoeudLigneRapport().Item1, GetNoeudLigneRapport().Item2))
 			{
-				string cleoperation = grpope.jcz("OpEvent", "Software");
+				string cleoperation = grpope.GetString("OpEvent", "Software");
 				RetourAvecErreur<Tuple<IModelDefinition, ColumnInfo, UserContextBase>> date = GetSource(n, false);
 				ReportExecutionCellule datecellule =
 					new ReportExecutionCellule(Tuple.Create(grpope, GetNoeudLigneRapport().Item2), Cellule);

@@ -110,9 +110,9 @@ public abstract partial class FiltreBase : IMyComposite, IIdentifiableModifiable
 
 	public virtual void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
 	{
-		groupe.jde(IdentifiantParent, StringTable2.Decode(-749934181), string.Empty);
-		groupe.jde(Identifiant, StringTable2.Decode(-749949209), string.Empty);
-		groupe.gxt<bool>(IsNot, StringTable2.Decode(-749930214), false);
+		groupe.SetString(IdentifiantParent, StringTable2.Decode(-749934181), string.Empty);
+		groupe.SetString(Identifiant, StringTable2.Decode(-749949209), string.Empty);
+		groupe.SetValue<bool>(IsNot, StringTable2.Decode(-749930214), false);
 	}
 
 	public virtual void Copy(ICopyable elementACopier, CopyArgs copyArgs)

@@ -24,7 +24,7 @@ internal sealed partial class AccessRight : ICopyable, IPersistable
 
     public void Enregistrer(GroupePersistantDico groupePersistantParent, EnumEnregistrerArgs args)
     {
-        groupePersistantParent.cep(RessourceUtilisateur, "RessourceUtilisateur", AccessLevel.Aucun);
+        groupePersistantParent.SetValue(RessourceUtilisateur, "RessourceUtilisateur", AccessLevel.Aucun);
         PostEnregistrer(groupePersistantParent, args);
     }
 

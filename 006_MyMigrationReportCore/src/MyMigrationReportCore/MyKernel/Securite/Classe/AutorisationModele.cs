@@ -74,7 +74,7 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
         public void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
         {
             groupe.SetValue(_nomModele, ids.MODELE_BALISE_ET_IDENTIFIANT, null);
-            groupe.gwz(_champsInterdits, ids.CHAMP_INTERDIT_BALISE_ET_IDENTIFIANT);
+            groupe.EcrireTextes(_champsInterdits, ids.CHAMP_INTERDIT_BALISE_ET_IDENTIFIANT);
         }
 
         #endregion

@@ -104,7 +104,7 @@ sealed partial class SecurityGroup
     /// <summary>Après l'enregistrement : les identifiants des utilisateurs du groupe</summary>
     private void postEnregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
     {
-        groupe.gwz(usersInGroupList.Select(u => u.Identifiant).ToList(), ids.USER_GROUP_USERS_BALISE_ET_IDENTIFIANT);
+        groupe.EcrireTextes(usersInGroupList.Select(u => u.Identifiant).ToList(), ids.USER_GROUP_USERS_BALISE_ET_IDENTIFIANT);
     }
 
     #endregion

@@ -52,7 +52,7 @@ internal abstract partial class ServerBase : IPersistable, ICopyable
 
     public virtual void Enregistrer(GroupePersistantDico collection, EnumEnregistrerArgs args)
     {
-        collection.gwz(args, Serveur, false, ConstStructure);
+        collection.EnregistrerObjet(args, Serveur, false, ConstStructure);
     }
 
     public virtual void Copy(ICopyable source, CopyArgs scr)

@@ -73,20 +73,12 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal bool Contains(String cle) => ContainsKey(cle);
 
-        internal bool jcv(String cle) => ContainsKey(cle);
-
-        internal bool jdc(String cle, String cleGray) => ContainsKey(cle) || ContainsKey(cleGray);
+        internal bool Contient(String cle, String cleGray) => ContainsKey(cle) || ContainsKey(cleGray);
 
         /// <summary>
         /// Un groupe artificiel est un groupe sans clé
         /// </summary>
         internal bool IsGroupeArtificiel() => String.IsNullOrEmpty(Key);
-
-        internal DonneePersistanteBase jcr(String cle) => GetDonnee(cle);
-
-        internal DonneePersistanteBase gxa(String cle) => GetDonnee(cle);
-
-        internal DonneePersistanteBase gxb(String cle) => GetDonnee(cle);
 
         internal DonneePersistanteBase TrouverProprietePlat(String cle, String cleGray) => Trouver(cle, cleGray);
 
@@ -143,13 +135,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal T ChargerEtObtenirLaValeur<T>(String cle, T valeurParDefaut) => Lire(cle, null, valeurParDefaut, null);
 
-        internal String gwz(String cle, String cleGray = null, String valeurParDefaut = null, Func<String, String> traduire = null) => Lire(cle, cleGray, valeurParDefaut, traduire);
-
-        internal String jdd(String cle, String valeurParDefaut) => Lire(cle, null, valeurParDefaut, null);
-
-        internal String jcz(String cle, String valeurParDefaut) => Lire(cle, null, valeurParDefaut, null);
-
-        internal String cdv(String cle, String cleGray, String valeurParDefaut, Func<String, String> traduire) => Lire(cle, cleGray, valeurParDefaut, traduire);
+        internal String LireChaine(String cle, String cleGray = null, String valeurParDefaut = null, Func<String, String> traduire = null) => Lire(cle, cleGray, valeurParDefaut, traduire);
 
         #endregion Lecture des valeurs
 
@@ -233,33 +219,19 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal void SerialiserTexte(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
-        internal void jde(String valeur, String cle, String valeurParDefaut = null) => Ecrire(valeur, cle, valeurParDefaut);
-
-        internal void jdb(String valeur, String cle) => Ecrire(valeur, cle);
-
-        internal void gxs<T>(T valeur, String cle) => Ecrire(valeur, cle);
-
-        internal void gxt<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
-
-        internal void djf(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
-
-        internal void cep<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
-
         #endregion Écriture des valeurs
 
         #region Listes de textes
 
         internal void Write(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
-        internal void gwz(IEnumerable<String> valeurs, String cle, IEnumerable<String> valeurParDefaut = null) => Ecrire(valeurs, cle, valeurParDefaut);
+        internal void EcrireTextes(IEnumerable<String> valeurs, String cle, IEnumerable<String> valeurParDefaut = null) => Ecrire(valeurs, cle, valeurParDefaut);
 
         internal void GetID(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
         internal void AddPersistant(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
         internal void EnregistrerListFieldDef(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
-
-        internal void cdv(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
         /// <summary>
         /// Les textes de la liste de la clé, une liste vide si elle est absente
@@ -323,7 +295,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal void Write(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
-        internal void EnregistrerObjet(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
+        internal void EnregistrerObjet(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull = false, String cle = null) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
         internal void AjouterObjet(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
@@ -340,8 +312,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void GetID(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
         internal void Enregistrer(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
-
-        internal void gwz(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull = false, String cle = null) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
         /// <summary>
         /// Enregistre l'objet sous sa propre clé
@@ -373,8 +343,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal void SerialiserListe(EnumEnregistrerArgs args, IEnumerable<IPersistable> objets, String cle) => EcrireListe(args, objets, cle);
 
-        internal void gxu(EnumEnregistrerArgs args, IEnumerable<IPersistable> objets, String cle) => EcrireListe(args, objets, cle);
-
         internal void GetID(EnumEnregistrerArgs args, IEnumerable<IPersistable> objets, String cle) => EcrireListe(args, objets, cle);
 
         internal void SaveList<T>(EnumEnregistrerArgs args, IEnumerable<T> objets, String cle) where T : IPersistable => EcrireListe(args, objets?.Cast<IPersistable>(), cle);
@@ -396,8 +364,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal RetourAvecListErreur ChargerListePersistant<T>(ICollection<T> liste, bool isChargerDepuisGray, EnumEnregistrerArgs args, String cle, String cleGray, Func<GroupePersistantDico, T> fabrique) => ChargerListeDe(liste, isChargerDepuisGray, args, cle, cleGray, fabrique, true);
 
         internal RetourAvecListErreur LoadList<T>(ICollection<T> liste, bool isChargerDepuisGray, EnumEnregistrerArgs args, String cle, String cleGray, Func<GroupePersistantDico, T> fabrique) => ChargerListeDe(liste, isChargerDepuisGray, args, cle, cleGray, fabrique, true);
-
-        internal RetourAvecListErreur gxo<T>(ICollection<T> liste, bool isChargerDepuisGray, EnumEnregistrerArgs args, String cle, String cleGray, Func<GroupePersistantDico, T> fabrique) => ChargerListeDe(liste, isChargerDepuisGray, args, cle, cleGray, fabrique, true);
 
         /// <summary>
         /// Vide la liste puis la charge depuis la clé

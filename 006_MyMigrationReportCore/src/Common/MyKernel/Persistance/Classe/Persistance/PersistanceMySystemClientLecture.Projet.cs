@@ -35,7 +35,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
                 return;
             }
 
-            bool isChargerDepuisGray = !dico.jcv("Cle");
+            bool isChargerDepuisGray = !dico.Contient("Cle");
             projet.ChargerManuelle(dico, EnumEnregistrerArgs.Persistance, isChargerDepuisGray);
             dico.ChargerListe(projet.TablesCorrespondance, isChargerDepuisGray, EnumEnregistrerArgs.Persistance, CLE_TABLES_CORRESPONDANCE, CLE_TABLES_CORRESPONDANCE_GRAY, d => new TableCorrespondance());
             dico.Charger(isChargerDepuisGray, EnumEnregistrerArgs.Persistance, projet.UserManager, CLE_UTILISATEURS, CLE_UTILISATEURS_GRAY);

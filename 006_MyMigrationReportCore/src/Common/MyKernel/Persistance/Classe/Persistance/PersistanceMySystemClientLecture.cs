@@ -63,7 +63,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
             GroupePersistantDico dico = chargement.Retour.AsDico();
             projet.ResetState();
-            RetourAvecListErreur resultatCharger = projet.Charger(dico, EnumEnregistrerArgs.Persistance, !dico.jcv("Cle"));
+            RetourAvecListErreur resultatCharger = projet.Charger(dico, EnumEnregistrerArgs.Persistance, !dico.Contient("Cle"));
             if (!resultatCharger.IsOperationReussie)
             {
                 return resultatCharger.ToRetourAvecErreur();
@@ -119,7 +119,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
                 modele.ResetState();
                 foreach (GroupePersistantDico dico in dicos)
                 {
-                    RetourAvecListErreur resultatModele = modele.Charger(dico, EnumEnregistrerArgs.Persistance, !dico.jcv("Cle"));
+                    RetourAvecListErreur resultatModele = modele.Charger(dico, EnumEnregistrerArgs.Persistance, !dico.Contient("Cle"));
                     if (!resultatModele.IsOperationReussie)
                     {
                         return resultatModele.ToRetourAvecErreur();
@@ -152,7 +152,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
                     if (dicoOptions != null)
                     {
                         options.ResetState();
-                        RetourAvecListErreur resultatOptions = options.Charger(dicoOptions, EnumEnregistrerArgs.Persistance, !dicoOptions.jcv("Cle"));
+                        RetourAvecListErreur resultatOptions = options.Charger(dicoOptions, EnumEnregistrerArgs.Persistance, !dicoOptions.Contient("Cle"));
                         if (!resultatOptions.IsOperationReussie)
                         {
                             return resultatOptions.ToRetourAvecErreur();
@@ -178,7 +178,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
                 {
                     return RetourAvecErreur.OperationReussie;
                 }
-                return table.Charger(dico, EnumEnregistrerArgs.Persistance, !dico.jcv("Cle")).ToRetourAvecErreur();
+                return table.Charger(dico, EnumEnregistrerArgs.Persistance, !dico.Contient("Cle")).ToRetourAvecErreur();
             }
             return RetourAvecErreur.OperationReussie;
         }
@@ -233,7 +233,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         {
             GroupePersistantDico dico = binaire.AsDico();
             projet.GetLinks().Clear();
-            var liste = dico != null ? dico.jcr("PointsVues") as GroupePersistantList : null;
+            var liste = dico != null ? dico.GetDonnee("PointsVues") as GroupePersistantList : null;
             if (liste != null)
             {
                 foreach (GroupePersistantDico element in liste.OfType<GroupePersistantDico>())

@@ -581,83 +581,83 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
         {
             if (!string.IsNullOrEmpty(FontName))
             {
-                groupe.jde(FontName, "PNom");
+                groupe.SetString(FontName, "PNom");
             }
             if (BackColor.HasValue)
             {
-                groupe.gxs(BackColor.Value, "Fond");
+                groupe.SetValue(BackColor.Value, "Fond");
             }
             if (ForeColor.HasValue)
             {
-                groupe.gxs(ForeColor.Value, "PCouleur");
+                groupe.SetValue(ForeColor.Value, "PCouleur");
             }
             if (BorderColor.HasValue)
             {
-                groupe.gxs(BorderColor.Value, "ColorBord");
+                groupe.SetValue(BorderColor.Value, "ColorBord");
             }
             if (IsItalic.HasValue)
             {
-                groupe.gxs(IsItalic.Value, "PItalic");
+                groupe.SetValue(IsItalic.Value, "PItalic");
             }
             if (IsSouligne.HasValue)
             {
-                groupe.gxs(IsSouligne.Value, "PUnderline");
+                groupe.SetValue(IsSouligne.Value, "PUnderline");
             }
             if (IsGras.HasValue)
             {
-                groupe.gxs(IsGras.Value, "PBold");
+                groupe.SetValue(IsGras.Value, "PBold");
             }
             if (IsBarre.HasValue)
             {
-                groupe.gxs(IsBarre.Value, "PStrikeOut");
+                groupe.SetValue(IsBarre.Value, "PStrikeOut");
             }
             if (Size.HasValue)
             {
-                groupe.gxs(Size.Value, "PTaille");
+                groupe.SetValue(Size.Value, "PTaille");
             }
             if (BordH.HasValue)
             {
-                groupe.gxs(BordH.Value, "BordH");
+                groupe.SetValue(BordH.Value, "BordH");
             }
             if (BordB.HasValue)
             {
-                groupe.gxs(BordB.Value, "BordB");
+                groupe.SetValue(BordB.Value, "BordB");
             }
             if (BordG.HasValue)
             {
-                groupe.gxs(BordG.Value, "BordG");
+                groupe.SetValue(BordG.Value, "BordG");
             }
             if (BordD.HasValue)
             {
-                groupe.gxs(BordD.Value, "BordD");
+                groupe.SetValue(BordD.Value, "BordD");
             }
             if (BordIV.HasValue)
             {
-                groupe.gxs(BordIV.Value, "BordIV");
+                groupe.SetValue(BordIV.Value, "BordIV");
             }
             if (BordIH.HasValue)
             {
-                groupe.gxs(BordIH.Value, "BordIH");
+                groupe.SetValue(BordIH.Value, "BordIH");
             }
             if (RenvoiL.HasValue)
             {
-                groupe.gxs(RenvoiL.Value, "RenvoiL");
+                groupe.SetValue(RenvoiL.Value, "RenvoiL");
             }
             if (Degre.HasValue)
             {
-                groupe.gxs(Degre.Value, "Degre");
+                groupe.SetValue(Degre.Value, "Degre");
             }
             if (Horz.HasValue)
             {
-                groupe.gxs(Horz.Value, "Horz");
+                groupe.SetValue(Horz.Value, "Horz");
             }
             if (Vert.HasValue)
             {
-                groupe.gxs(Vert.Value, "Vert");
+                groupe.SetValue(Vert.Value, "Vert");
             }
             if (args == EnumEnregistrerArgs.ExecutionTCPIP)
             {
-                groupe.jde(IdentifiantPourExecution, "ID");
+                groupe.SetString(IdentifiantPourExecution, "ID");
             }
         }
 

@@ -152,10 +152,10 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
         public void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
         {
             RestaurerIdentifiant();
-            groupe.jdb(Libelle, rs_Label);
-            groupe.gxt(AgregationGenerale, rs_AgregationGenerale, EnumAgregation.Defaut);
-            groupe.jde(_regroupementSurString, asTabTotalRegroupementSur, string.Empty);
-            groupe.gxt(IsBaseSurSource, asIsBaseSurSource, false);
+            groupe.SetValue(Libelle, rs_Label);
+            groupe.SetValue(AgregationGenerale, rs_AgregationGenerale, EnumAgregation.Defaut);
+            groupe.SetString(_regroupementSurString, asTabTotalRegroupementSur, string.Empty);
+            groupe.SetValue(IsBaseSurSource, asIsBaseSurSource, false);
         }
 
         /// <summary>

@@ -61,15 +61,15 @@ internal partial class ProjetSource : SourceProjetBase, IPersistable, ICopyable
     public override void Enregistrer(GroupePersistantDico n, EnumEnregistrerArgs x)
     {
         base.Enregistrer(n, x);
-        n.gxt(SelectDistinct, StringTable2.Decode(-749943005), false);
-        n.gxt(AfficherAvertissementOuvertureFenetreRequete, StringTable2.Decode(-749942828), false);
-        n.gxt(AfficherAvertissementSauvegardeModification, StringTable2.Decode(-749942844), false);
-        n.gxt(AfficherAvertissementGenerationSql, StringTable2.Decode(-749942796), false);
-        n.gxt(AfficherAvertissementSauvegardeProjet, StringTable2.Decode(-749942814), false);
-        n.gxt(AfficherAvertissementFormule, StringTable2.Decode(-749942884), false);
-        n.jde(SourcePlanRequete, StringTable2.Decode(-749942911), string.Empty);
-        n.jde(ConnectionString, StringTable2.Decode(-749961079), string.Empty);
-        n.gxt(SynchroniserLangue, StringTable2.Decode(-749942864), false);
+        n.SetValue(SelectDistinct, StringTable2.Decode(-749943005), false);
+        n.SetValue(AfficherAvertissementOuvertureFenetreRequete, StringTable2.Decode(-749942828), false);
+        n.SetValue(AfficherAvertissementSauvegardeModification, StringTable2.Decode(-749942844), false);
+        n.SetValue(AfficherAvertissementGenerationSql, StringTable2.Decode(-749942796), false);
+        n.SetValue(AfficherAvertissementSauvegardeProjet, StringTable2.Decode(-749942814), false);
+        n.SetValue(AfficherAvertissementFormule, StringTable2.Decode(-749942884), false);
+        n.SetString(SourcePlanRequete, StringTable2.Decode(-749942911), string.Empty);
+        n.SetString(ConnectionString, StringTable2.Decode(-749961079), string.Empty);
+        n.SetValue(SynchroniserLangue, StringTable2.Decode(-749942864), false);
     }
 
     public override void Copy(ICopyable n, CopyArgs x)

@@ -43,25 +43,25 @@ internal sealed partial class GraphProperties : GaugeBase, ICopyable, IPersistab
 
     public void Enregistrer(GroupePersistantDico n, EnumEnregistrerArgs x)
     {
-        n.gxt(IsActiveGraph, StringTable2.Decode(-749957261), false);
-        n.gxt(LargeurGraph, StringTable2.Decode(-749957266), 200);
-        n.gxt(HauteurGraph, StringTable2.Decode(-749957368), 400);
-        n.gxt(IsTransparente, StringTable2.Decode(-749957163), true);
-        n.gxt(PositionGraph, StringTable2.Decode(-749957173), EnumPositionGraphique.MiseEnLigne);
-        n.gxt(PositionTitreGraph, StringTable2.Decode(-749957145), EnumPositionTitreGraphique.Aucun);
-        n.jde(TitreGraph, StringTable2.Decode(-749957220), string.Empty);
-        n.gxt(UnSeulGraphiquePourArbre, StringTable2.Decode(-749957235), false);
-        n.gxt(TypeGraph, StringTable2.Decode(-749957205), EnumTypeGraphique.Histogramme);
-        n.gxt(IsOptionCouleurAuto, StringTable2.Decode(-749958053), false);
-        n.gxt(PositionPublicationGraphique, StringTable2.Decode(-749958034), EnumPositionLegendeGraphique.PositionAuto);
-        n.gxu(x, TypeRegionChart, StringTable2.Decode(-749958139));
-        n.gxt(IsOptionCouleurSeconde, StringTable2.Decode(-749958082), false);
+        n.SetValue(IsActiveGraph, StringTable2.Decode(-749957261), false);
+        n.SetValue(LargeurGraph, StringTable2.Decode(-749957266), 200);
+        n.SetValue(HauteurGraph, StringTable2.Decode(-749957368), 400);
+        n.SetValue(IsTransparente, StringTable2.Decode(-749957163), true);
+        n.SetValue(PositionGraph, StringTable2.Decode(-749957173), EnumPositionGraphique.MiseEnLigne);
+        n.SetValue(PositionTitreGraph, StringTable2.Decode(-749957145), EnumPositionTitreGraphique.Aucun);
+        n.SetString(TitreGraph, StringTable2.Decode(-749957220), string.Empty);
+        n.SetValue(UnSeulGraphiquePourArbre, StringTable2.Decode(-749957235), false);
+        n.SetValue(TypeGraph, StringTable2.Decode(-749957205), EnumTypeGraphique.Histogramme);
+        n.SetValue(IsOptionCouleurAuto, StringTable2.Decode(-749958053), false);
+        n.SetValue(PositionPublicationGraphique, StringTable2.Decode(-749958034), EnumPositionLegendeGraphique.PositionAuto);
+        n.EnregistrerListe(x, TypeRegionChart, StringTable2.Decode(-749958139));
+        n.SetValue(IsOptionCouleurSeconde, StringTable2.Decode(-749958082), false);
 
-        if (CouleurBordure != null) n.gxs(CouleurBordure.Value, StringTable2.Decode(-749958100));
-        if (CouleurFond != null) n.gxs(CouleurFond.Value, StringTable2.Decode(-749957923));
-        if (CouleurEcriture != null) n.gxs(CouleurEcriture.Value, StringTable2.Decode(-749952096));
-        n.gxt(EpaisseurBordure, StringTable2.Decode(-749957942), EnumEpaisseurBordure.Fin);
-        n.gxt(UtiliserCouleurParDefaut, StringTable2.Decode(-749957889), false);
+        if (CouleurBordure != null) n.SetValue(CouleurBordure.Value, StringTable2.Decode(-749958100));
+        if (CouleurFond != null) n.SetValue(CouleurFond.Value, StringTable2.Decode(-749957923));
+        if (CouleurEcriture != null) n.SetValue(CouleurEcriture.Value, StringTable2.Decode(-749952096));
+        n.SetValue(EpaisseurBordure, StringTable2.Decode(-749957942), EnumEpaisseurBordure.Fin);
+        n.SetValue(UtiliserCouleurParDefaut, StringTable2.Decode(-749957889), false);
     }
 
     public void Copy(ICopyable n, CopyArgs x)

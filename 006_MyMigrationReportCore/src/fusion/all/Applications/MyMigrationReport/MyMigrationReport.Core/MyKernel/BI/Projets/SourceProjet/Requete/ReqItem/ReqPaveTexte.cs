@@ -31,8 +31,8 @@ internal sealed partial class FormulaTextItem : ICopyable, IPersistable
     public void Enregistrer(GroupePersistantDico n, EnumEnregistrerArgs x)
     {
         GestionParametres();
-        n.jde(StringHelper.AjouterDiese(Texte), StringTable2.Decode(-749943891), string.Empty);
-        n.gxs(GetLangue, StringTable2.Decode(-749944743));
+        n.SetString(StringHelper.AjouterDiese(Texte), StringTable2.Decode(-749943891), string.Empty);
+        n.SetValue(GetLangue, StringTable2.Decode(-749944743));
         EssaiFonction(n);
     }
 
