@@ -13,7 +13,7 @@ internal static class DateConverter
     /// <summary>
     /// La date d'un texte numérique en date OLE
     /// </summary>
-    internal static DateTime clv(String texte)
+    internal static DateTime Convertir(String texte)
     {
         if (Double.TryParse(texte, NumberStyles.Any, CultureInfo.InvariantCulture, out Double nombre))
         {
@@ -26,7 +26,7 @@ internal static class DateConverter
     /// <summary>
     /// Le nombre (date OLE) d'une date
     /// </summary>
-    internal static Double clv(DateTime date)
+    internal static Double Convertir(DateTime date)
     {
         return date.ToOADate();
     }
@@ -34,7 +34,7 @@ internal static class DateConverter
     /// <summary>
     /// La date d'un nombre (date OLE)
     /// </summary>
-    internal static DateTime clv(Double nombre)
+    internal static DateTime Convertir(Double nombre)
     {
         return DateTime.FromOADate(nombre);
     }

@@ -22,22 +22,22 @@ internal sealed partial class FormulaArrayWalker :FormuleBase {
     switch(GetFormuleType2()) {
       case EnumFormule.Addition:
       int dateWeight, timeWeight; dateWeight = 0;timeWeight = 0;
-      for(int index = 0; index<ccc().Length; index++) {
-        switch(ccc()[index].GetChamp()) {
-          case EnumChamp.DateHeure: dateWeight+=iho()[index];timeWeight+=iho()[index]; break;
-          case EnumChamp.Date: dateWeight+=iho()[index]; break;
-          case EnumChamp.Heure: timeWeight+=iho()[index]; break;
+      for(int index = 0; index<GetOperandes().Length; index++) {
+        switch(GetOperandes()[index].GetChamp()) {
+          case EnumChamp.DateHeure: dateWeight+=GetCoefficients()[index];timeWeight+=GetCoefficients()[index]; break;
+          case EnumChamp.Date: dateWeight+=GetCoefficients()[index]; break;
+          case EnumChamp.Heure: timeWeight+=GetCoefficients()[index]; break;
         }
       }
-      if(dateWeight == 1 && timeWeight == 1) return EnumChamp.DateHeure;else if(dateWeight == 1 && timeWeight == 0) return EnumChamp.Date;else if(dateWeight == 0 && timeWeight>0) return EnumChamp.Heure;else if(dateWeight == 0 && timeWeight == 0) return ccc().Any(operand => operand.GetChamp() == EnumChamp.Decimal) ? EnumChamp.Decimal : EnumChamp.Entier;else if(dateWeight == 0 && timeWeight<0) return EnumChamp.Decimal;
+      if(dateWeight == 1 && timeWeight == 1) return EnumChamp.DateHeure;else if(dateWeight == 1 && timeWeight == 0) return EnumChamp.Date;else if(dateWeight == 0 && timeWeight>0) return EnumChamp.Heure;else if(dateWeight == 0 && timeWeight == 0) return GetOperandes().Any(operand => operand.GetChamp() == EnumChamp.Decimal) ? EnumChamp.Decimal : EnumChamp.Entier;else if(dateWeight == 0 && timeWeight<0) return EnumChamp.Decimal;
       throw new InterneException(Traduction.rs_CasNonPrevu);
       case EnumFormule.Equals:
       case EnumFormule.NotEquals:
       case EnumFormule.And:
       case EnumFormule.Or: return EnumChamp.Booleen;
       case EnumFormule.Max:
-      case EnumFormule.Min: if(ccc()[0].GetChamp().IsIn(EnumChamp.Decimal, EnumChamp.Heure, EnumChamp.Entier))return ccc()[0].GetChamp();bool hasDateHeure = false;for(int position = 0; position<ccc().Length - 1; position++) {
-        if(ccc()[position].GetChamp() == EnumChamp.DateHeure) {
+      case EnumFormule.Min: if(GetOperandes()[0].GetChamp().IsIn(EnumChamp.Decimal, EnumChamp.Heure, EnumChamp.Entier))return GetOperandes()[0].GetChamp();bool hasDateHeure = false;for(int position = 0; position<GetOperandes().Length - 1; position++) {
+        if(GetOperandes()[position].GetChamp() == EnumChamp.DateHeure) {
           hasDateHeure = true;
           break;
         }
@@ -46,7 +46,7 @@ internal sealed partial class FormulaArrayWalker :FormuleBase {
       case EnumFormule.Concat: return EnumChamp.Texte;
       case EnumFormule.ReEncodeDate: return EnumChamp.Date;
       case EnumFormule.EncodeDateHeure: return EnumChamp.DateHeure;
-      case EnumFormule.CaseWhen: return ccc()[1].GetChamp();
+      case EnumFormule.CaseWhen: return GetOperandes()[1].GetChamp();
       case EnumFormule.Multiplication: return EnumChamp.Decimal;
       default: throw new InterneException(Traduction.rs_CasNonPrevu);
     }
@@ -57,38 +57,38 @@ internal sealed partial class FormulaArrayWalker :FormuleBase {
     BooleanClosure context = new BooleanClosure(); context.Context = provider;
     switch(GetFormuleType2()) {
       case EnumFormule.And:
-      if(! ArrayHelper.awb(ccc()))return RetourAvecErreurHelper.Create<bool?>((bool?)null);bool? allTrue =true;foreach(FormuleBase operand in ccc()) {
+      if(! ArrayHelper.IsNonVide(GetOperandes()))return RetourAvecErreurHelper.Create<bool?>((bool?)null);bool? allTrue =true;foreach(FormuleBase operand in GetOperandes()) {
         RetourAvecErreur<bool?> result = operand.EvaluateBoolean(provider);if(! result.IsOperationReussie) return result;var value = result.Retour;if(! value.HasValue) allTrue = null;else if(! result.Retour.Value) return false;
       }
       return allTrue;
-      case EnumFormule.CaseWhen: for(int index = 0; index<ccc().Length; index++) {
-        RetourAvecErreur<bool?> result = ccc()[index].EvaluateBoolean(provider);if(! result.IsOperationReussie) return result;else if(index == ccc().Length - 1) return result;else if(index % 2 == 0) {
-          var condition = result.Retour;if(! condition.HasValue) return RetourAvecErreurHelper.Create<bool?>((bool?)null);else if(index == ccc().Length - 1) return result;else if(result.Retour.Value) return ccc()[index + 1].EvaluateBoolean(provider);
+      case EnumFormule.CaseWhen: for(int index = 0; index<GetOperandes().Length; index++) {
+        RetourAvecErreur<bool?> result = GetOperandes()[index].EvaluateBoolean(provider);if(! result.IsOperationReussie) return result;else if(index == GetOperandes().Length - 1) return result;else if(index % 2 == 0) {
+          var condition = result.Retour;if(! condition.HasValue) return RetourAvecErreurHelper.Create<bool?>((bool?)null);else if(index == GetOperandes().Length - 1) return result;else if(result.Retour.Value) return GetOperandes()[index + 1].EvaluateBoolean(provider);
         }
       }
       break;
       case EnumFormule.Equals:
-      switch(ccc()[0].GetChamp()) {
-        case EnumChamp.Booleen: return ccc<bool?>(context.cec, context.cec, (left, right) => left == right, true);
-        case EnumChamp.Entier: return ccc<int?>(context.ihu, context.ihz, (left, right) => left == right, true);
-        case EnumChamp.Decimal: return ccc<decimal?>(context.ihv, context.iia, (left, right) => left == right, true);
-        case EnumChamp.Texte: return ccc<string>(context.ihw, context.iib, (left, right) => left == right, true);
-        case EnumChamp.Date: case EnumChamp.DateHeure: return ccc<DateTime?>(context.ihx, context.iic, (left, right) => left == right, true);
-        case EnumChamp.Heure: return ccc<TimeSpan?>(context.ihy, context.iid, (left, right) => left == right, true);
+      switch(GetOperandes()[0].GetChamp()) {
+        case EnumChamp.Booleen: return ComparerPremierAuxSuivants<bool?>(context.EvaluerBooleen, context.EvaluerBooleen, (left, right) => left == right, true);
+        case EnumChamp.Entier: return ComparerPremierAuxSuivants<int?>(context.EvaluerEntier, context.EvaluerEntier, (left, right) => left == right, true);
+        case EnumChamp.Decimal: return ComparerPremierAuxSuivants<decimal?>(context.EvaluerDecimal, context.EvaluerDecimal, (left, right) => left == right, true);
+        case EnumChamp.Texte: return ComparerPremierAuxSuivants<string>(context.EvaluerTexte, context.EvaluerTexte, (left, right) => left == right, true);
+        case EnumChamp.Date: case EnumChamp.DateHeure: return ComparerPremierAuxSuivants<DateTime?>(context.EvaluerDate, context.EvaluerDate, (left, right) => left == right, true);
+        case EnumChamp.Heure: return ComparerPremierAuxSuivants<TimeSpan?>(context.EvaluerDuree, context.EvaluerDuree, (left, right) => left == right, true);
         default: return new RetourAvecErreur<bool?>(Traduction.rs_CasNonPrevu, null);
       }
       case EnumFormule.NotEquals:
-      switch(ccc()[0].GetChamp()) {
-        case EnumChamp.Booleen: return ccc<bool?>(context.ced, context.ced, (left, right) => left != right, false);
-        case EnumChamp.Entier: return ccc<int?>(context.iie, context.iij, (left, right) => left != right, false);
-        case EnumChamp.Decimal: return ccc<decimal?>(context.iif, context.iik, (left, right) => left != right, false);
-        case EnumChamp.Texte: return ccc<string>(context.iig, context.iil, (left, right) => left != right, false);
-        case EnumChamp.Date: case EnumChamp.DateHeure: return ccc<DateTime?>(context.iih, context.iim, (left, right) => left != right, false);
-        case EnumChamp.Heure: return ccc<TimeSpan?>(context.iii, context.iin, (left, right) => left != right, false);
+      switch(GetOperandes()[0].GetChamp()) {
+        case EnumChamp.Booleen: return ComparerPremierAuxSuivants<bool?>(context.EvaluerBooleen, context.EvaluerBooleen, (left, right) => left != right, false);
+        case EnumChamp.Entier: return ComparerPremierAuxSuivants<int?>(context.EvaluerEntier, context.EvaluerEntier, (left, right) => left != right, false);
+        case EnumChamp.Decimal: return ComparerPremierAuxSuivants<decimal?>(context.EvaluerDecimal, context.EvaluerDecimal, (left, right) => left != right, false);
+        case EnumChamp.Texte: return ComparerPremierAuxSuivants<string>(context.EvaluerTexte, context.EvaluerTexte, (left, right) => left != right, false);
+        case EnumChamp.Date: case EnumChamp.DateHeure: return ComparerPremierAuxSuivants<DateTime?>(context.EvaluerDate, context.EvaluerDate, (left, right) => left != right, false);
+        case EnumChamp.Heure: return ComparerPremierAuxSuivants<TimeSpan?>(context.EvaluerDuree, context.EvaluerDuree, (left, right) => left != right, false);
         default: return new RetourAvecErreur<bool?>(Traduction.rs_CasNonPrevu, null);
       }
       case EnumFormule.Or: {
-        if(! ArrayHelper.awb(ccc()))return RetourAvecErreurHelper.Create<bool?>((bool?)null);bool? anyTrue =false;foreach(FormuleBase operand in ccc()) {
+        if(! ArrayHelper.IsNonVide(GetOperandes()))return RetourAvecErreurHelper.Create<bool?>((bool?)null);bool? anyTrue =false;foreach(FormuleBase operand in GetOperandes()) {
           RetourAvecErreur<bool?> result = operand.EvaluateBoolean(provider);if(! result.IsOperationReussie) return result;var value = result.Retour;if(! value.HasValue) anyTrue = null;else if(result.Retour.Value) return true;
         }
         return anyTrue;
@@ -101,14 +101,14 @@ internal sealed partial class FormulaArrayWalker :FormuleBase {
 
   internal override RetourAvecErreur<string> EvaluateString(IValueProvider provider) {
     switch(GetFormuleType2()) {
-      case EnumFormule.CaseWhen: for(int index = 0; index<ccc().Length - 1; index++) {
+      case EnumFormule.CaseWhen: for(int index = 0; index<GetOperandes().Length - 1; index++) {
         if(index % 2 == 0) {
-          RetourAvecErreur<bool?> condition = ccc()[index].EvaluateBoolean(provider);if(! condition.IsOperationReussie) return new RetourAvecErreur<string>(condition);else if(! condition.Retour.HasValue)
-            return RetourAvecErreurHelper.Create<string>(null);else if(condition.Retour.Value) return ccc()[index + 1].EvaluateString(provider);
+          RetourAvecErreur<bool?> condition = GetOperandes()[index].EvaluateBoolean(provider);if(! condition.IsOperationReussie) return new RetourAvecErreur<string>(condition);else if(! condition.Retour.HasValue)
+            return RetourAvecErreurHelper.Create<string>(null);else if(condition.Retour.Value) return GetOperandes()[index + 1].EvaluateString(provider);
         }
       }
-      return ccc().Last().EvaluateString(provider);
-      case EnumFormule.Concat: string text = string.Empty;foreach(FormuleBase operand in ccc()) {
+      return GetOperandes().Last().EvaluateString(provider);
+      case EnumFormule.Concat: string text = string.Empty;foreach(FormuleBase operand in GetOperandes()) {
         RetourAvecErreur<string> part = operand.EvaluateString(provider);if(! part.IsOperationReussie) return part;else if(! string.IsNullOrEmpty(part.Retour)) text+=part.Retour;
       }
       return text;
@@ -133,34 +133,34 @@ internal sealed partial class FormulaArrayWalker :FormuleBase {
   internal override RetourAvecErreur<decimal?> EvaluateDecimal(IValueProvider provider) {
     switch(GetFormuleType2()) {
       case EnumFormule.Addition: bool allEmpty = true;decimal total = 0M;double dateTotal = 0;
-      for(int index = 0; index<ccc().Length; index++) {
-        switch(ccc()[index].GetChamp()) {
-          case EnumChamp.Entier: RetourAvecErreur<int?> intResult = ccc()[index].EvaluateInt(provider);if(! intResult.IsOperationReussie) return new RetourAvecErreur<decimal?>(intResult);if(! intResult.Retour.HasValue) break;allEmpty = false;total+= iho()[index] * intResult.Retour.Value;break;
-          case EnumChamp.Decimal: RetourAvecErreur<decimal?> decimalResult = ccc()[index].EvaluateDecimal(provider);if(! decimalResult.IsOperationReussie) return new RetourAvecErreur<decimal?>(decimalResult);var decimalValue = decimalResult.Retour;if(! decimalValue.HasValue) break;allEmpty = false;total+= iho()[index] * decimalResult.Retour.Value;break;
-          case EnumChamp.Date: case EnumChamp.Heure: case EnumChamp.DateHeure: RetourAvecErreur<DateTime?> dateResult = ccc()[index].EvaluateDateTime(provider);if(! dateResult.IsOperationReussie) return new RetourAvecErreur<decimal?>(dateResult);if(dateResult.Retour.HasValue){
-            allEmpty = false;dateTotal+= iho()[index] * DateConverter.clv(dateResult.Retour.Value);
+      for(int index = 0; index<GetOperandes().Length; index++) {
+        switch(GetOperandes()[index].GetChamp()) {
+          case EnumChamp.Entier: RetourAvecErreur<int?> intResult = GetOperandes()[index].EvaluateInt(provider);if(! intResult.IsOperationReussie) return new RetourAvecErreur<decimal?>(intResult);if(! intResult.Retour.HasValue) break;allEmpty = false;total+= GetCoefficients()[index] * intResult.Retour.Value;break;
+          case EnumChamp.Decimal: RetourAvecErreur<decimal?> decimalResult = GetOperandes()[index].EvaluateDecimal(provider);if(! decimalResult.IsOperationReussie) return new RetourAvecErreur<decimal?>(decimalResult);var decimalValue = decimalResult.Retour;if(! decimalValue.HasValue) break;allEmpty = false;total+= GetCoefficients()[index] * decimalResult.Retour.Value;break;
+          case EnumChamp.Date: case EnumChamp.Heure: case EnumChamp.DateHeure: RetourAvecErreur<DateTime?> dateResult = GetOperandes()[index].EvaluateDateTime(provider);if(! dateResult.IsOperationReussie) return new RetourAvecErreur<decimal?>(dateResult);if(dateResult.Retour.HasValue){
+            allEmpty = false;dateTotal+= GetCoefficients()[index] * DateConverter.Convertir(dateResult.Retour.Value);
           }
           break;
         }
       }
       if(allEmpty) return RetourAvecErreurHelper.Create<decimal?>(default(decimal?));else if(0 != dateTotal) return (decimal?)Convert.ToDecimal(dateTotal) + total;
       return total;
-      case EnumFormule.CaseWhen: for(int index = 0; index<ccc().Length; index++) {
+      case EnumFormule.CaseWhen: for(int index = 0; index<GetOperandes().Length; index++) {
         if(index % 2 == 0) {
-          if(index == ccc().Length - 1) return ccc()[index].EvaluateDecimal(provider);RetourAvecErreur<bool?> condition = ccc()[index].EvaluateBoolean(provider);if(! condition.IsOperationReussie) return new RetourAvecErreur<decimal?>(condition);else if(! condition.Retour.HasValue)
-            return RetourAvecErreurHelper.Create<decimal?>(default(decimal?));else if(condition.Retour.Value) return ccc()[index + 1].EvaluateDecimal(provider);
+          if(index == GetOperandes().Length - 1) return GetOperandes()[index].EvaluateDecimal(provider);RetourAvecErreur<bool?> condition = GetOperandes()[index].EvaluateBoolean(provider);if(! condition.IsOperationReussie) return new RetourAvecErreur<decimal?>(condition);else if(! condition.Retour.HasValue)
+            return RetourAvecErreurHelper.Create<decimal?>(default(decimal?));else if(condition.Retour.Value) return GetOperandes()[index + 1].EvaluateDecimal(provider);
         }
       }
       decimal zero = 0;
       return zero;
-      case EnumFormule.Min: var minResults = ccc().Select(operand => operand.EvaluateDecimal(provider)).ToList();RetourAvecErreur<decimal?> minFailure = minResults.FirstOrDefault(r => !r.IsOperationReussie); if(minFailure is not null) return minFailure;else if(minResults.All(r => !r.Retour.HasValue))
+      case EnumFormule.Min: var minResults = GetOperandes().Select(operand => operand.EvaluateDecimal(provider)).ToList();RetourAvecErreur<decimal?> minFailure = minResults.FirstOrDefault(r => !r.IsOperationReussie); if(minFailure is not null) return minFailure;else if(minResults.All(r => !r.Retour.HasValue))
           return RetourAvecErreurHelper.Create<decimal?>(default(decimal?));return minResults.Where(r => r.Retour.HasValue).Select(r => r.Retour.Value).Min();
-      case EnumFormule.Max: var maxResults = ccc().Select(operand => operand.EvaluateDecimal(provider)).ToList();RetourAvecErreur<decimal?> maxFailure = maxResults.FirstOrDefault(r => !r.IsOperationReussie); if(maxFailure is not null) return maxFailure;else if(maxResults.All(r => !r.Retour.HasValue))
+      case EnumFormule.Max: var maxResults = GetOperandes().Select(operand => operand.EvaluateDecimal(provider)).ToList();RetourAvecErreur<decimal?> maxFailure = maxResults.FirstOrDefault(r => !r.IsOperationReussie); if(maxFailure is not null) return maxFailure;else if(maxResults.All(r => !r.Retour.HasValue))
         return RetourAvecErreurHelper.Create<decimal?>(default(decimal?));return maxResults.Where(r => r.Retour.HasValue).Select(r => r.Retour.Value).Max();
       case EnumFormule.Multiplication: decimal product = decimal.One;
-      for(int index = 0; index<ccc().Length; index++) {
-        RetourAvecErreur<decimal?> factor = ccc()[index].EvaluateDecimal(provider);if(! factor.IsOperationReussie) return factor;var factorValue = factor.Retour;if(! factorValue.HasValue) return RetourAvecErreurHelper.Create<decimal?>(default(decimal?));
-        if(iho()[index]==1) product*=factor.Retour.Value;else {
+      for(int index = 0; index<GetOperandes().Length; index++) {
+        RetourAvecErreur<decimal?> factor = GetOperandes()[index].EvaluateDecimal(provider);if(! factor.IsOperationReussie) return factor;var factorValue = factor.Retour;if(! factorValue.HasValue) return RetourAvecErreurHelper.Create<decimal?>(default(decimal?));
+        if(GetCoefficients()[index]==1) product*=factor.Retour.Value;else {
           var divisor = factor.Retour.Value;if(0 == divisor) return new RetourAvecErreur<decimal?>(Traduction.rs_DivisionZero, null);product/=factor.Retour.Value;
         }
       }
@@ -176,40 +176,40 @@ internal sealed partial class FormulaArrayWalker :FormuleBase {
   internal override RetourAvecErreur<DateTime?> EvaluateDateTime(IValueProvider provider) {
     switch(GetFormuleType2()) {
       case EnumFormule.Addition: decimal total = 0;bool allEmpty = true;
-      for(int index = 0; index<ccc().Length; index++) {
-        switch(ccc()[index].GetChamp()) {
+      for(int index = 0; index<GetOperandes().Length; index++) {
+        switch(GetOperandes()[index].GetChamp()) {
           case EnumChamp.Entier: case EnumChamp.Decimal:
-          RetourAvecErreur<decimal?> numberResult = ccc()[index].EvaluateDecimal(provider);if(! numberResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(numberResult);if(! numberResult.Retour.HasValue) break;allEmpty = false;
-          total += iho()[index] * numberResult.Retour.Value;break;
-          case EnumChamp.Date: case EnumChamp.DateHeure: RetourAvecErreur<DateTime?> dateResult = ccc()[index].EvaluateDateTime(provider);if(! dateResult.IsOperationReussie) return dateResult;var dateValue = dateResult.Retour;if(! dateValue.HasValue) break;allEmpty = false;
-          total+= iho()[index] * (decimal)DateConverter.clv(dateResult.Retour.Value);break;
-          case EnumChamp.Heure: RetourAvecErreur<TimeSpan?> timeResult = ccc()[index].EvaluateTimeSpan(provider);if(! timeResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(timeResult);if(timeResult.Retour.HasValue){
+          RetourAvecErreur<decimal?> numberResult = GetOperandes()[index].EvaluateDecimal(provider);if(! numberResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(numberResult);if(! numberResult.Retour.HasValue) break;allEmpty = false;
+          total += GetCoefficients()[index] * numberResult.Retour.Value;break;
+          case EnumChamp.Date: case EnumChamp.DateHeure: RetourAvecErreur<DateTime?> dateResult = GetOperandes()[index].EvaluateDateTime(provider);if(! dateResult.IsOperationReussie) return dateResult;var dateValue = dateResult.Retour;if(! dateValue.HasValue) break;allEmpty = false;
+          total+= GetCoefficients()[index] * (decimal)DateConverter.Convertir(dateResult.Retour.Value);break;
+          case EnumChamp.Heure: RetourAvecErreur<TimeSpan?> timeResult = GetOperandes()[index].EvaluateTimeSpan(provider);if(! timeResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(timeResult);if(timeResult.Retour.HasValue){
             allEmpty = false;
-            total+= iho()[index] * (decimal)DateConverter.clv(new DateTime(timeResult.Retour.Value.Ticks));
+            total+= GetCoefficients()[index] * (decimal)DateConverter.Convertir(new DateTime(timeResult.Retour.Value.Ticks));
           }
           break;
         }
       }
-      if(allEmpty) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));return DateConverter.clv(Convert.ToDouble(total));
-      case EnumFormule.Min: var minResults = ccc().Select(operand => operand.EvaluateDateTime(provider)).ToList();RetourAvecErreur<DateTime?> minFailure = minResults.FirstOrDefault(r => !r.IsOperationReussie); if(minFailure is not null) return minFailure;else if(minResults.All(r => !r.Retour.HasValue))
+      if(allEmpty) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));return DateConverter.Convertir(Convert.ToDouble(total));
+      case EnumFormule.Min: var minResults = GetOperandes().Select(operand => operand.EvaluateDateTime(provider)).ToList();RetourAvecErreur<DateTime?> minFailure = minResults.FirstOrDefault(r => !r.IsOperationReussie); if(minFailure is not null) return minFailure;else if(minResults.All(r => !r.Retour.HasValue))
           return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));return minResults.Where(r => r.Retour.HasValue).Select(r => r.Retour.Value).Min();
-      case EnumFormule.Max: var maxResults = ccc().Select(operand => operand.EvaluateDateTime(provider)).ToList();RetourAvecErreur<DateTime?> maxFailure = maxResults.FirstOrDefault(r => !r.IsOperationReussie); if(maxFailure is not null) return maxFailure;else if(maxResults.All(r => !r.Retour.HasValue))
+      case EnumFormule.Max: var maxResults = GetOperandes().Select(operand => operand.EvaluateDateTime(provider)).ToList();RetourAvecErreur<DateTime?> maxFailure = maxResults.FirstOrDefault(r => !r.IsOperationReussie); if(maxFailure is not null) return maxFailure;else if(maxResults.All(r => !r.Retour.HasValue))
         return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));return maxResults.Where(r => r.Retour.HasValue).Select(r => r.Retour.Value).Max();
-      case EnumFormule.CaseWhen: for(int index = 0; index<ccc().Length; index++) {
+      case EnumFormule.CaseWhen: for(int index = 0; index<GetOperandes().Length; index++) {
         if(index % 2 == 0) {
-          if(index == ccc().Length - 1) return ccc()[index].EvaluateDateTime(provider);RetourAvecErreur<bool?> condition = ccc()[index].EvaluateBoolean(provider);if(! condition.IsOperationReussie) return new RetourAvecErreur<DateTime?>(condition);var conditionValue = condition.Retour;if(! conditionValue.HasValue)
-            return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));else if(condition.Retour.Value) return ccc()[index + 1].EvaluateDateTime(provider);
+          if(index == GetOperandes().Length - 1) return GetOperandes()[index].EvaluateDateTime(provider);RetourAvecErreur<bool?> condition = GetOperandes()[index].EvaluateBoolean(provider);if(! condition.IsOperationReussie) return new RetourAvecErreur<DateTime?>(condition);var conditionValue = condition.Retour;if(! conditionValue.HasValue)
+            return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));else if(condition.Retour.Value) return GetOperandes()[index + 1].EvaluateDateTime(provider);
         }
       }
-      return ccc().Last().EvaluateDateTime(provider);
-      case EnumFormule.EncodeDateHeure: RetourAvecErreur<int?> yearResult = ccc()[0].EvaluateInt(provider);if(! yearResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(yearResult);var yearValue = yearResult.Retour;if(! yearValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
-      RetourAvecErreur<int?> monthResult = ccc()[1].EvaluateInt(provider);if(! monthResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(monthResult);var monthValue = monthResult.Retour;if(! monthValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
-      RetourAvecErreur<int?> dayResult = ccc()[2].EvaluateInt(provider);if(! dayResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(dayResult);var dayValue = dayResult.Retour;if(! dayValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
-      RetourAvecErreur<int?> hourResult = ccc()[3].EvaluateInt(provider);if(! hourResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(hourResult);var hourValue = hourResult.Retour;if(! hourValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
-      RetourAvecErreur<int?> minuteResult = ccc()[4].EvaluateInt(provider);if(! minuteResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(minuteResult);var minuteValue = minuteResult.Retour;if(! minuteValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
-      RetourAvecErreur<int?> secondResult = ccc()[5].EvaluateInt(provider);if(! secondResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(secondResult);var secondValue = secondResult.Retour;if(! secondValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
+      return GetOperandes().Last().EvaluateDateTime(provider);
+      case EnumFormule.EncodeDateHeure: RetourAvecErreur<int?> yearResult = GetOperandes()[0].EvaluateInt(provider);if(! yearResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(yearResult);var yearValue = yearResult.Retour;if(! yearValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
+      RetourAvecErreur<int?> monthResult = GetOperandes()[1].EvaluateInt(provider);if(! monthResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(monthResult);var monthValue = monthResult.Retour;if(! monthValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
+      RetourAvecErreur<int?> dayResult = GetOperandes()[2].EvaluateInt(provider);if(! dayResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(dayResult);var dayValue = dayResult.Retour;if(! dayValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
+      RetourAvecErreur<int?> hourResult = GetOperandes()[3].EvaluateInt(provider);if(! hourResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(hourResult);var hourValue = hourResult.Retour;if(! hourValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
+      RetourAvecErreur<int?> minuteResult = GetOperandes()[4].EvaluateInt(provider);if(! minuteResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(minuteResult);var minuteValue = minuteResult.Retour;if(! minuteValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
+      RetourAvecErreur<int?> secondResult = GetOperandes()[5].EvaluateInt(provider);if(! secondResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(secondResult);var secondValue = secondResult.Retour;if(! secondValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
       int year = yearValue.Value;int month = monthValue.Value;int day = dayValue.Value;int hour = hourValue.Value;int minute = minuteValue.Value;return new DateTime(year , month , day , hour , minute , secondValue.Value);
-      case EnumFormule.ReEncodeDate: RetourAvecErreur<string> separatorResult = ccc()[1].EvaluateString(provider);if(! separatorResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(separatorResult);var separator = Convert.ToChar(separatorResult.Retour.Substring(0, 1));RetourAvecErreur<string> textResult = ccc()[0].EvaluateString(provider);if(! textResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(textResult);string[] parts = textResult.Retour.Split(separator);RetourAvecErreur<int?> yearIndex = ccc()[2].EvaluateInt(provider);if(! yearIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(yearIndex);RetourAvecErreur<int?> monthIndex = ccc()[3].EvaluateInt(provider);if(! monthIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(monthIndex);RetourAvecErreur<int?> dayIndex = ccc()[4].EvaluateInt(provider);if(! dayIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(dayIndex);int firstPart = Convert.ToInt32(parts[0]); int secondPart = Convert.ToInt32(parts[1]); int thirdPart = Convert.ToInt32(parts[2]);int dateYear;
+      case EnumFormule.ReEncodeDate: RetourAvecErreur<string> separatorResult = GetOperandes()[1].EvaluateString(provider);if(! separatorResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(separatorResult);var separator = Convert.ToChar(separatorResult.Retour.Substring(0, 1));RetourAvecErreur<string> textResult = GetOperandes()[0].EvaluateString(provider);if(! textResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(textResult);string[] parts = textResult.Retour.Split(separator);RetourAvecErreur<int?> yearIndex = GetOperandes()[2].EvaluateInt(provider);if(! yearIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(yearIndex);RetourAvecErreur<int?> monthIndex = GetOperandes()[3].EvaluateInt(provider);if(! monthIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(monthIndex);RetourAvecErreur<int?> dayIndex = GetOperandes()[4].EvaluateInt(provider);if(! dayIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(dayIndex);int firstPart = Convert.ToInt32(parts[0]); int secondPart = Convert.ToInt32(parts[1]); int thirdPart = Convert.ToInt32(parts[2]);int dateYear;
       switch(yearIndex.Retour) {
         case 1:dateYear = firstPart;break;
         case 2:dateYear = secondPart;break;
@@ -248,7 +248,7 @@ internal sealed partial class FormulaArrayWalker :FormuleBase {
 
   protected override bool IsCompatibleSQL(EnumTypeExecution typeExecution, bool strict) {
     if(GetFormuleType2() == EnumFormule.EncodeDateHeure) {
-      if(ccc().All(operand => operand.GetFormuleType2() == EnumFormule.Entier)) return true;
+      if(GetOperandes().All(operand => operand.GetFormuleType2() == EnumFormule.Entier)) return true;
     }
     return base.IsCompatibleSQL(typeExecution, strict);
   }

@@ -56,7 +56,7 @@ internal sealed partial class DisplayMask
     /// <summary>
     /// Indique si le masque est le masque standard : la valeur s'affiche telle quelle
     /// </summary>
-    internal bool bkt()
+    internal bool IsMasqueStandard()
     {
         return TypeMasque == DisplayFormat.MasqueStandard;
     }
@@ -68,7 +68,7 @@ internal sealed partial class DisplayMask
         TypeMasque = gpdReference.ChargerEtObtenirLaValeur("TypeMask", DisplayFormat.MasqueStandard);
         MasqueNum = TypeMasque == DisplayFormat.MasquePersonnalised
             ? gpdReference.GetString("MaskNum", string.Empty)
-            : MaskFormatter.doj(TypeMasque);
+            : MaskFormatter.GetMasqueNumerique(TypeMasque);
         SeparateurMilliers = gpdReference.ChargerEtObtenirLaValeur("CutterThousand", false);
         return new RetourAvecListErreur();
     }
@@ -76,7 +76,7 @@ internal sealed partial class DisplayMask
     private void Initialiser()
     {
         TypeMasque = DisplayFormat.MasqueStandard;
-        MasqueNum = MaskFormatter.doj(DisplayFormat.MasqueStandard);
+        MasqueNum = MaskFormatter.GetMasqueNumerique(DisplayFormat.MasqueStandard);
         SeparateurMilliers = false;
     }
 

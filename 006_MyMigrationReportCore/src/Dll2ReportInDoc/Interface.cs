@@ -395,7 +395,7 @@ internal sealed partial class DisplayMask : MyMigrationReportCore.MyKernel.BI.In
     internal DisplayMask(DisplayFormat typeMasque)
     {
         TypeMasque = typeMasque;
-        MasqueNum  = MaskFormatter.doj(typeMasque);
+        MasqueNum  = MaskFormatter.GetMasqueNumerique(typeMasque);
     }
 
     internal DisplayMask(string masqueNumValue)

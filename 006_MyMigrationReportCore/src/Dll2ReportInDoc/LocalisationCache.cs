@@ -54,7 +54,7 @@ internal static partial class LocalisationCache
     /// Le nom de référence de la commune du département : son nom usuel, ou son nom système (majuscules sans accents)
     /// si <paramref name="isNomSysteme"/> ; null si la commune n'existe pas dans le département
     /// </summary>
-    internal static string bhh(string commune, string departement, bool isNomSysteme)
+    internal static string GetNomReferenceCommune(string commune, string departement, bool isNomSysteme)
     {
         Initialiser();
         if (!locationsByRegionDepartement.TryGetValue((new RegionKey(Normaliser(commune)), new DepartementKey(departement ?? string.Empty)), out ILocation location))

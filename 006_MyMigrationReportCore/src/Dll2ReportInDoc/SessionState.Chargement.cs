@@ -9,7 +9,7 @@ internal sealed partial class SessionState
     /// <summary>
     /// Ouvre la session sur le classeur en cours
     /// </summary>
-    internal IRetourAvecErreur bix(TableurBase tableur, bool isRecharger)
+    internal IRetourAvecErreur OuvrirSession(TableurBase tableur, bool isRecharger)
     {
         isOpen = tableur != null;
         return RetourAvecErreur.OperationReussie;

@@ -123,7 +123,7 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
 
         private static GroupePersistantDico GroupeDuProduit(string fichier)
         {
-            IGroupLoader source = PersistanceReaderFactory.cfk(new ConfigurationMySystemLocal(fichier));
+            IGroupLoader source = PersistanceReaderFactory.GetSourceGroupes(new ConfigurationMySystemLocal(fichier));
             source.LoadGroup();
             GroupePersistantDico groupe = source.LoadGroup(EnumProduit.Builder).Retour.AsDico();
             source.__n1570e9d2863bb6a56c403cb8();

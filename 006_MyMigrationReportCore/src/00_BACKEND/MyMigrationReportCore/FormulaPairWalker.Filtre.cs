@@ -5,7 +5,7 @@ sealed partial class FormulaPairWalker
     /// <summary>
     /// La valeur de la zone, telle que la lisent les filtres
     /// </summary>
-    internal object ijy()
+    internal object GetValeurZone()
     {
         return GetValeurInterne();
     }
@@ -13,7 +13,7 @@ sealed partial class FormulaPairWalker
     /// <summary>
     /// Indique si la zone filtre : sa valeur n'est pas « toutes les valeurs »
     /// </summary>
-    internal bool IsActifFiltre => !Equals(ijy(), StringTable2.Decode(-749954674));
+    internal bool IsActifFiltre => !Equals(GetValeurZone(), StringTable2.Decode(-749954674));
 
     #endregion
 }

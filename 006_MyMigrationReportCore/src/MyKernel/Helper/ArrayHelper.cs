@@ -8,7 +8,7 @@ internal static class ArrayHelper
     /// <summary>
     /// Le tableau existe et a au moins un élément
     /// </summary>
-    internal static bool awb<T>(T[] tableau)
+    internal static bool IsNonVide<T>(T[] tableau)
     {
         return tableau != null && tableau.Length > 0;
     }

@@ -12,7 +12,7 @@ internal static class ChampFinder
     /// <summary>
     /// Le champ nommé <paramref name="nom"/> de la table <paramref name="table"/> du modèle, ou null
     /// </summary>
-    internal static Champ ard(Modele modele, string table, string nom)
+    internal static Champ TrouverChamp(Modele modele, string table, string nom)
     {
         return (modele as IChampOwner)?.EnumererChampSource<Champ>(table).FirstOrDefault(c => c.Name == nom);
     }

@@ -18,13 +18,5 @@ internal static class ChampLookup
         return champs.FirstOrDefault(c => string.Equals(c.SqlName, nomSql, StringComparison.OrdinalIgnoreCase));
     }
 
-    /// <summary>
-    /// Autre nom de <see cref="FindChampByNomSQL"/>
-    /// </summary>
-    internal static Champ cvk(IEnumerable<Champ> champs, string nomSql)
-    {
-        return FindChampByNomSQL(champs, nomSql);
-    }
-
     #endregion
 }

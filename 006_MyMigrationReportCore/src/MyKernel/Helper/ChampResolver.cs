@@ -12,7 +12,7 @@ internal static class ChampResolver
     /// <summary>
     /// Le champ source nommé <paramref name="nom"/> du propriétaire, ou null
     /// </summary>
-    internal static Champ cmz(IChampOwner proprietaire, string nom)
+    internal static Champ TrouverChampSource(IChampOwner proprietaire, string nom)
     {
         return proprietaire.EnumererChampSource<Champ>(string.Empty).FirstOrDefault(c => c.Name == nom);
     }

@@ -11,7 +11,7 @@ internal static class ExecutionTypeHolder
     /// <summary>
     /// L'agrégation appliquée à la formule du filtre
     /// </summary>
-    internal static EnumAgregation? cqx(Filtre filtre)
+    internal static EnumAgregation? GetAgregation(Filtre filtre)
     {
         return filtre.Agregation;
     }

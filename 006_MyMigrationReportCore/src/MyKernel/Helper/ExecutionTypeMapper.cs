@@ -10,7 +10,7 @@ internal static class ExecutionTypeMapper
     /// <summary>
     /// Indique si la formule est vérifiée à la compilation : elle l'est pour tous les types d'exécution
     /// </summary>
-    internal static bool bfz(EnumTypeExecution execution)
+    internal static bool IsVerifieALaCompilation(EnumTypeExecution execution)
     {
         return true;
     }

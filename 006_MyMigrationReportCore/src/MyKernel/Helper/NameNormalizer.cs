@@ -29,13 +29,5 @@ internal static class NameNormalizer
         return resultat.ToString();
     }
 
-    /// <summary>
-    /// Autre nom de <see cref="Normalize"/>
-    /// </summary>
-    internal static string brb(string nom)
-    {
-        return Normalize(nom);
-    }
-
     #endregion
 }

@@ -11,9 +11,9 @@ internal static class OperatorHelper
     /// <summary>
     /// L'opérateur lu d'un projet V1 (Gray) : son nom, sans accents ni espaces ; égal à s'il est inconnu
     /// </summary>
-    internal static FilterOperator cyb(string nom)
+    internal static FilterOperator ConvertirOperateurGray(string nom)
     {
-        if (!Enum.TryParse(NameNormalizer.brb(nom), true, out FilterOperator operateur) && !Enum.TryParse(nom, out operateur))
+        if (!Enum.TryParse(NameNormalizer.Normalize(nom), true, out FilterOperator operateur) && !Enum.TryParse(nom, out operateur))
         {
             operateur = FilterOperator.EgalA;
         }
@@ -27,7 +27,7 @@ internal static class OperatorHelper
     /// <param name="operateur">L'opérateur</param>
     /// <param name="isMinuscules">Indique si le libellé est en minuscules</param>
     /// <param name="isMajuscules">Indique si le libellé est en majuscules</param>
-    internal static string cyb(FilterOperator operateur, bool isMinuscules, bool isMajuscules)
+    internal static string GetLibelle(FilterOperator operateur, bool isMinuscules, bool isMajuscules)
     {
         string libelle = operateur switch
         {
@@ -61,7 +61,7 @@ internal static class OperatorHelper
     /// <summary>
     /// Indique si l'opérateur compare à deux valeurs (compris entre, non compris entre)
     /// </summary>
-    internal static bool cyc(FilterOperator operateur)
+    internal static bool IsDeuxValeurs(FilterOperator operateur)
     {
         return operateur == FilterOperator.ComprisEntre || operateur == FilterOperator.NonComprisEntre;
     }

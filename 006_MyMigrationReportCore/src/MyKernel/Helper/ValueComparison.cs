@@ -12,7 +12,7 @@ internal static class ValueComparison
     /// <summary>
     /// La valeur <paramref name="valeur"/> lue dans le type <paramref name="type"/>, ou null si elle ne s'y lit pas
     /// </summary>
-    internal static object cfp(EnumChamp type, string valeur)
+    internal static object LireValeur(EnumChamp type, string valeur)
     {
         switch (type)
         {

@@ -11,7 +11,7 @@ internal static class ZoneFormatter
     /// <summary>
     /// Le format du texte d'une zone du type <paramref name="type"/> : {0} est le nom de la zone
     /// </summary>
-    internal static string aza(EnumZone type)
+    internal static string GetFormatZone(EnumZone type)
     {
         switch (type)
         {

@@ -16,7 +16,7 @@ internal sealed partial class ServerProjectLoader
     /// </summary>
     internal override bool HasActiveSession()
     {
-        return _Source.GetProjetSession().gni() != null;
+        return _Source.GetProjetSession().GetProjetObtenu() != null;
     }
 
     internal override AdditionalModel ResolveService(IModelDefinition model)

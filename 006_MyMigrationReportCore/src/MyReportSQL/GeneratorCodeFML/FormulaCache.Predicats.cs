@@ -88,7 +88,7 @@ internal static partial class FormulaCache
 	/// <summary>
 	/// La formule est une valeur de zone (<see cref="FormulaPairWalker"/>)
 	/// </summary>
-	internal static bool axt(EnumFormule formule)
+	internal static bool IsValeurZone(EnumFormule formule)
 	{
 		return formule >= EnumFormule.ZoneString && formule <= EnumFormule.ZoneBoolean;
 	}
@@ -96,7 +96,7 @@ internal static partial class FormulaCache
 	/// <summary>
 	/// La formule est un attribut d'exécution (<see cref="FormulaChainWalker"/>)
 	/// </summary>
-	internal static bool axu(EnumFormule formule)
+	internal static bool IsAttributExecution(EnumFormule formule)
 	{
 		return formule >= EnumFormule.AttributString && formule <= EnumFormule.AttributBoolean;
 	}

@@ -164,7 +164,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     private static EnumAgregation ConvertEnumAgregationGrey(string n)
     {
         EnumAgregation x;
-        if (!Enum.TryParse(NameNormalizer.brb(n), true, out x))
+        if (!Enum.TryParse(NameNormalizer.Normalize(n), true, out x))
         {
             Enum.TryParse(n, out x);
         }
@@ -246,7 +246,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
 
     private static FilterOperator ConvertEnumOperateurGrey(string n)
     {
-        return OperatorHelper.cyb(n);
+        return OperatorHelper.ConvertirOperateurGray(n);
     }
 
     [ProprieteAutomatized(Cle = "Operator", CleGray = "Operateur", NomFonctionConvertionGrayPink = "ConvertEnumOperateurGrey", ValeurParDefaut = FilterOperator.EgalA)]
@@ -259,7 +259,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     private static EnumFiltre ConvertEnumFiltreGrey(string n)
     {
         EnumFiltre x;
-        if (!Enum.TryParse(NameNormalizer.brb(n), out x))
+        if (!Enum.TryParse(NameNormalizer.Normalize(n), out x))
         {
             Enum.TryParse(n, out x);
         }
@@ -313,7 +313,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
 
     public object GetValeurTyped(string valeur)
     {
-        var valeurTyped = ValueComparison.cfp(FieldChamp.GetResultType(), valeur);
+        var valeurTyped = ValueComparison.LireValeur(FieldChamp.GetResultType(), valeur);
         valeurTyped ??= valeur;
         return valeurTyped;
     }
@@ -322,7 +322,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     {
         if (FieldChamp == null)
         {
-            return MaskFormatter.doj(DisplayFormat.MasqueStandard);
+            return MaskFormatter.GetMasqueNumerique(DisplayFormat.MasqueStandard);
         }
         return FieldChamp.FieldMask.hhv;
     }
@@ -330,14 +330,14 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     internal override ej EvaluateExecution(EnumTypeExecution n, bool x = true, bool y = false)
     {
         var formulaOwner = Owner as FormulaOwner;
-        var result = FormulaHelpers.ebc(Formule, ExecutionTypeMapper.bfz(n), new ChampOwnerList(Owner), null, null, formulaOwner != null ? ChampSourceHelper.cgf(formulaOwner) : null, formulaOwner != null ? ChampSourceHelper.iix(formulaOwner) : null, ExecutionTypeHolder.cqx(this));
+        var result = FormulaHelpers.Compile(Formule, ExecutionTypeMapper.IsVerifieALaCompilation(n), new ChampOwnerList(Owner), null, null, formulaOwner != null ? ChampSourceHelper.GetSourceModel(formulaOwner) : null, formulaOwner != null ? ChampSourceHelper.GetNameProvider(formulaOwner) : null, ExecutionTypeHolder.GetAgregation(this));
         if (result.IsOperationReussie)
         {
             var flag = result.Retour.IsCompatibleWithExecution(n, y);
             var flag2 = result.Retour.AreAllFormulesCompatible();
             if (flag && n == EnumTypeExecution.Report)
             {
-                flag = result.Retour.GetReferenceFormules().Select(n2 => n2.ejw()).All<Champ>(n2 => n2.IsIdentifiable());
+                flag = result.Retour.GetReferenceFormules().Select(n2 => n2.GetChampRattache()).All<Champ>(n2 => n2.IsIdentifiable());
             }
 
             if (flag & flag2)
@@ -444,7 +444,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     private static string FormatValue(EnumChamp n, DisplayMask x, string y)
     {
         var text = FormatValue(n, y);
-        if (!x.bkt())
+        if (!x.IsMasqueStandard())
         {
             switch (x.hhw)
             {
@@ -595,10 +595,10 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
                 return strValue;
             case EnumFiltre.Zone:
                 {
-                    strValue = string.Format(ZoneFormatter.aza(TypeZone1), Zone1);
+                    strValue = string.Format(ZoneFormatter.GetFormatZone(TypeZone1), Zone1);
                     if (HasSecondValue())
                     {
-                        var v = string.Format(ZoneFormatter.aza(TypeZone2), Zone2);
+                        var v = string.Format(ZoneFormatter.GetFormatZone(TypeZone2), Zone2);
                         strValue = strValue + StringTable2.Decode(-749949185) + rs_Et + StringTable2.Decode(-749949185) + v;
                     }
 
@@ -611,12 +611,12 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
 
     internal string BuildHeaderLabel()
     {
-        return (FieldChamp.Name + StringTable2.Decode(-749949185) + OperatorHelper.cyb(Operator, true, false)).Trim();
+        return (FieldChamp.Name + StringTable2.Decode(-749949185) + OperatorHelper.GetLibelle(Operator, true, false)).Trim();
     }
 
     private bool HasSecondValue()
     {
-        return OperatorHelper.cyc(Operator);
+        return OperatorHelper.IsDeuxValeurs(Operator);
     }
 
     #endregion
@@ -644,7 +644,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
             {
                 case EnumFormule.And:
                     {
-                        var list = ((FormulaArrayWalker)formule).ccc().Skip(1).Where(n => n is FormulaPairWalker).Cast<FormulaPairWalker>().ToList();
+                        var list = ((FormulaArrayWalker)formule).GetOperandes().Skip(1).Where(n => n is FormulaPairWalker).Cast<FormulaPairWalker>().ToList();
                         if (list.Count != 0)
                         {
                             return list.All(n => n.IsActifFiltre);
@@ -655,11 +655,11 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
                 case EnumFormule.Test:
                     {
                         var fOperandeGauche = (ComparisonFormula)formule;
-                        if (fOperandeGauche.ilu() != 0)
+                        if (fOperandeGauche.GetOperateur() != 0)
                         {
                             return true;
                         }
-                        return !FormulaCache.axt(fOperandeGauche.dkg().GetFormuleType2()) || !Equals(((FormulaPairWalker)fOperandeGauche.dkg()).ijy(), StringTable2.Decode(-749954674));
+                        return !FormulaCache.IsValeurZone(fOperandeGauche.GetOperandeGauche().GetFormuleType2()) || !Equals(((FormulaPairWalker)fOperandeGauche.GetOperandeGauche()).GetValeurZone(), StringTable2.Decode(-749954674));
                     }
                 default:
                     return true;
@@ -679,7 +679,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
             {
                 case EnumFormule.And:
                     {
-                        var modeleList = ((FormulaArrayWalker)formule).ccc().Skip(1).Where(n => n is FormulaChainWalker).Cast<FormulaChainWalker>().ToList();
+                        var modeleList = ((FormulaArrayWalker)formule).GetOperandes().Skip(1).Where(n => n is FormulaChainWalker).Cast<FormulaChainWalker>().ToList();
                         if (modeleList.Count > 0)
                         {
                             return modeleList.Any(n => n != null && n.Attributaire);
@@ -690,11 +690,11 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
                 case EnumFormule.Test:
                     {
                         var fOperandeGauche = (ComparisonFormula)formule;
-                        if (fOperandeGauche.ilu() != 0)
+                        if (fOperandeGauche.GetOperateur() != 0)
                         {
                             return false;
                         }
-                        return FormulaCache.axu(fOperandeGauche.dkg().GetFormuleType2()) && Equals(((FormulaChainWalker)fOperandeGauche.dkg()).dtp(), StringTable2.Decode(-749954674));
+                        return FormulaCache.IsAttributExecution(fOperandeGauche.GetOperandeGauche().GetFormuleType2()) && Equals(((FormulaChainWalker)fOperandeGauche.GetOperandeGauche()).GetValeurAttribut(), StringTable2.Decode(-749954674));
                     }
                 default:
                     return false;
@@ -714,10 +714,10 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
             {
                 case EnumFormule.And:
                     {
-                        var modeleList = ((FormulaArrayWalker)formule).ccc().Skip(1).Where(n => n is FormulaChainWalker).Cast<FormulaChainWalker>().ToList();
+                        var modeleList = ((FormulaArrayWalker)formule).GetOperandes().Skip(1).Where(n => n is FormulaChainWalker).Cast<FormulaChainWalker>().ToList();
                         if (modeleList.Count > 0)
                         {
-                            return modeleList.Any(n => n != null && !n.jdt());
+                            return modeleList.Any(n => n != null && !n.HasValeur());
                         }
 
                         return false;
@@ -725,11 +725,11 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
                 case EnumFormule.Test:
                     {
                         var fOperandeGauche = (ComparisonFormula)formule;
-                        if (fOperandeGauche.ilu() != 0)
+                        if (fOperandeGauche.GetOperateur() != 0)
                         {
                             return false;
                         }
-                        return FormulaCache.axu(fOperandeGauche.dkg().GetFormuleType2()) && string.IsNullOrEmpty(((FormulaChainWalker)fOperandeGauche.dkg()).dtp());
+                        return FormulaCache.IsAttributExecution(fOperandeGauche.GetOperandeGauche().GetFormuleType2()) && string.IsNullOrEmpty(((FormulaChainWalker)fOperandeGauche.GetOperandeGauche()).GetValeurAttribut());
                     }
                 default:
                     return false;
@@ -791,16 +791,16 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
                 var text2 = n.LireChaine(StringTable2.Decode(-749946817), StringTable2.Decode(-749929772), string.Empty);
                 if (!string.IsNullOrEmpty(text2))
                 {
-                    FieldChamp = ChampFinder.ard(modele, text2, text);
+                    FieldChamp = ChampFinder.TrouverChamp(modele, text2, text);
                 }
                 else
                 {
-                    FieldChamp = ChampResolver.cmz(Owner, text);
+                    FieldChamp = ChampResolver.TrouverChampSource(Owner, text);
                 }
             }
             else
             {
-                FieldChamp = GetChampSourceByNomSQL(text) ?? ChampResolver.cmz(Owner, text);
+                FieldChamp = GetChampSourceByNomSQL(text) ?? ChampResolver.TrouverChampSource(Owner, text);
             }
 
             if (FieldChamp == null)
@@ -826,16 +826,16 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
                     var text4 = dpd2.LireChaine(StringTable2.Decode(-749946817), StringTable2.Decode(-749929772), string.Empty);
                     if (!string.IsNullOrEmpty(text4))
                     {
-                        SecondChamp = ChampFinder.ard((Modele)Owner, text4, name);
+                        SecondChamp = ChampFinder.TrouverChamp((Modele)Owner, text4, name);
                     }
                     else
                     {
-                        SecondChamp = ChampResolver.cmz(Owner, name);
+                        SecondChamp = ChampResolver.TrouverChampSource(Owner, name);
                     }
                 }
                 else if (dpd is ProprieteString dpf)
                 {
-                    SecondChamp = GetChampSourceByNomSQL(dpf.GetValue()) ?? ChampResolver.cmz(Owner, dpf.GetValue());
+                    SecondChamp = GetChampSourceByNomSQL(dpf.GetValue()) ?? ChampResolver.TrouverChampSource(Owner, dpf.GetValue());
                 }
             }
         }
@@ -856,16 +856,16 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
                     var text7 = dpi.LireChaine(StringTable2.Decode(-749946817), StringTable2.Decode(-749929772), string.Empty);
                     if (!string.IsNullOrEmpty(text7))
                     {
-                        ThirdChamp = ChampFinder.ard((Modele)Owner, text7, name2);
+                        ThirdChamp = ChampFinder.TrouverChamp((Modele)Owner, text7, name2);
                     }
                     else
                     {
-                        ThirdChamp = ChampResolver.cmz(Owner, name2);
+                        ThirdChamp = ChampResolver.TrouverChampSource(Owner, name2);
                     }
                 }
                 else if (dpk is ProprieteString dpn)
                 {
-                    ThirdChamp = GetChampSourceByNomSQL(dpn.GetValue()) ?? ChampResolver.cmz(Owner, dpn.GetValue());
+                    ThirdChamp = GetChampSourceByNomSQL(dpn.GetValue()) ?? ChampResolver.TrouverChampSource(Owner, dpn.GetValue());
                 }
             }
         }
@@ -874,9 +874,9 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
         {
             foreach (var mrf in ekz.GetReferenceFormules())
             {
-                var text8 = mrf.iqm();
-                mrf.ejw(Owner.GetChampByIdentifiant<Champ>(text8));
-                if (mrf.ejw() == null)
+                var text8 = mrf.GetIdentifiantChamp();
+                mrf.Rattacher(Owner.GetChampByIdentifiant<Champ>(text8));
+                if (mrf.GetChampRattache() == null)
                 {
                     ConsoleHelper.WriteLine(StringTable2.Decode(-749955113));
                 }
@@ -888,7 +888,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
 
     protected virtual Champ GetChampSourceByNomSQL(string identifiant)
     {
-        return ChampLookup.cvk(Owner.EnumererChampSource<Champ>(string.Empty), identifiant);
+        return ChampLookup.FindChampByNomSQL(Owner.EnumererChampSource<Champ>(string.Empty), identifiant);
     }
 
     internal void SetOwner(IChampOwner n)

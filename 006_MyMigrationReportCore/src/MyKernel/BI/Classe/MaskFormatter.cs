@@ -8,7 +8,7 @@ internal static class MaskFormatter
     /// <summary>
     /// Le masque numérique (au format d'un tableur) du type de masque
     /// </summary>
-    internal static string doj(DisplayFormat typeMasque)
+    internal static string GetMasqueNumerique(DisplayFormat typeMasque)
     {
         switch (typeMasque)
         {

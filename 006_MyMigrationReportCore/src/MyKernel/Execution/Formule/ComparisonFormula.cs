@@ -21,12 +21,12 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
         /// <summary>
         /// L'opérateur du test (0 : égal à)
         /// </summary>
-        internal abstract int ilu();
+        internal abstract int GetOperateur();
 
         /// <summary>
         /// L'opérande de gauche du test
         /// </summary>
-        internal abstract FormuleBase dkg();
+        internal abstract FormuleBase GetOperandeGauche();
 
         #endregion
     }

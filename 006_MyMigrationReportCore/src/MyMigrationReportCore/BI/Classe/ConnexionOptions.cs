@@ -40,7 +40,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         /// <summary>
         /// Indique si les options de la connexion ont été chargées depuis un groupe
         /// </summary>
-        internal bool imu()
+        internal bool IsCharge()
         {
             return isCharge;
         }

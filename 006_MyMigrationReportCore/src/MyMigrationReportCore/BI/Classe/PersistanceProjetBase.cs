@@ -95,7 +95,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         /// <summary>
         /// Le projet déjà obtenu de la persistance (null tant qu'il ne l'a pas été)
         /// </summary>
-        internal Projet gni()
+        internal Projet GetProjetObtenu()
         {
             return projet;
         }

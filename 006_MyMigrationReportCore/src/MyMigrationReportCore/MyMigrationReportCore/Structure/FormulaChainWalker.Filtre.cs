@@ -5,7 +5,7 @@ internal sealed partial class FormulaChainWalker
     /// <summary>
     /// La valeur de l'attribut, telle que la lisent les filtres
     /// </summary>
-    internal string dtp()
+    internal string GetValeurAttribut()
     {
         return GetValeurAsString();
     }
@@ -13,14 +13,14 @@ internal sealed partial class FormulaChainWalker
     /// <summary>
     /// Indique si l'attribut prend toutes les valeurs
     /// </summary>
-    internal bool Attributaire => Equals(dtp(), StringTable2.Decode(-749954674));
+    internal bool Attributaire => Equals(GetValeurAttribut(), StringTable2.Decode(-749954674));
 
     /// <summary>
     /// Indique si l'attribut a une valeur
     /// </summary>
-    internal bool jdt()
+    internal bool HasValeur()
     {
-        return !string.IsNullOrEmpty(dtp());
+        return !string.IsNullOrEmpty(GetValeurAttribut());
     }
 
     #endregion

@@ -17,7 +17,7 @@ internal sealed partial class FormulaArrayWalker : FormuleBase
 		}
 		yield return this;
 
-		foreach (FormuleBase vOperande in this.ccc())
+		foreach (FormuleBase vOperande in this.GetOperandes())
 		{
 			foreach (FormuleBase vFormule in vOperande.GetFormulesFor(aType))
 			{

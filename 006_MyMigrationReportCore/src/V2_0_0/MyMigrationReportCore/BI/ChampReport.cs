@@ -878,7 +878,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 
 		private static FilterOperator ConvertOperateur(string operateur)
 		{
-			return OperatorHelper.cyb(operateur);
+			return OperatorHelper.ConvertirOperateurGray(operateur);
 		}
 
 		private static EnumAlerteAvanced ConvertAlerteAvancee(string type)

@@ -12,7 +12,7 @@ internal static class CellFormatter
 	/// <summary>
 	/// Le texte de l'opération de la cellule : le titre du report, précédé du nom de son modèle s'il est connu
 	/// </summary>
-	internal static string are(IManagerReport manager, ReportExecutionCellule cellule, IModelDefinition modele, ColumnInfo nomTraduit, UserContextBase contexte)
+	internal static string GetTexteOperation(IManagerReport manager, ReportExecutionCellule cellule, IModelDefinition modele, ColumnInfo nomTraduit, UserContextBase contexte)
 	{
 		string titre = cellule.GetIdentifier();
 		string nomModele = (modele as IChampOwner)?.GetModelName();

@@ -12,7 +12,7 @@ internal static class PersistenceGroupEnumerators
 	/// <summary>
 	/// Les groupes des opérations du noeud ("Op1", "Op2"...) ; le noeud lui-même s'il n'est pas un multi-report
 	/// </summary>
-	internal static IEnumerable<GroupePersistantDico> eds(GroupePersistantDico noeud, bool isMultiReport)
+	internal static IEnumerable<GroupePersistantDico> GetGroupesOperations(GroupePersistantDico noeud, bool isMultiReport)
 	{
 		if (!isMultiReport)
 		{
@@ -29,7 +29,7 @@ internal static class PersistenceGroupEnumerators
 	/// <summary>
 	/// La source des données du noeud : le modèle, son nom traduit et le contexte de la source que nomme le noeud
 	/// </summary>
-	internal static RetourAvecErreur<Tuple<IModelDefinition, ColumnInfo, UserContextBase>> eds(GroupePersistantDico noeud, IManagerReport manager, bool isMultiReport, string nomProjet, bool isRecharger, bool isForcer)
+	internal static RetourAvecErreur<Tuple<IModelDefinition, ColumnInfo, UserContextBase>> GetSourceDonnees(GroupePersistantDico noeud, IManagerReport manager, bool isMultiReport, string nomProjet, bool isRecharger, bool isForcer)
 	{
 		var report = new MyMigrationReportCore.MyBuilder.BI.Classe.Report(manager, nomProjet);
 		RetourAvecListErreur chargement = report.Charger(noeud, MyMigrationReportCore.MyKernel.Persistance.Interface.EnumEnregistrerArgs.Persistance, !noeud.ContainsKey("Cle"));

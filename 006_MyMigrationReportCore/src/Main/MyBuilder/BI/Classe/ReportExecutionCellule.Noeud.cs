@@ -7,7 +7,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 		/// <summary>
 		/// Le type du report de la cellule : celui du report chargé, sinon celui lu dans le noeud du report
 		/// </summary>
-		private EnumTypeReport ixd()
+		private EnumTypeReport GetTypeReport()
 		{
 			if (GetReportCharged())
 			{

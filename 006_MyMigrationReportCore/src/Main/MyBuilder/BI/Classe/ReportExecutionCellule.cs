@@ -77,7 +77,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 		/// </summary>
 		internal bool IsValid()
 		{
-			return Report.IsReportTypeNamed(ixd(), GetIdentifier());
+			return Report.IsReportTypeNamed(GetTypeReport(), GetIdentifier());
 		}
 
 		/// <summary>
@@ -118,14 +118,14 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 			List<string> operations = new List<string>();
 
 			//En 1 er Il faut trouver les operations qui lui corresponde
-			foreach (GroupePersistantDico grpope in PersistenceGroupEnumerators.eds(GetNoeudLigneRapport().Item1, GetNoeudLigneRapport().Item2))
+			foreach (GroupePersistantDico grpope in PersistenceGroupEnumerators.GetGroupesOperations(GetNoeudLigneRapport().Item1, GetNoeudLigneRapport().Item2))
 			{
 				string cleoperation = grpope.GetString("OpEvent", "Software");
 				RetourAvecErreur<Tuple<IModelDefinition, ColumnInfo, UserContextBase>> date = GetSource(n, false);
 				ReportExecutionCellule datecellule =
 					new ReportExecutionCellule(Tuple.Create(grpope, GetNoeudLigneRapport().Item2), Cellule);
 
-				operations.Add(cleoperation + "." + CellFormatter.are(n, datecellule, date.Retour.Item1, date.Retour.Item2,
+				operations.Add(cleoperation + "." + CellFormatter.GetTexteOperation(n, datecellule, date.Retour.Item1, date.Retour.Item2,
 								   date.Retour.Item3));
 			}
 
@@ -140,7 +140,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 				return Tuple.Create<IModelDefinition, ColumnInfo, UserContextBase>(ReportCharged.SourceModel, ReportCharged.TranslatableName, ReportCharged.ReportSource);
 			}
 
-			return PersistenceGroupEnumerators.eds(GetNoeudLigneRapport().Item1, n, GetNoeudLigneRapport().Item2, null, x, false);
+			return PersistenceGroupEnumerators.GetSourceDonnees(GetNoeudLigneRapport().Item1, n, GetNoeudLigneRapport().Item2, null, x, false);
 		}
 	}
 }

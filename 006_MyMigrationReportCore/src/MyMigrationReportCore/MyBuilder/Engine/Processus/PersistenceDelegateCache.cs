@@ -35,7 +35,7 @@ internal static class PersistenceDelegateCache
     /// <summary>
     /// Charge dans <paramref name="report"/> le report du commentaire (V1 ou V2)
     /// </summary>
-    internal static IRetourAvecErreur cjc(Report report, string commentaire)
+    internal static IRetourAvecErreur ChargerReport(Report report, string commentaire)
     {
         GroupePersistantDico groupe = CommentProcessor.LireGroupe(commentaire);
         if (groupe == null)

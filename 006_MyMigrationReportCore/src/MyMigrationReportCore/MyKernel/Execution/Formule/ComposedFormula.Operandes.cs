@@ -7,7 +7,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
         /// <summary>
         /// Le premier opérande (la valeur testée, le texte traité, la condition, l'année)
         /// </summary>
-        private FormuleBase cmi()
+        private FormuleBase GetPremierOperande()
         {
             return firstArgument;
         }
@@ -15,7 +15,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
         /// <summary>
         /// Le deuxième opérande
         /// </summary>
-        private FormuleBase cmj()
+        private FormuleBase GetDeuxiemeOperande()
         {
             return secondArgument;
         }
@@ -23,7 +23,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
         /// <summary>
         /// Le troisième opérande
         /// </summary>
-        private FormuleBase cmk()
+        private FormuleBase GetTroisiemeOperande()
         {
             return thirdArgument;
         }
@@ -35,7 +35,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
         /// <param name="longueur">La longueur du texte</param>
         /// <param name="debut">La position du premier caractère, à partir de 1</param>
         /// <param name="nombre">Le nombre de caractères</param>
-        private static (int, int) cmi(int longueur, int debut, int nombre)
+        private static (int, int) GetPartieTexte(int longueur, int debut, int nombre)
         {
             int index = Math.Min(Math.Max(debut - 1, 0), longueur);
             return (index, Math.Min(Math.Max(nombre, 0), longueur - index));

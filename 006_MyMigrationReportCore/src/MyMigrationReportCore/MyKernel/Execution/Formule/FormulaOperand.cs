@@ -33,7 +33,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
         /// <summary>
         /// Le champ désigné par l'opérande : celui auquel il a été rattaché, sinon le sien
         /// </summary>
-        internal Champ ejw()
+        internal Champ GetChampRattache()
         {
             return champRattache ?? GetChamp();
         }
@@ -41,7 +41,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
         /// <summary>
         /// Rattache l'opérande au champ <paramref name="champ"/> (retrouvé après le chargement)
         /// </summary>
-        internal void ejw(Champ champ)
+        internal void Rattacher(Champ champ)
         {
             champRattache = champ;
         }
@@ -49,9 +49,9 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
         /// <summary>
         /// L'identifiant du champ désigné par l'opérande
         /// </summary>
-        internal string iqm()
+        internal string GetIdentifiantChamp()
         {
-            return ejw()?.Identifiant;
+            return GetChampRattache()?.Identifiant;
         }
 
         #endregion

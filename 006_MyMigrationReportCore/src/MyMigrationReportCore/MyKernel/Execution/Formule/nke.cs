@@ -35,17 +35,17 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Extract:
 					return MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte;
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.If:
-					switch (cmj().GetChamp())
+					switch (GetDeuxiemeOperande().GetChamp())
 					{
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte:
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Decimal:
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Date:
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Heure:
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Booleen:
-							return cmj().GetChamp();
+							return GetDeuxiemeOperande().GetChamp();
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Entier:
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.DateHeure:
-							return cmk().GetChamp();
+							return GetTroisiemeOperande().GetChamp();
 						default:
 							throw new InterneException(Traduction.rs_CasNonPrevu);
 					}
@@ -68,54 +68,54 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 			switch (GetFormuleType2())
 			{
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Between:
-					switch (cmi().GetChamp())
+					switch (GetPremierOperande().GetChamp())
 					{
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Entier:
-							RetourAvecErreur<System.Nullable<System.Int32>> intValue = cmi().EvaluateInt(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Int32>> intValue = GetPremierOperande().EvaluateInt(valueProvider);
 							if (intValue.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intValue);
 							}
-							RetourAvecErreur<System.Nullable<System.Int32>> intLower = cmj().EvaluateInt(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Int32>> intLower = GetDeuxiemeOperande().EvaluateInt(valueProvider);
 							if (intLower.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intLower);
 							}
-							RetourAvecErreur<System.Nullable<System.Int32>> intUpper = cmk().EvaluateInt(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Int32>> intUpper = GetTroisiemeOperande().EvaluateInt(valueProvider);
 							if (intUpper.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intUpper);
 							}
 							return (intValue.Retour == intLower.Retour || intLower.Retour <= intValue.Retour) && (intValue.Retour == intUpper.Retour || intValue.Retour <= intUpper.Retour);
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte:
-							RetourAvecErreur<System.String> textValue = cmi().EvaluateString(valueProvider);
+							RetourAvecErreur<System.String> textValue = GetPremierOperande().EvaluateString(valueProvider);
 							if (textValue.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textValue);
 							}
-							RetourAvecErreur<System.String> textLower = cmj().EvaluateString(valueProvider);
+							RetourAvecErreur<System.String> textLower = GetDeuxiemeOperande().EvaluateString(valueProvider);
 							if (textLower.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textLower);
 							}
-							RetourAvecErreur<System.String> textUpper = cmk().EvaluateString(valueProvider);
+							RetourAvecErreur<System.String> textUpper = GetTroisiemeOperande().EvaluateString(valueProvider);
 							if (textUpper.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textUpper);
 							}
 							return String.Compare(textLower.Retour, textValue.Retour, StringComparison.Ordinal) <= 0 && String.Compare(textUpper.Retour, textValue.Retour, StringComparison.Ordinal) >= 0;
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Decimal:
-							RetourAvecErreur<System.Nullable<System.Decimal>> decimalValue = cmi().EvaluateDecimal(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalValue = GetPremierOperande().EvaluateDecimal(valueProvider);
 							if (decimalValue.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalValue);
 							}
-							RetourAvecErreur<System.Nullable<System.Decimal>> decimalLower = cmj().EvaluateDecimal(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalLower = GetDeuxiemeOperande().EvaluateDecimal(valueProvider);
 							if (decimalLower.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalLower);
 							}
-							RetourAvecErreur<System.Nullable<System.Decimal>> decimalUpper = cmk().EvaluateDecimal(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalUpper = GetTroisiemeOperande().EvaluateDecimal(valueProvider);
 							if (decimalUpper.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalUpper);
@@ -123,34 +123,34 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 							return (decimalValue.Retour == decimalLower.Retour || decimalLower.Retour <= decimalValue.Retour) && (decimalValue.Retour == decimalUpper.Retour || decimalValue.Retour <= decimalUpper.Retour);
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Date:
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.DateHeure:
-							RetourAvecErreur<System.Nullable<System.DateTime>> dateValue = cmi().EvaluateDateTime(valueProvider);
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateValue = GetPremierOperande().EvaluateDateTime(valueProvider);
 							if (dateValue.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateValue);
 							}
-							RetourAvecErreur<System.Nullable<System.DateTime>> dateLower = cmj().EvaluateDateTime(valueProvider);
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateLower = GetDeuxiemeOperande().EvaluateDateTime(valueProvider);
 							if (dateLower.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateLower);
 							}
-							RetourAvecErreur<System.Nullable<System.DateTime>> dateUpper = cmk().EvaluateDateTime(valueProvider);
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateUpper = GetTroisiemeOperande().EvaluateDateTime(valueProvider);
 							if (dateUpper.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateUpper);
 							}
 							return (dateValue.Retour == dateLower.Retour || dateLower.Retour <= dateValue.Retour) && (dateValue.Retour == dateUpper.Retour || dateValue.Retour <= dateUpper.Retour);
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Heure:
-							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeValue = cmi().EvaluateTimeSpan(valueProvider);
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeValue = GetPremierOperande().EvaluateTimeSpan(valueProvider);
 							if (timeValue.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeValue);
 							}
-							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeLower = cmj().EvaluateTimeSpan(valueProvider);
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeLower = GetDeuxiemeOperande().EvaluateTimeSpan(valueProvider);
 							if (timeLower.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeLower);
 							}
-							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeUpper = cmk().EvaluateTimeSpan(valueProvider);
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeUpper = GetTroisiemeOperande().EvaluateTimeSpan(valueProvider);
 							if (timeUpper.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeUpper);
@@ -160,54 +160,54 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 							return false;
 					}
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.NotBetween:
-					switch (cmi().GetChamp())
+					switch (GetPremierOperande().GetChamp())
 					{
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Entier:
-							RetourAvecErreur<System.Nullable<System.Int32>> intValue = cmi().EvaluateInt(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Int32>> intValue = GetPremierOperande().EvaluateInt(valueProvider);
 							if (intValue.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intValue);
 							}
-							RetourAvecErreur<System.Nullable<System.Int32>> intLower = cmj().EvaluateInt(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Int32>> intLower = GetDeuxiemeOperande().EvaluateInt(valueProvider);
 							if (intLower.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intLower);
 							}
-							RetourAvecErreur<System.Nullable<System.Int32>> intUpper = cmk().EvaluateInt(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Int32>> intUpper = GetTroisiemeOperande().EvaluateInt(valueProvider);
 							if (intUpper.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(intUpper);
 							}
 							return !(intValue.Retour == intLower.Retour || intLower.Retour <= intValue.Retour) || !(intValue.Retour == intUpper.Retour || intValue.Retour <= intUpper.Retour);
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Texte:
-							RetourAvecErreur<System.String> textValue = cmi().EvaluateString(valueProvider);
+							RetourAvecErreur<System.String> textValue = GetPremierOperande().EvaluateString(valueProvider);
 							if (textValue.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textValue);
 							}
-							RetourAvecErreur<System.String> textLower = cmj().EvaluateString(valueProvider);
+							RetourAvecErreur<System.String> textLower = GetDeuxiemeOperande().EvaluateString(valueProvider);
 							if (textLower.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textLower);
 							}
-							RetourAvecErreur<System.String> textUpper = cmk().EvaluateString(valueProvider);
+							RetourAvecErreur<System.String> textUpper = GetTroisiemeOperande().EvaluateString(valueProvider);
 							if (textUpper.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(textUpper);
 							}
 							return String.Compare(textLower.Retour, textValue.Retour, StringComparison.Ordinal) > 0 || String.Compare(textUpper.Retour, textValue.Retour, StringComparison.Ordinal) < 0;
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Decimal:
-							RetourAvecErreur<System.Nullable<System.Decimal>> decimalValue = cmi().EvaluateDecimal(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalValue = GetPremierOperande().EvaluateDecimal(valueProvider);
 							if (decimalValue.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalValue);
 							}
-							RetourAvecErreur<System.Nullable<System.Decimal>> decimalLower = cmj().EvaluateDecimal(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalLower = GetDeuxiemeOperande().EvaluateDecimal(valueProvider);
 							if (decimalLower.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalLower);
 							}
-							RetourAvecErreur<System.Nullable<System.Decimal>> decimalUpper = cmk().EvaluateDecimal(valueProvider);
+							RetourAvecErreur<System.Nullable<System.Decimal>> decimalUpper = GetTroisiemeOperande().EvaluateDecimal(valueProvider);
 							if (decimalUpper.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(decimalUpper);
@@ -215,34 +215,34 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 							return !(decimalValue.Retour == decimalLower.Retour || decimalLower.Retour <= decimalValue.Retour) || !(decimalValue.Retour == decimalUpper.Retour || decimalValue.Retour <= decimalUpper.Retour);
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Date:
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.DateHeure:
-							RetourAvecErreur<System.Nullable<System.DateTime>> dateValue = cmi().EvaluateDateTime(valueProvider);
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateValue = GetPremierOperande().EvaluateDateTime(valueProvider);
 							if (dateValue.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateValue);
 							}
-							RetourAvecErreur<System.Nullable<System.DateTime>> dateLower = cmj().EvaluateDateTime(valueProvider);
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateLower = GetDeuxiemeOperande().EvaluateDateTime(valueProvider);
 							if (dateLower.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateLower);
 							}
-							RetourAvecErreur<System.Nullable<System.DateTime>> dateUpper = cmk().EvaluateDateTime(valueProvider);
+							RetourAvecErreur<System.Nullable<System.DateTime>> dateUpper = GetTroisiemeOperande().EvaluateDateTime(valueProvider);
 							if (dateUpper.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(dateUpper);
 							}
 							return !(dateValue.Retour == dateLower.Retour || dateLower.Retour <= dateValue.Retour) || !(dateValue.Retour == dateUpper.Retour || dateValue.Retour <= dateUpper.Retour);
 						case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumChamp.Heure:
-							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeValue = cmi().EvaluateTimeSpan(valueProvider);
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeValue = GetPremierOperande().EvaluateTimeSpan(valueProvider);
 							if (timeValue.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeValue);
 							}
-							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeLower = cmj().EvaluateTimeSpan(valueProvider);
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeLower = GetDeuxiemeOperande().EvaluateTimeSpan(valueProvider);
 							if (timeLower.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeLower);
 							}
-							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeUpper = cmk().EvaluateTimeSpan(valueProvider);
+							RetourAvecErreur<System.Nullable<System.TimeSpan>> timeUpper = GetTroisiemeOperande().EvaluateTimeSpan(valueProvider);
 							if (timeUpper.IsOperationReussie == false)
 							{
 								return new RetourAvecErreur<System.Nullable<System.Boolean>>(timeUpper);
@@ -252,7 +252,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 							return false;
 					}
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.If:
-					RetourAvecErreur<System.Nullable<System.Boolean>> condition = cmi().EvaluateBoolean(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Boolean>> condition = GetPremierOperande().EvaluateBoolean(valueProvider);
 					if (condition.IsOperationReussie == false)
 					{
 						return condition;
@@ -263,9 +263,9 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					}
 					if (condition.Retour == false)
 					{
-						return cmk().EvaluateBoolean(valueProvider);
+						return GetTroisiemeOperande().EvaluateBoolean(valueProvider);
 					}
-					return cmj().EvaluateBoolean(valueProvider);
+					return GetDeuxiemeOperande().EvaluateBoolean(valueProvider);
 				default:
 					return new RetourAvecErreur<System.Nullable<System.Boolean>>(Traduction.rs_CasNonPrevu);
 			}
@@ -275,7 +275,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 			switch (GetFormuleType2())
 			{
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Mid:
-					RetourAvecErreur<System.String> midText = cmi().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> midText = GetPremierOperande().EvaluateString(valueProvider);
 					if (midText.IsOperationReussie == false)
 					{
 						return midText;
@@ -284,7 +284,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return midText;
 					}
-					RetourAvecErreur<System.Nullable<System.Int32>> midStart = cmj().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> midStart = GetDeuxiemeOperande().EvaluateInt(valueProvider);
 					if (midStart.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(midStart);
@@ -293,7 +293,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return RetourAvecErreurHelper.Create<System.String>();
 					}
-					RetourAvecErreur<System.Nullable<System.Int32>> midLength = cmk().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> midLength = GetTroisiemeOperande().EvaluateInt(valueProvider);
 					if (midLength.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(midLength);
@@ -302,10 +302,10 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return RetourAvecErreurHelper.Create<System.String>();
 					}
-					(int substringStart, int substringLength) = cmi(midText.Retour.Length, midStart.Retour.Value, midLength.Retour.Value);
+					(int substringStart, int substringLength) = GetPartieTexte(midText.Retour.Length, midStart.Retour.Value, midLength.Retour.Value);
 					return midText.Retour.Substring(substringStart, substringLength);
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Delete:
-					RetourAvecErreur<System.String> deleteText = cmi().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> deleteText = GetPremierOperande().EvaluateString(valueProvider);
 					if (deleteText.IsOperationReussie == false)
 					{
 						return deleteText;
@@ -314,7 +314,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return deleteText;
 					}
-					RetourAvecErreur<System.Nullable<System.Int32>> deletePosition = cmj().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> deletePosition = GetDeuxiemeOperande().EvaluateInt(valueProvider);
 					if (deletePosition.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(deletePosition);
@@ -323,7 +323,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return RetourAvecErreurHelper.Create<System.String>();
 					}
-					RetourAvecErreur<System.Nullable<System.Int32>> deleteCount = cmk().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> deleteCount = GetTroisiemeOperande().EvaluateInt(valueProvider);
 					if (deleteCount.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(deleteCount);
@@ -332,10 +332,10 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return RetourAvecErreurHelper.Create<System.String>();
 					}
-					(int removeStart, int removeLength) = cmi(deleteText.Retour.Length, deletePosition.Retour.Value, deleteCount.Retour.Value);
+					(int removeStart, int removeLength) = GetPartieTexte(deleteText.Retour.Length, deletePosition.Retour.Value, deleteCount.Retour.Value);
 					return deleteText.Retour.Remove(removeStart, removeLength);
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Extract:
-					RetourAvecErreur<System.String> extractText = cmi().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> extractText = GetPremierOperande().EvaluateString(valueProvider);
 					if (extractText.IsOperationReussie == false)
 					{
 						return extractText;
@@ -344,7 +344,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return extractText;
 					}
-					RetourAvecErreur<System.String> separator = cmj().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> separator = GetDeuxiemeOperande().EvaluateString(valueProvider);
 					if (separator.IsOperationReussie == false)
 					{
 						return separator;
@@ -353,7 +353,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return separator;
 					}
-					RetourAvecErreur<System.Nullable<System.Int32>> extractIndex = cmk().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> extractIndex = GetTroisiemeOperande().EvaluateInt(valueProvider);
 					if (extractIndex.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(extractIndex);
@@ -369,7 +369,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					}
 					return String.Empty;
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.If:
-					RetourAvecErreur<System.Nullable<System.Boolean>> condition = cmi().EvaluateBoolean(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Boolean>> condition = GetPremierOperande().EvaluateBoolean(valueProvider);
 					if (condition.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(condition);
@@ -380,21 +380,21 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					}
 					if (condition.Retour.Value == false)
 					{
-						return cmk().EvaluateString(valueProvider);
+						return GetTroisiemeOperande().EvaluateString(valueProvider);
 					}
-					return cmj().EvaluateString(valueProvider);
+					return GetDeuxiemeOperande().EvaluateString(valueProvider);
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.Insert:
-					RetourAvecErreur<System.String> insertedText = cmi().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> insertedText = GetPremierOperande().EvaluateString(valueProvider);
 					if (insertedText.IsOperationReussie == false)
 					{
 						return insertedText;
 					}
-					RetourAvecErreur<System.String> targetText = cmj().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> targetText = GetDeuxiemeOperande().EvaluateString(valueProvider);
 					if (targetText.IsOperationReussie == false)
 					{
 						return targetText;
 					}
-					RetourAvecErreur<System.Nullable<System.Int32>> insertPosition = cmk().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> insertPosition = GetTroisiemeOperande().EvaluateInt(valueProvider);
 					if (insertPosition.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(insertPosition);
@@ -405,21 +405,21 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					}
 					if (String.IsNullOrEmpty(insertedText.Retour) == false)
 					{
-						return (targetText.Retour ?? String.Empty).Insert(cmi((targetText.Retour ?? String.Empty).Length, insertPosition.Retour.Value, 0).Item1, insertedText.Retour);
+						return (targetText.Retour ?? String.Empty).Insert(GetPartieTexte((targetText.Retour ?? String.Empty).Length, insertPosition.Retour.Value, 0).Item1, insertedText.Retour);
 					}
 					return targetText;
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.RepeatLeft:
-					RetourAvecErreur<System.String> leftText = cmi().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> leftText = GetPremierOperande().EvaluateString(valueProvider);
 					if (leftText.IsOperationReussie == false)
 					{
 						return leftText;
 					}
-					RetourAvecErreur<System.String> leftPattern = cmj().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> leftPattern = GetDeuxiemeOperande().EvaluateString(valueProvider);
 					if (leftPattern.IsOperationReussie == false)
 					{
 						return leftPattern;
 					}
-					RetourAvecErreur<System.Nullable<System.Int32>> leftLength = cmk().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> leftLength = GetTroisiemeOperande().EvaluateInt(valueProvider);
 					if (leftLength.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(leftLength);
@@ -441,17 +441,17 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					}
 					return leftResult;
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.RepeatRight:
-					RetourAvecErreur<System.String> rightText = cmi().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> rightText = GetPremierOperande().EvaluateString(valueProvider);
 					if (rightText.IsOperationReussie == false)
 					{
 						return rightText;
 					}
-					RetourAvecErreur<System.String> rightPattern = cmj().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> rightPattern = GetDeuxiemeOperande().EvaluateString(valueProvider);
 					if (rightPattern.IsOperationReussie == false)
 					{
 						return rightPattern;
 					}
-					RetourAvecErreur<System.Nullable<System.Int32>> rightLength = cmk().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> rightLength = GetTroisiemeOperande().EvaluateInt(valueProvider);
 					if (rightLength.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(rightLength);
@@ -473,7 +473,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					}
 					return rightResult;
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.StringReplace:
-					RetourAvecErreur<System.String> replaceText = cmi().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> replaceText = GetPremierOperande().EvaluateString(valueProvider);
 					if (replaceText.IsOperationReussie == false)
 					{
 						return replaceText;
@@ -482,7 +482,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return replaceText;
 					}
-					RetourAvecErreur<System.String> searchedText = cmj().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> searchedText = GetDeuxiemeOperande().EvaluateString(valueProvider);
 					if (searchedText.IsOperationReussie == false)
 					{
 						return searchedText;
@@ -491,24 +491,24 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return replaceText;
 					}
-					RetourAvecErreur<System.String> replacementText = cmk().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> replacementText = GetTroisiemeOperande().EvaluateString(valueProvider);
 					if (replacementText.IsOperationReussie == false)
 					{
 						return replacementText;
 					}
 					return replaceText.Retour.Replace(searchedText.Retour, replacementText.Retour, StringComparison.Ordinal);
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.NormalizeMunicipality:
-					RetourAvecErreur<System.String> normalizeFirst = cmi().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> normalizeFirst = GetPremierOperande().EvaluateString(valueProvider);
 					if (normalizeFirst.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(normalizeFirst);
 					}
-					RetourAvecErreur<System.String> normalizeSecond = cmj().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> normalizeSecond = GetDeuxiemeOperande().EvaluateString(valueProvider);
 					if (normalizeSecond.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(normalizeSecond);
 					}
-					RetourAvecErreur<System.Nullable<System.Boolean>> normalizeOption = cmk().EvaluateBoolean(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Boolean>> normalizeOption = GetTroisiemeOperande().EvaluateBoolean(valueProvider);
 					if (normalizeOption.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.String>(normalizeOption);
@@ -517,7 +517,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return new RetourAvecErreur<System.String>(normalizeOption);
 					}
-					return LocalisationCache.bhh(normalizeFirst.Retour, normalizeSecond.Retour, normalizeOption.Retour.Value);
+					return LocalisationCache.GetNomReferenceCommune(normalizeFirst.Retour, normalizeSecond.Retour, normalizeOption.Retour.Value);
 				default:
 					return new RetourAvecErreur<System.String>(Traduction.rs_CasNonPrevu, String.Empty);
 			}
@@ -547,7 +547,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 			switch (GetFormuleType2())
 			{
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.If:
-					RetourAvecErreur<System.Nullable<System.Boolean>> condition = cmi().EvaluateBoolean(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Boolean>> condition = GetPremierOperande().EvaluateBoolean(valueProvider);
 					if (condition.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.Nullable<System.Decimal>>(condition);
@@ -558,11 +558,11 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					}
 					if (condition.Retour.Value == false)
 					{
-						return cmk().EvaluateDecimal(valueProvider);
+						return GetTroisiemeOperande().EvaluateDecimal(valueProvider);
 					}
-					return cmj().EvaluateDecimal(valueProvider);
+					return GetDeuxiemeOperande().EvaluateDecimal(valueProvider);
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.SearchFrom:
-					RetourAvecErreur<System.String> searchedText = cmi().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> searchedText = GetPremierOperande().EvaluateString(valueProvider);
 					if (searchedText.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.Nullable<System.Decimal>>(searchedText);
@@ -571,7 +571,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return RetourAvecErreurHelper.Create<System.Nullable<System.Decimal>>();
 					}
-					RetourAvecErreur<System.String> text = cmj().EvaluateString(valueProvider);
+					RetourAvecErreur<System.String> text = GetDeuxiemeOperande().EvaluateString(valueProvider);
 					if (text.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.Nullable<System.Decimal>>(text);
@@ -580,7 +580,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return RetourAvecErreurHelper.Create<System.Nullable<System.Decimal>>();
 					}
-					RetourAvecErreur<System.Nullable<System.Int32>> startIndex = cmk().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> startIndex = GetTroisiemeOperande().EvaluateInt(valueProvider);
 					if (startIndex.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.Nullable<System.Decimal>>(startIndex);
@@ -621,7 +621,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 			switch (GetFormuleType2())
 			{
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.EncodeDate:
-					RetourAvecErreur<System.Nullable<System.Int32>> year = cmi().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> year = GetPremierOperande().EvaluateInt(valueProvider);
 					if (year.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.Nullable<System.DateTime>>(year);
@@ -630,7 +630,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return RetourAvecErreurHelper.Create<System.Nullable<System.DateTime>>();
 					}
-					RetourAvecErreur<System.Nullable<System.Int32>> month = cmj().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> month = GetDeuxiemeOperande().EvaluateInt(valueProvider);
 					if (month.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.Nullable<System.DateTime>>(month);
@@ -639,7 +639,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					{
 						return RetourAvecErreurHelper.Create<System.Nullable<System.DateTime>>();
 					}
-					RetourAvecErreur<System.Nullable<System.Int32>> day = cmk().EvaluateInt(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Int32>> day = GetTroisiemeOperande().EvaluateInt(valueProvider);
 					if (day.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.Nullable<System.DateTime>>(day);
@@ -657,7 +657,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 						return new RetourAvecErreur<System.Nullable<System.DateTime>>(String.Format(Traduction.rs_DateInvalide, year.Retour.Value, month.Retour.Value, day.Retour.Value));
 					}
 				case MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.If:
-					RetourAvecErreur<System.Nullable<System.Boolean>> condition = cmi().EvaluateBoolean(valueProvider);
+					RetourAvecErreur<System.Nullable<System.Boolean>> condition = GetPremierOperande().EvaluateBoolean(valueProvider);
 					if (condition.IsOperationReussie == false)
 					{
 						return new RetourAvecErreur<System.Nullable<System.DateTime>>(condition);
@@ -668,9 +668,9 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 					}
 					if (condition.Retour.Value == false)
 					{
-						return cmk().EvaluateDateTime(valueProvider);
+						return GetTroisiemeOperande().EvaluateDateTime(valueProvider);
 					}
-					return cmj().EvaluateDateTime(valueProvider);
+					return GetDeuxiemeOperande().EvaluateDateTime(valueProvider);
 				default:
 					return new RetourAvecErreur<System.Nullable<System.DateTime>>(Traduction.rs_CasNonPrevu);
 			}
@@ -681,7 +681,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 		}
 		protected override Boolean IsCompatibleSQL(MyMigrationReportCore.MyKernel.Moteur.MyEnum.EnumTypeExecution typeExecution, Boolean flag)
 		{
-			if (GetFormuleType2() == MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.EncodeDate && cmi() is FormulaTypeFilter && cmj() is FormulaTypeFilter && cmk() is FormulaTypeFilter)
+			if (GetFormuleType2() == MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule.EncodeDate && GetPremierOperande() is FormulaTypeFilter && GetDeuxiemeOperande() is FormulaTypeFilter && GetTroisiemeOperande() is FormulaTypeFilter)
 			{
 				return true;
 			}
@@ -698,7 +698,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 				{
 					yield return this;
 				}
-				foreach (MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase formule in cmi().GetFormulesFor(formuleType).Concat(cmj().GetFormulesFor(formuleType)).Concat(cmk().GetFormulesFor(formuleType)))
+				foreach (MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase formule in GetPremierOperande().GetFormulesFor(formuleType).Concat(GetDeuxiemeOperande().GetFormulesFor(formuleType)).Concat(GetTroisiemeOperande().GetFormulesFor(formuleType)))
 				{
 					yield return formule;
 				}

@@ -29,13 +29,13 @@ namespace MyMigrationReportCore.MyMessenger.Engine.Processus
         }
         public bool IsSourceCharged()
         {
-            if (_source is SourceProjetServeur projet) return projet.GetProjetSession().gni() != null;
+            if (_source is SourceProjetServeur projet) return projet.GetProjetSession().GetProjetObtenu() != null;
             return _source != null;
         }
         private readonly SessionState _sessionState;
         public IRetourAvecErreur ChargerSourceInstanceEnCours(TableurBase tableur)
         {
-            return _sessionState.bix(tableur, false);
+            return _sessionState.OuvrirSession(tableur, false);
         }
     }
 }

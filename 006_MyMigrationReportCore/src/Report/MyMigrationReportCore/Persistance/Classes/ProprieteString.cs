@@ -171,7 +171,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
                 return date;
             }
 
-            return DateConverter.clv(texte);
+            return DateConverter.Convertir(texte);
         }
 
         internal DateTime AsDateTime()

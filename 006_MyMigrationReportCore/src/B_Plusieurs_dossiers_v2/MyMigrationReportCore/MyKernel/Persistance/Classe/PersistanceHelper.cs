@@ -19,7 +19,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 		/// <param name="binaire">Le groupe binaire lu</param>
 		/// <param name="args">Le contexte du chargement</param>
 		/// <param name="isChargerDepuisGray">Charger depuis un fichier V1 (Gray)</param>
-		internal static RetourAvecListErreur bgm(IPersistable objet, GroupePersistantBinaire binaire, EnumEnregistrerArgs args, bool isChargerDepuisGray)
+		internal static RetourAvecListErreur ChargerDepuisBinaire(IPersistable objet, GroupePersistantBinaire binaire, EnumEnregistrerArgs args, bool isChargerDepuisGray)
 		{
 			if (binaire.IsEmpty())
 			{

@@ -31,7 +31,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 		/// <summary>
 		/// Le nom du groupe persisté d'un élément : son identifiant
 		/// </summary>
-		internal static String dub(IIdentifiable element)
+		internal static String GetNomGroupe(IIdentifiable element)
 		{
 			return element.Identifiant;
 		}

@@ -29,7 +29,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal PersistanceMySystemClientEcriture(ConfigurationMySystemLocal configuration)
         {
-            loader = PersistanceReaderFactory.cfk(configuration);
+            loader = PersistanceReaderFactory.GetSourceGroupes(configuration);
         }
 
         #endregion
@@ -98,7 +98,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
                 {
                     GroupePersistantDico groupeModele = CreerGroupe(modele.Cle, modele.Cle);
                     modele.Enregistrer(groupeModele, args);
-                    groupes.Add(new KeyValuePair<string, GroupePersistantDico>(ZipConfiguration.GetNomEntree(modele.BuildPath("Tables", false), TraductionHelper.dub(modele), 0), groupeModele));
+                    groupes.Add(new KeyValuePair<string, GroupePersistantDico>(ZipConfiguration.GetNomEntree(modele.BuildPath("Tables", false), TraductionHelper.GetNomGroupe(modele), 0), groupeModele));
                 }
                 else if (item is ConnexionOptions options)
                 {

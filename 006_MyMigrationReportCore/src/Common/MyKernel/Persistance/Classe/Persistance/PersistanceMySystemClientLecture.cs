@@ -42,7 +42,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
             var configLocale = this.configuration as ConfigurationMySystemLocal;
             if (configLocale != null)
             {
-                this.loader = PersistanceReaderFactory.cfk(configLocale);
+                this.loader = PersistanceReaderFactory.GetSourceGroupes(configLocale);
                 retour = this.loader.LoadGroup();
             }
             if (retour != null && !retour.IsOperationReussie)
@@ -101,7 +101,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
                 {
                     RetourAvecErreur<GroupePersistantBinaire> chargement;
 
-                    chargement = this.loader.LoadGroup(chemin, TraductionHelper.dub(modele), index);
+                    chargement = this.loader.LoadGroup(chemin, TraductionHelper.GetNomGroupe(modele), index);
                     if (!chargement.IsOperationReussie)
                     {
                         return chargement;
@@ -140,7 +140,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
             }
             if (options != null)
             {
-                if (forcer || !options.imu())
+                if (forcer || !options.IsCharge())
                 {
                     RetourAvecErreur<GroupePersistantBinaire> chargementOptions = this.loader.LoadGroup(options.BuildPath("Tables", false), options.Name, options.__nd271baa586f3139e70c6aff8(), inclure);
                     if (!chargementOptions.IsOperationReussie)
@@ -195,7 +195,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
             }
 
 
-            return PersistanceHelper.bgm(langue, chargement.Retour, EnumEnregistrerArgs.Persistance, false);
+            return PersistanceHelper.ChargerDepuisBinaire(langue, chargement.Retour, EnumEnregistrerArgs.Persistance, false);
         }
 
         internal RetourAvecErreur CloseReader()

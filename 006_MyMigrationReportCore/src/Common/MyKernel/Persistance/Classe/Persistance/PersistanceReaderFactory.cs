@@ -12,7 +12,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         /// <summary>
         /// La source des groupes d'un MySystem local : le fichier du projet
         /// </summary>
-        internal static IGroupLoader cfk(ConfigurationMySystemLocal configuration)
+        internal static IGroupLoader GetSourceGroupes(ConfigurationMySystemLocal configuration)
         {
             return new ZipConfiguration(configuration);
         }

@@ -24,22 +24,6 @@ internal static class ChampSourceHelper
     /// <summary>
     /// Autre nom de <see cref="GetSourceModel"/>
     /// </summary>
-    internal static IModelDefinition cgf(FormulaOwner proprietaire)
-    {
-        return GetSourceModel(proprietaire);
-    }
-
-    /// <summary>
-    /// Autre nom de <see cref="GetNameProvider"/>
-    /// </summary>
-    internal static INameListProvider iix(FormulaOwner proprietaire)
-    {
-        return GetNameProvider(proprietaire);
-    }
-
-    /// <summary>
-    /// Autre nom de <see cref="GetSourceModel"/>
-    /// </summary>
     internal static IModelDefinition GetTables(FormulaOwner proprietaire)
     {
         return GetSourceModel(proprietaire);

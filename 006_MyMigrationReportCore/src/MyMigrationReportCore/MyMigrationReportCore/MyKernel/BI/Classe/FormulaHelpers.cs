@@ -71,14 +71,6 @@ internal static class FormulaHelpers
     /// <summary>
     /// Autre nom de <see cref="Compile"/>
     /// </summary>
-    internal static IRetourAvecErreur<FormuleBase> ebc(FormulaTextItem texte, bool isVerifier, ChampOwnerList proprietaires, ITableResolver tables, ITableLabels libelles, IModelDefinition modeleSource, INameListProvider noms, EnumAgregation? agregation)
-    {
-        return Compile(texte, isVerifier, proprietaires, tables, libelles, modeleSource, noms, agregation);
-    }
-
-    /// <summary>
-    /// Autre nom de <see cref="Compile"/>
-    /// </summary>
     internal static IRetourAvecErreur<FormuleBase> Compiler(FormulaTextItem texte, bool isVerifier, ChampOwnerList proprietaires, ITableResolver tables, ITableLabels libelles, IModelDefinition modeleSource, INameListProvider noms, EnumAgregation? agregation)
     {
         return Compile(texte, isVerifier, proprietaires, tables, libelles, modeleSource, noms, agregation);

@@ -62,7 +62,7 @@ namespace MyMigrationReportCore.MyBuilder.Engine.Helper
                 return;
             }
             var report = new Report(manager, directory);
-            if (!PersistenceDelegateCache.cjc(report, str).IsOperationReussie)
+            if (!PersistenceDelegateCache.ChargerReport(report, str).IsOperationReussie)
             {
                 return;
             }
