@@ -39,16 +39,6 @@ internal sealed partial class DisplayMask
         private set => separateurMilliers = value;
     }
 
-    /// <summary>
-    /// Autre nom de <see cref="MasqueNum"/>
-    /// </summary>
-    internal string hhv => MasqueNum;
-
-    /// <summary>
-    /// Autre nom de <see cref="TypeMasque"/>
-    /// </summary>
-    internal DisplayFormat hhw => TypeMasque;
-
     #endregion
 
     #region Méthodes

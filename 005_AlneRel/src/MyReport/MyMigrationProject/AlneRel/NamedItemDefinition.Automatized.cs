@@ -6,11 +6,11 @@ internal sealed partial class NamedItemDefinition
 
 	/// <summary> Le projet lu dans la configuration
 	/// </summary>
-	private string crb;
+	private string _projet;
 
 	/// <summary> Le chemin du dossier du projet, avec le séparateur final
 	/// </summary>
-	private string crc;
+	private string _cheminDossierProjet;
 
 	#endregion
 
@@ -32,7 +32,7 @@ internal sealed partial class NamedItemDefinition
 	/// </summary>
 	internal string GetChemin()
 	{
-		return this.crc;
+		return this._cheminDossierProjet;
 	}
 
 	/// <summary> Le nom du fichier de configuration d'un projet dans la version <paramref name="version"/> :

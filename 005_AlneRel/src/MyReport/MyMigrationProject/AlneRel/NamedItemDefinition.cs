@@ -11,7 +11,7 @@ internal sealed partial class NamedItemDefinition : PersistableBase, ICopyable, 
 {
 	internal NamedItemDefinition(string nom)
 	{
-		this.crc = nom;
+		this._cheminDossierProjet = nom;
 	}
 
 	public override ICopyable CreerInstance()
@@ -28,8 +28,8 @@ internal sealed partial class NamedItemDefinition : PersistableBase, ICopyable, 
 		RetourAvecListErreur res = base.Charger(element, enregistrerArgs, isRecursif);
 		if ( ! res.IsOperationReussie ) return res;
 
-		this.crb = element.LireChaine("Project", null, string.Empty, null);
-		this.crc = element.LireChaine("Nom", null, string.Empty, null);
+		this._projet = element.LireChaine("Project", null, string.Empty, null);
+		this._cheminDossierProjet = element.LireChaine("Nom", null, string.Empty, null);
 
 		return result;
 	}
@@ -39,8 +39,8 @@ internal sealed partial class NamedItemDefinition : PersistableBase, ICopyable, 
 	public override void Enregistrer(GroupePersistantDico element, EnumEnregistrerArgs enregistrerArgs)
 	{
 		base.Enregistrer(element, enregistrerArgs);
-		element.SetString(this.crb, "Project", string.Empty);
-		element.SetString(this.crc, "Nom", string.Empty);
+		element.SetString(this._projet, "Project", string.Empty);
+		element.SetString(this._cheminDossierProjet, "Nom", string.Empty);
 	}
 
 	public override void Copy(ICopyable elementACopier, CopyArgs copyArgs)
@@ -50,8 +50,8 @@ internal sealed partial class NamedItemDefinition : PersistableBase, ICopyable, 
 		NamedItemDefinition item = elementACopier as NamedItemDefinition;
 		if (item == null) throw new InterneException("Recoit un objet copiable de type [" + elementACopier.GetType() + "] qui est incorrect pour le type [" + this.GetType());
 
-		this.crb = item.crb;
-		this.crc = item.crc;
+		this._projet = item._projet;
+		this._cheminDossierProjet = item._cheminDossierProjet;
 	}
 	#endregion
 	#endregion

@@ -12,41 +12,41 @@ public partial class Filtre
 {
     #region Variables d'instances
 
-    private static readonly Filtre gdm;
-    private IChampOwner gdn;
-    private bool gdo;
-    private List<string> gdp;
-    private List<string> gdq;
-    private string gdr;
-    private List<string> gds;
-    private string gdt;
-    private string gdu;
-    private EnumZone gdv;
-    private string gdw;
-    private EnumZone gdx;
-    private EnumAgregation gdy;
-    private bool gdz;
-    private string gea;
-    private bool geb;
-    private string gec;
-    private bool ged;
-    private Champ gee;
-    private Champ gef;
-    private Champ geg;
-    private FilterOperator geh;
-    private EnumFiltre gei;
-    private string gej;
-    private bool gek;
-    private readonly bool gel;
-    private bool gem;
-    private EnumCalcul gen;
-    private FormulaTextItem geo;
-    private FormuleBase gep;
+    private static readonly Filtre _filtreParDefaut;
+    private IChampOwner _owner;
+    private bool _isActif;
+    private List<string> _values1;
+    private List<string> _attributes1;
+    private string _attribute2;
+    private List<string> _variables1;
+    private string _variable2;
+    private string _zone1;
+    private EnumZone _typeZone1;
+    private string _zone2;
+    private EnumZone _typeZone2;
+    private EnumAgregation _agregation;
+    private bool _isDynamicHeaderLabel;
+    private string _headerLabel;
+    private bool _isDynamicHeaderValue;
+    private string _headerValue;
+    private bool _isAfficher;
+    private Champ _fieldChamp;
+    private Champ _secondChamp;
+    private Champ _thirdChamp;
+    private FilterOperator _operator;
+    private EnumFiltre _filtreType;
+    private string _value2;
+    private bool _isDynamicText;
+    private readonly bool _isApplique;
+    private bool _isAlwaysApplied;
+    private EnumCalcul _calcul;
+    private FormulaTextItem _formule;
+    private FormuleBase _formuleMyReport;
 
     /// <summary>
     /// Le groupe persisté dont les champs du filtre restent à retrouver, quand son propriétaire est connu
     /// </summary>
-    private GroupePersistantDico geq;
+    private GroupePersistantDico _groupeEnAttente;
 
     #endregion
 
@@ -124,7 +124,7 @@ public partial class Filtre
     /// </summary>
     private RetourAvecListErreur PostCharger(GroupePersistantDico groupe)
     {
-        geq = groupe;
+        _groupeEnAttente = groupe;
         return new RetourAvecListErreur();
     }
 

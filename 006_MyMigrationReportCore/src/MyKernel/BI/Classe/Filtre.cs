@@ -35,25 +35,25 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
 
     internal Filtre()
     {
-        gel = true;
+        _isApplique = true;
     }
 
     internal Filtre(string n, FiltreGroupe x)
         : base(n, x)
     {
-        gel = true;
+        _isApplique = true;
     }
 
     internal Filtre(IChampOwner n, string x, FiltreGroupe y)
         : base(x, y)
     {
-        gel = true;
+        _isApplique = true;
         Owner = n;
     }
 
     static Filtre()
     {
-        gdm = new Filtre();
+        _filtreParDefaut = new Filtre();
     }
 
     #endregion
@@ -65,15 +65,15 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(IsPersistant = false, IsInitialiser = false, Cle = "")]
     internal IChampOwner Owner
     {
-        get { return gdn; }
-        set { gdn = value; }
+        get { return _owner; }
+        set { _owner = value; }
     }
 
     [ProprieteAutomatized(Cle = "IsActive", CleGray = "IsActif", ValeurParDefaut = true)]
     public bool IsActif
     {
-        get { return gdo; }
-        internal set { gdo = value; }
+        get { return _isActif; }
+        internal set { _isActif = value; }
     }
 
 
@@ -86,8 +86,8 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(Cle = "Value1", ValeurParDefaut = "", TypeDeCopie = EnumCasDeCopie.ListeDeTypeDeBase)]
     internal List<string> Values1
     {
-        get { return gdp; }
-        private set { gdp = value; }
+        get { return _values1; }
+        private set { _values1 = value; }
     }
 
     #endregion
@@ -97,15 +97,15 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(Cle = "Attribute1", ValeurParDefaut = "", TypeDeCopie = EnumCasDeCopie.ListeDeTypeDeBase)]
     internal List<string> Attributes1
     {
-        get { return gdq; }
-        private set { gdq = value; }
+        get { return _attributes1; }
+        private set { _attributes1 = value; }
     }
 
     [ProprieteAutomatized(Cle = "Attribute2", CleGray = "Attribut2", ValeurParDefaut = "")]
     internal string Attribute2
     {
-        get { return gdr; }
-        private set { gdr = value; }
+        get { return _attribute2; }
+        private set { _attribute2 = value; }
     }
 
     #endregion
@@ -115,15 +115,15 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(Cle = "Variable1", ValeurParDefaut = "", TypeDeCopie = EnumCasDeCopie.ListeDeTypeDeBase)]
     internal List<string> Variables1
     {
-        get { return gds; }
-        private set { gds = value; }
+        get { return _variables1; }
+        private set { _variables1 = value; }
     }
 
     [ProprieteAutomatized(Cle = "Variable2", ValeurParDefaut = "")]
     internal string Variable2
     {
-        get { return gdt; }
-        private set { gdt = value; }
+        get { return _variable2; }
+        private set { _variable2 = value; }
     }
 
     #endregion
@@ -133,29 +133,29 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(Cle = "Zone1", ValeurParDefaut = "")]
     internal string Zone1
     {
-        get { return gdu; }
-        set { gdu = value; }
+        get { return _zone1; }
+        set { _zone1 = value; }
     }
 
     [ProprieteAutomatized(Cle = "ZoneType1", ValeurParDefaut = EnumZone.Zone)]
     protected EnumZone TypeZone1
     {
-        get { return gdv; }
-        set { gdv = value; }
+        get { return _typeZone1; }
+        set { _typeZone1 = value; }
     }
 
     [ProprieteAutomatized(Cle = "Zone2", ValeurParDefaut = "")]
     internal string Zone2
     {
-        get { return gdw; }
-        set { gdw = value; }
+        get { return _zone2; }
+        set { _zone2 = value; }
     }
 
     [ProprieteAutomatized(Cle = "ZoneType2", ValeurParDefaut = EnumZone.Zone)]
     protected EnumZone TypeZone2
     {
-        get { return gdx; }
-        set { gdx = value; }
+        get { return _typeZone2; }
+        set { _typeZone2 = value; }
     }
 
     #endregion
@@ -174,8 +174,8 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(Cle = "Aggregation", CleGray = "Agregation", NomFonctionConvertionGrayPink = "ConvertEnumAgregationGrey", ValeurParDefaut = EnumAgregation.Aucune)]
     public EnumAgregation Agregation
     {
-        get { return gdy; }
-        private set { gdy = value; }
+        get { return _agregation; }
+        private set { _agregation = value; }
     }
     #endregion
 
@@ -183,15 +183,15 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(Cle = "IsDynamicHeaderLabel", ValeurParDefaut = true)]
     private bool IsDynamicHeaderLabel
     {
-        get { return gdz; }
-        set { gdz = value; }
+        get { return _isDynamicHeaderLabel; }
+        set { _isDynamicHeaderLabel = value; }
     }
 
     [ProprieteAutomatized(Cle = "HeaderLabel", ValeurParDefaut = "", ConditionEnregistrer = "!_IsEnteteLibelleDynamique", ConditionCharger = "!_IsEnteteLibelleDynamique")]
     internal string HeaderLabel
     {
-        get { return gea; }
-        set { gea = value; }
+        get { return _headerLabel; }
+        set { _headerLabel = value; }
     }
     #endregion
 
@@ -199,23 +199,23 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(Cle = "IsDynamicHeaderValue", ValeurParDefaut = true)]
     internal bool IsDynamicHeaderValue
     {
-        get { return geb; }
-        private set { geb = value; }
+        get { return _isDynamicHeaderValue; }
+        private set { _isDynamicHeaderValue = value; }
     }
 
     [ProprieteAutomatized(Cle = "HeaderValue", ValeurParDefaut = "", ConditionEnregistrer = "!IsEnteteValeurDynamique", ConditionCharger = "!IsEnteteValeurDynamique")]
     internal string HeaderValue
     {
-        get { return gec; }
-        set { gec = value; }
+        get { return _headerValue; }
+        set { _headerValue = value; }
     }
     #endregion
 
     [ProprieteAutomatized(Cle = "IsShowFilter", CleGray = "IsAfficherFiltre", ValeurParDefaut = false)]
     public bool IsAfficher
     {
-        get { return ged; }
-        internal set { ged = value; }
+        get { return _isAfficher; }
+        internal set { _isAfficher = value; }
     }
 
 
@@ -226,22 +226,22 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(IsPersistant = false)]
     internal Champ FieldChamp
     {
-        get { return gee; }
-        set { gee = value; }
+        get { return _fieldChamp; }
+        set { _fieldChamp = value; }
     }
 
     [ProprieteAutomatized(IsPersistant = false)]
     internal Champ SecondChamp
     {
-        get { return gef; }
-        set { gef = value; }
+        get { return _secondChamp; }
+        set { _secondChamp = value; }
     }
 
     [ProprieteAutomatized(IsPersistant = false)]
     internal Champ ThirdChamp
     {
-        get { return geg; }
-        set { geg = value; }
+        get { return _thirdChamp; }
+        set { _thirdChamp = value; }
     }
 
     private static FilterOperator ConvertEnumOperateurGrey(string n)
@@ -252,8 +252,8 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(Cle = "Operator", CleGray = "Operateur", NomFonctionConvertionGrayPink = "ConvertEnumOperateurGrey", ValeurParDefaut = FilterOperator.EgalA)]
     internal FilterOperator Operator
     {
-        get { return geh; }
-        set { geh = value; }
+        get { return _operator; }
+        set { _operator = value; }
     }
 
     private static EnumFiltre ConvertEnumFiltreGrey(string n)
@@ -269,29 +269,29 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(Cle = "FilterType", CleGray = "ChoixType", NomFonctionConvertionGrayPink = "ConvertEnumFiltreGrey", ValeurParDefaut = EnumFiltre.Valeur)]
     public EnumFiltre FiltreType
     {
-        get { return gei; }
-        internal set { gei = value; }
+        get { return _filtreType; }
+        internal set { _filtreType = value; }
     }
 
     [ProprieteAutomatized(Cle = "Value2", CleGray = "Valeur2", ValeurParDefaut = "")]
     internal string Value2
     {
-        get { return gej; }
-        set { gej = value; }
+        get { return _value2; }
+        set { _value2 = value; }
     }
 
     [ProprieteAutomatized(Cle = "IsDynamicText", CleGray = "IsTexteAutomatique", ValeurParDefaut = true)]
     internal bool IsDynamicText
     {
-        get { return gek; }
-        set { gek = value; }
+        get { return _isDynamicText; }
+        set { _isDynamicText = value; }
     }
 
     [ProprieteAutomatized(Cle = "IsAlwaysApplied", CleGray = "IsToujoursAppliqued", ValeurParDefaut = true)]
     private bool IsAlwaysApplied
     {
-        get { return gem; }
-        set { gem = value; }
+        get { return _isAlwaysApplied; }
+        set { _isAlwaysApplied = value; }
     }
 
     public string GetLibelle1()
@@ -324,7 +324,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
         {
             return MaskFormatter.GetMasqueNumerique(DisplayFormat.MasqueStandard);
         }
-        return FieldChamp.FieldMask.hhv;
+        return FieldChamp.FieldMask.MasqueNum;
     }
 
     internal override ej EvaluateExecution(EnumTypeExecution n, bool x = true, bool y = false)
@@ -401,15 +401,15 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     [ProprieteAutomatized(IsInitialiser = false, Cle = "Calcul", ValeurParDefaut = EnumCalcul.Aucun, ConditionEnregistrer = "args == EnumEnregistrerArgs.ExecutionTCPIP")]
     public EnumCalcul Calcul
     {
-        get { return gen; }
-        internal set { gen = value; }
+        get { return _calcul; }
+        internal set { _calcul = value; }
     }
 
     [ProprieteAutomatized(ValeurParDefaut = "$new TexteFormule()$", TypeDeCopie = EnumCasDeCopie.TypeDObjet)]
     internal FormulaTextItem Formule
     {
-        get { return geo; }
-        private set { geo = value; }
+        get { return _formule; }
+        private set { _formule = value; }
     }
 
     private static string FormatValue(EnumChamp n, string x)
@@ -446,7 +446,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
         var text = FormatValue(n, y);
         if (!x.IsMasqueStandard())
         {
-            switch (x.hhw)
+            switch (x.TypeMasque)
             {
                 case DisplayFormat.MasqueStandard:
                 case DisplayFormat.MasqueTexte:
@@ -632,7 +632,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
                 return false;
             }
 
-            if (!IsAlwaysApplied && !gel)
+            if (!IsAlwaysApplied && !_isApplique)
             {
                 return false;
             }
@@ -748,20 +748,20 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
 
     FormuleBase IFormulaHolder.FormuleMyReport
     {
-        get { return gep; }
-        set { gep = value; }
+        get { return _formuleMyReport; }
+        set { _formuleMyReport = value; }
     }
 
     internal virtual RetourAvecListErreur FlushPendingErrors()
     {
         var retourAvecListErreur = new RetourAvecListErreur();
-        if (geq == null)
+        if (_groupeEnAttente == null)
         {
             return retourAvecListErreur;
         }
 
-        retourAvecListErreur.AddRange(ResolveChamps(geq));
-        geq = null;
+        retourAvecListErreur.AddRange(ResolveChamps(_groupeEnAttente));
+        _groupeEnAttente = null;
         if (IsDynamicHeaderLabel && FieldChamp != null)
         {
             HeaderLabel = BuildHeaderLabel();
@@ -904,7 +904,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
         }
         else
         {
-            var text = geq?.GetString(StringTable2.Decode(-749929654), string.Empty);
+            var text = _groupeEnAttente?.GetString(StringTable2.Decode(-749929654), string.Empty);
             if (text != null)
             {
                 n.SetValue(text, StringTable2.Decode(-749929654));
@@ -917,7 +917,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
         }
         else
         {
-            var text2 = geq?.GetString(StringTable2.Decode(-749929706), string.Empty);
+            var text2 = _groupeEnAttente?.GetString(StringTable2.Decode(-749929706), string.Empty);
             if (text2 != null)
             {
                 n.SetValue(text2, StringTable2.Decode(-749929706));
@@ -930,7 +930,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
             return;
         }
 
-        var text3 = geq?.GetString(StringTable2.Decode(-749929973), string.Empty);
+        var text3 = _groupeEnAttente?.GetString(StringTable2.Decode(-749929973), string.Empty);
         if (text3 != null)
         {
             n.SetValue(text3, StringTable2.Decode(-749929973));
@@ -940,7 +940,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
     private void CopyPendingState(Filtre n)
     {
         ((IFormulaHolder)this).FormuleMyReport = ((IFormulaHolder)n).FormuleMyReport;
-        geq = n.geq?.Clone() as GroupePersistantDico;
+        _groupeEnAttente = n._groupeEnAttente?.Clone() as GroupePersistantDico;
     }
 
     public override ICopyable CreerInstance()

@@ -27,7 +27,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         /// <summary>
         /// Le dernier index des groupes de tables du modèle : ses tables sont écrites dans un seul groupe
         /// </summary>
-        internal int hyy => 0;
+        internal int DernierIndexGroupeTables => 0;
 
         #endregion
 

@@ -24,7 +24,7 @@ internal sealed class ReportOptions : ICopyable, IPersistable
     /// <summary>
     /// La valeur choisie dans l'invite (non persistante)
     /// </summary>
-    internal string bss { get; set; }
+    internal string ValeurInvite { get; set; }
 
     #endregion
 

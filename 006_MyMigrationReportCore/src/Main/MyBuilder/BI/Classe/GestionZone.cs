@@ -28,21 +28,21 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 		/// </summary>
 		public static string AddAndRenameZone(string zoneNom, string baseNom, string identifiantChamp)
 		{
-			if (_zones.Count(a => a.cmj == identifiantChamp) == 1)
+			if (_zones.Count(a => a.NomZone == identifiantChamp) == 1)
 			{
 				return zoneNom;
 			}
 
-			FieldEntry zone = _zones.FirstOrDefault(a => a.cmk == baseNom);
+			FieldEntry zone = _zones.FirstOrDefault(a => a.NomAffiche == baseNom);
 
 			if (zone != null)
 			{
 				return zone.fieldName;
 			}
 
-			if (_zones.Count(a => a.cmj == zoneNom) > 0)
+			if (_zones.Count(a => a.NomZone == zoneNom) > 0)
 			{
-				zoneNom = NomSelectors.DefinirNomNonUtiliser(_zones.Select(z => z.cmj),
+				zoneNom = NomSelectors.DefinirNomNonUtiliser(_zones.Select(z => z.NomZone),
 					baseNom, true, false, 1);
 
 				AddZone(zoneNom, identifiantChamp);
@@ -72,7 +72,7 @@ namespace MyMigrationReportCore.MyBuilder.BI.Classe
 
 		internal static void MarkZone(string identifiant, string nouveauNom)
 		{
-			FieldEntry zone = _zones.Find(z => z.cmj == identifiant);
+			FieldEntry zone = _zones.Find(z => z.NomZone == identifiant);
 
 			if (zone != null)
 			{

@@ -97,7 +97,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
             if (forcer || !modele.IsChargedCompletely())
             {
                 string chemin = modele.BuildPath("Tables", false);
-                for (var index = 0; index <= modele.hyy; index++)
+                for (var index = 0; index <= modele.DernierIndexGroupeTables; index++)
                 {
                     RetourAvecErreur<GroupePersistantBinaire> chargement;
 

@@ -70,7 +70,7 @@ namespace MyMigrationReportCore.MyBuilder.Engine.Helper
             {
                 return;
             }
-            report.SelectionProperties.bss = tuple.Item2;
+            report.SelectionProperties.ValeurInvite = tuple.Item2;
             AddInviteRecursive(tableur, manager, report,informationRapports, rechercheInfoRapport);
             if (informationRapports.All(x => x.Item2 != str))
             {
