@@ -327,7 +327,7 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
         return FieldChamp.FieldMask.MasqueNum;
     }
 
-    internal override ej EvaluateExecution(EnumTypeExecution n, bool x = true, bool y = false)
+    internal override CompatibiliteExecution EvaluateExecution(EnumTypeExecution n, bool x = true, bool y = false)
     {
         var formulaOwner = Owner as FormulaOwner;
         var result = FormulaHelpers.Compile(Formule, ExecutionTypeMapper.IsVerifieALaCompilation(n), new ChampOwnerList(Owner), null, null, formulaOwner != null ? ChampSourceHelper.GetSourceModel(formulaOwner) : null, formulaOwner != null ? ChampSourceHelper.GetNameProvider(formulaOwner) : null, ExecutionTypeHolder.GetAgregation(this));
@@ -342,26 +342,26 @@ public partial class Filtre : FiltreBase, IFiltreExecutionBase
 
             if (flag & flag2)
             {
-                return ej.Ok_All;
+                return CompatibiliteExecution.Ok_All;
             }
 
             if (flag)
             {
-                return ej.OK_Calcul;
+                return CompatibiliteExecution.OK_Calcul;
             }
 
             if (flag2)
             {
-                return ej.OK_Attributes;
+                return CompatibiliteExecution.OK_Attributes;
             }
         }
 
-        return ej.Error;
+        return CompatibiliteExecution.Error;
     }
 
     internal override EnumResultatFiltre Executer(EnumTypeExecution typeExec, bool isAnnuler, bool sortirLaVariable)
     {
-        if (!Formule.IsFormuleVide() && EvaluateExecution(typeExec) == ej.Error)
+        if (!Formule.IsFormuleVide() && EvaluateExecution(typeExec) == CompatibiliteExecution.Error)
         {
             return EnumResultatFiltre.NonExecutable;
         }

@@ -141,5 +141,5 @@ public abstract partial class FiltreBase : IMyComposite, IIdentifiableModifiable
 
 	internal abstract EnumResultatFiltre Executer(EnumTypeExecution typeExec, bool isAnnuler, bool sortirLaVariable);
 
-	internal abstract ej EvaluateExecution(EnumTypeExecution n, bool x = true, bool y = false);
+	internal abstract CompatibiliteExecution EvaluateExecution(EnumTypeExecution n, bool x = true, bool y = false);
 }

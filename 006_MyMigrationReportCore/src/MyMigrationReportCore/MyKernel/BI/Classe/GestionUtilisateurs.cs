@@ -190,12 +190,12 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         {
             if (GetGroupeUtilisateurAdmin() == null)
             {
-                SecurityGroup admin = new SecurityGroup(projet, this, ids.SUPER_ADMIN);
+                SecurityGroup admin = new SecurityGroup(projet, this, BalisesIdentifiants.SUPER_ADMIN);
                 UtilisateurGroupes.Add(admin);
             }
             if (GetGroupeUtilisateurCourant() == null)
             {
-                SecurityGroup utilisateurCourant = new SecurityGroup(projet, this, ids.UTILISATEUR_COURANT);
+                SecurityGroup utilisateurCourant = new SecurityGroup(projet, this, BalisesIdentifiants.UTILISATEUR_COURANT);
                 UtilisateurGroupes.Add(utilisateurCourant);
             }
         }
@@ -219,8 +219,8 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
                 return retour;
             }
 
-            retour.AddRange(groupe.ChargerListe(utilisateurs, isChargerDepuisGray, args, ids.USER_BALISE_ET_IDENTIFIANT, null, e => new Utilisateur(_Projet, this)));
-            retour.AddRange(groupe.ChargerListe(UtilisateurGroupes, isChargerDepuisGray, args, ids.USER_GROUP_BALISE_ET_IDENTIFIANT, null, e => new SecurityGroup(_Projet, this)));
+            retour.AddRange(groupe.ChargerListe(utilisateurs, isChargerDepuisGray, args, BalisesIdentifiants.USER_BALISE_ET_IDENTIFIANT, null, e => new Utilisateur(_Projet, this)));
+            retour.AddRange(groupe.ChargerListe(UtilisateurGroupes, isChargerDepuisGray, args, BalisesIdentifiants.USER_GROUP_BALISE_ET_IDENTIFIANT, null, e => new SecurityGroup(_Projet, this)));
 
             GLOB.FW.Classe.RetourAvecListErreur retourRestriction = VerifierAncreRestrictions(groupe, args);
             if (!retourRestriction.IsOperationReussie)
@@ -234,8 +234,8 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         /// <param name="args">Données complémentaires permettant d’enregistrer</param>
         public void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
         {
-            groupe.EnregistrerListe(args, utilisateurs, ids.USER_BALISE_ET_IDENTIFIANT);
-            groupe.EnregistrerListe(args, UtilisateurGroupes, ids.USER_GROUP_BALISE_ET_IDENTIFIANT);
+            groupe.EnregistrerListe(args, utilisateurs, BalisesIdentifiants.USER_BALISE_ET_IDENTIFIANT);
+            groupe.EnregistrerListe(args, UtilisateurGroupes, BalisesIdentifiants.USER_GROUP_BALISE_ET_IDENTIFIANT);
         }
         #endregion
 

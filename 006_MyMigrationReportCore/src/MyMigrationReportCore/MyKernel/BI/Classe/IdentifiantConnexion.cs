@@ -40,9 +40,9 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
 
             GalroVik.FW.Classe.RetourAvecListErreur retourChargement = new GalroVik.FW.Classe.RetourAvecListErreur();
 
-            Domaine = groupe.GetBaliseChild(ids.LOGIN_DOMAINE_BALISE_ET_IDENTIFIANT, string.Empty);
-            Login = groupe.GetBaliseChild(ids.LOGIN_LOGIN_BALISE_ET_IDENTIFIANT, string.Empty);
-            PasswordCrypted = groupe.GetBaliseChild(ids.LOGIN_PASSWORD_BALISE_ET_IDENTIFIANT, string.Empty);
+            Domaine = groupe.GetBaliseChild(BalisesIdentifiants.LOGIN_DOMAINE_BALISE_ET_IDENTIFIANT, string.Empty);
+            Login = groupe.GetBaliseChild(BalisesIdentifiants.LOGIN_LOGIN_BALISE_ET_IDENTIFIANT, string.Empty);
+            PasswordCrypted = groupe.GetBaliseChild(BalisesIdentifiants.LOGIN_PASSWORD_BALISE_ET_IDENTIFIANT, string.Empty);
 
             return retourChargement;
         }
@@ -51,9 +51,9 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         /// <param name="args">Données complémentaires permettant d’enregistrer</param>
         public void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
         {
-            groupe.ApresCreationDEntite(Domaine, ids.LOGIN_DOMAINE_BALISE_ET_IDENTIFIANT, string.Empty);
-            groupe.ApresCreationDEntite(Login,ids.LOGIN_LOGIN_BALISE_ET_IDENTIFIANT, string.Empty);
-            groupe.ApresCreationDEntite(PasswordCrypted,ids.LOGIN_PASSWORD_BALISE_ET_IDENTIFIANT, string.Empty);
+            groupe.ApresCreationDEntite(Domaine, BalisesIdentifiants.LOGIN_DOMAINE_BALISE_ET_IDENTIFIANT, string.Empty);
+            groupe.ApresCreationDEntite(Login,BalisesIdentifiants.LOGIN_LOGIN_BALISE_ET_IDENTIFIANT, string.Empty);
+            groupe.ApresCreationDEntite(PasswordCrypted,BalisesIdentifiants.LOGIN_PASSWORD_BALISE_ET_IDENTIFIANT, string.Empty);
         }
         /// <summary>Copie les propriétés d’un objet dans cet objet</summary>
         /// <param name="elementACopier">l’objet à copier</param>

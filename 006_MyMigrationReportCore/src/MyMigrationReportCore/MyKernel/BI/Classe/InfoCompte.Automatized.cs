@@ -20,12 +20,12 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         public RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
         {
             Initialiser();
-            AccountName = groupe.GetString(ids.ACCOUNTINFO_ACCOUNTNAME_BALISE_ET_IDENTIFIANT, string.Empty);
-            Id = groupe.ChargerEtObtenirLaValeur(ids.ACCOUNTINFO_ID_BALISE_ET_IDENTIFIANT, 0);
-            Edition = groupe.ChargerEtObtenirLaValeur(ids.ACCOUNTINFO_EDITION_BALISE_ET_IDENTIFIANT, LicenseEdition.BusinessEvolution);
-            IsActiveDirectory = groupe.ChargerEtObtenirLaValeur(ids.ACCOUNTINFO_ISACTIVEDIRECTORY_BALISE_ET_IDENTIFIANT, false);
-            ActiveDirectory = groupe.GetString(ids.ACCOUNTINFO_ACTIVEDIRECTORY_BALISE_ET_IDENTIFIANT, string.Empty);
-            SynchroAuto = groupe.ChargerEtObtenirLaValeur(ids.ACCOUNTINFO_SYNCHROAUTO_BALISE_ET_IDENTIFIANT, false);
+            AccountName = groupe.GetString(BalisesIdentifiants.ACCOUNTINFO_ACCOUNTNAME_BALISE_ET_IDENTIFIANT, string.Empty);
+            Id = groupe.ChargerEtObtenirLaValeur(BalisesIdentifiants.ACCOUNTINFO_ID_BALISE_ET_IDENTIFIANT, 0);
+            Edition = groupe.ChargerEtObtenirLaValeur(BalisesIdentifiants.ACCOUNTINFO_EDITION_BALISE_ET_IDENTIFIANT, LicenseEdition.BusinessEvolution);
+            IsActiveDirectory = groupe.ChargerEtObtenirLaValeur(BalisesIdentifiants.ACCOUNTINFO_ISACTIVEDIRECTORY_BALISE_ET_IDENTIFIANT, false);
+            ActiveDirectory = groupe.GetString(BalisesIdentifiants.ACCOUNTINFO_ACTIVEDIRECTORY_BALISE_ET_IDENTIFIANT, string.Empty);
+            SynchroAuto = groupe.ChargerEtObtenirLaValeur(BalisesIdentifiants.ACCOUNTINFO_SYNCHROAUTO_BALISE_ET_IDENTIFIANT, false);
             return new RetourAvecListErreur();
         }
 

@@ -97,7 +97,7 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         }
         private string GetNomAvecSlashEtPrefixPossibleSGBD(string nom)
         {
-            return BuildPath(ids.SLASH_CHAINE, true).Remove(0, 1) + nom;
+            return BuildPath(BalisesIdentifiants.SLASH_CHAINE, true).Remove(0, 1) + nom;
         }
         #endregion
 
@@ -191,16 +191,16 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
                 liste.Add(retourVersion);
                 return liste;
             }
-            if (groupe.Contient(ids.VERSION_BALISE_ET_IDENTIFIANT))
+            if (groupe.Contient(BalisesIdentifiants.VERSION_BALISE_ET_IDENTIFIANT))
             {
-                version = groupe.GetStringValue(ids.VERSION_BALISE_ET_IDENTIFIANT);
+                version = groupe.GetStringValue(BalisesIdentifiants.VERSION_BALISE_ET_IDENTIFIANT);
             }
             if ((droit != null) && !(this is Projet))
             {
-                groupe.Charger(isChargerDepuisGray, args, droit, ids.AUTORISATION_BALISE_ET_IDENTIFIANT);
+                groupe.Charger(isChargerDepuisGray, args, droit, BalisesIdentifiants.AUTORISATION_BALISE_ET_IDENTIFIANT);
             }
 
-            Identifiant = groupe.GetBaliseChild(ids.ID_BALISE_ET_IDENTIFIANT, string.Empty);
+            Identifiant = groupe.GetBaliseChild(BalisesIdentifiants.ID_BALISE_ET_IDENTIFIANT, string.Empty);
             return liste;
 
         }
@@ -210,12 +210,12 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         public virtual void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
         {
             ChargerVersionDernierEnregistrement();
-            groupe.ApresCreationDEntite(version, ids.VERSION_BALISE_ET_IDENTIFIANT, Editeur.Version.ToString());
+            groupe.ApresCreationDEntite(version, BalisesIdentifiants.VERSION_BALISE_ET_IDENTIFIANT, Editeur.Version.ToString());
             if ((args != EnumEnregistrerArgs.Export) && (droit != null) && !(this is Projet) && !droit.IsEnregistrerVide())
             {
-                groupe.Enregistrer(args, droit, true, ids.AUTORISATION_BALISE_ET_IDENTIFIANT);
+                groupe.Enregistrer(args, droit, true, BalisesIdentifiants.AUTORISATION_BALISE_ET_IDENTIFIANT);
             }
-            groupe.ApresCreationDEntite(Identifiant, ids.ID_BALISE_ET_IDENTIFIANT, string.Empty);
+            groupe.ApresCreationDEntite(Identifiant, BalisesIdentifiants.ID_BALISE_ET_IDENTIFIANT, string.Empty);
         }
 
         /// <summary>Copie les propriétés d’un objet dans cet objet</summary>

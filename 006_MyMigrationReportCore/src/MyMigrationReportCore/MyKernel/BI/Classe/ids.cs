@@ -1,7 +1,7 @@
 /// <summary>
 /// Clés des balises persistées (identifiants)
 /// </summary>
-internal static class ids
+internal static class BalisesIdentifiants
 {
     #region Clés
 

@@ -1,7 +1,7 @@
 /// <summary>
 /// Compatibilité de la formule d'un filtre avec un type d'exécution
 /// </summary>
-internal enum ej
+internal enum CompatibiliteExecution
 {
     /// <summary>Compatible pour le calcul et pour les attributs</summary>
     Ok_All,

@@ -8,7 +8,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
     /// Comparateur des formules déjà parcourues lors de la recherche des formules d'un type :
     /// une formule n'est parcourue qu'une fois, deux formules sont la même si c'est le même objet
     /// </summary>
-    internal sealed class ka : IEqualityComparer<FormuleBase>
+    internal sealed class ComparateurFormulesParcourues : IEqualityComparer<FormuleBase>
     {
         #region Constructeur
 
@@ -16,7 +16,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
         /// Comparateur pour la recherche des formules du type <paramref name="typeFormule"/> (toutes si null) :
         /// le type recherché ne change pas l'identité des formules
         /// </summary>
-        internal ka(EnumFormule? typeFormule)
+        internal ComparateurFormulesParcourues(EnumFormule? typeFormule)
         {
         }
 

@@ -689,7 +689,7 @@ namespace MyMigrationReportCore.MyKernel.Execution.Formule
 		}
 		internal override System.Collections.Generic.IEnumerable<MyMigrationReportCore.MyKernel.Execution.Formule.FormuleBase> GetFormulesFor(MyMigrationReportCore.MyKernel.BI.MyEnum.EnumFormule? formuleType)
 		{
-			IEqualityComparer<FormuleBase> comparer = new ka(formuleType);
+			IEqualityComparer<FormuleBase> comparer = new ComparateurFormulesParcourues(formuleType);
 			HashSet<FormuleBase> visited = new HashSet<FormuleBase>(comparer);
 			if (visited.Add(this))
 			{

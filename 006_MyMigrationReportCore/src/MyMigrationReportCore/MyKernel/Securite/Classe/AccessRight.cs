@@ -41,5 +41,5 @@ internal sealed partial class AccessRight : ICopyable, IPersistable
         }
     }
 
-    public string Cle { get { return ids.AUTORISATION_BALISE_ET_IDENTIFIANT; } }
+    public string Cle { get { return BalisesIdentifiants.AUTORISATION_BALISE_ET_IDENTIFIANT; } }
 }

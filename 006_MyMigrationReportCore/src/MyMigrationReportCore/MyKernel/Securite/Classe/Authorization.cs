@@ -58,7 +58,7 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
         public override RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
         {
             RetourAvecListErreur retour = base.Charger(groupe, args, isChargerDepuisGray);
-            string identifiant = groupe.GetValue(ids.ID_BALISE_ET_IDENTIFIANT, null);
+            string identifiant = groupe.GetValue(BalisesIdentifiants.ID_BALISE_ET_IDENTIFIANT, null);
             SetPayload(identifiant == null ? null : _generateur?.GetByIdentifiant(identifiant, null));
             return retour;
         }
@@ -67,7 +67,7 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
         public override void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
         {
             base.Enregistrer(groupe, args);
-            groupe.SetValue(IDENTIFIANT, ids.ID_BALISE_ET_IDENTIFIANT, null);
+            groupe.SetValue(IDENTIFIANT, BalisesIdentifiants.ID_BALISE_ET_IDENTIFIANT, null);
         }
 
         /// <inheritdoc />

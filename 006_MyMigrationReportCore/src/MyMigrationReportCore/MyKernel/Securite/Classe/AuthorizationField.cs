@@ -61,9 +61,9 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
         public override RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
         {
             RetourAvecListErreur retour = base.Charger(groupe, args, isChargerDepuisGray);
-            string identifiantModele = groupe.GetValue(ids.MODELE_BALISE_ET_IDENTIFIANT, null);
+            string identifiantModele = groupe.GetValue(BalisesIdentifiants.MODELE_BALISE_ET_IDENTIFIANT, null);
             SetPayload(identifiantModele == null ? null : _fournisseurModele?.GetByIdentifiant(identifiantModele, null));
-            _identifiantChamp = groupe.GetValue(ids.CHAMP_BALISE_ET_IDENTIFIANT, null);
+            _identifiantChamp = groupe.GetValue(BalisesIdentifiants.CHAMP_BALISE_ET_IDENTIFIANT, null);
             return retour;
         }
 
@@ -71,8 +71,8 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
         public override void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
         {
             base.Enregistrer(groupe, args);
-            groupe.SetValue(GetPayload()?.Identifiant, ids.MODELE_BALISE_ET_IDENTIFIANT, null);
-            groupe.SetValue(_identifiantChamp, ids.CHAMP_BALISE_ET_IDENTIFIANT, null);
+            groupe.SetValue(GetPayload()?.Identifiant, BalisesIdentifiants.MODELE_BALISE_ET_IDENTIFIANT, null);
+            groupe.SetValue(_identifiantChamp, BalisesIdentifiants.CHAMP_BALISE_ET_IDENTIFIANT, null);
         }
 
         /// <inheritdoc />

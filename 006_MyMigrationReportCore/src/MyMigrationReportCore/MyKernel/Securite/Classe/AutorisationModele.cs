@@ -59,22 +59,22 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
         #region IPersistable
 
         /// <inheritdoc />
-        public string Cle => ids.AUTORISATION_BALISE_ET_IDENTIFIANT;
+        public string Cle => BalisesIdentifiants.AUTORISATION_BALISE_ET_IDENTIFIANT;
 
         /// <inheritdoc />
         public RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
         {
-            _nomModele = groupe.GetValue(ids.MODELE_BALISE_ET_IDENTIFIANT, null);
+            _nomModele = groupe.GetValue(BalisesIdentifiants.MODELE_BALISE_ET_IDENTIFIANT, null);
             _champsInterdits.Clear();
-            _champsInterdits.AddRange(groupe.GetListeString(ids.CHAMP_INTERDIT_BALISE_ET_IDENTIFIANT, null));
+            _champsInterdits.AddRange(groupe.GetListeString(BalisesIdentifiants.CHAMP_INTERDIT_BALISE_ET_IDENTIFIANT, null));
             return new RetourAvecListErreur();
         }
 
         /// <inheritdoc />
         public void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
         {
-            groupe.SetValue(_nomModele, ids.MODELE_BALISE_ET_IDENTIFIANT, null);
-            groupe.EcrireTextes(_champsInterdits, ids.CHAMP_INTERDIT_BALISE_ET_IDENTIFIANT);
+            groupe.SetValue(_nomModele, BalisesIdentifiants.MODELE_BALISE_ET_IDENTIFIANT, null);
+            groupe.EcrireTextes(_champsInterdits, BalisesIdentifiants.CHAMP_INTERDIT_BALISE_ET_IDENTIFIANT);
         }
 
         #endregion

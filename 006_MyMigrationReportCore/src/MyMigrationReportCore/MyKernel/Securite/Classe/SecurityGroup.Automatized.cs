@@ -23,10 +23,10 @@ sealed partial class SecurityGroup
     internal List<AuthorizationField> Champs => AuthorizationsField;
 
     /// <summary>Indique si c'est le groupe des administrateurs</summary>
-    internal bool IsAdmin => Nom == ids.SUPER_ADMIN;
+    internal bool IsAdmin => Nom == BalisesIdentifiants.SUPER_ADMIN;
 
     /// <summary>Indique si c'est le groupe de l'utilisateur courant</summary>
-    internal bool IsUtilisateurCourant => Nom == ids.UTILISATEUR_COURANT;
+    internal bool IsUtilisateurCourant => Nom == BalisesIdentifiants.UTILISATEUR_COURANT;
 
     /// <inheritdoc />
     string INom.Name => Nom;
@@ -97,14 +97,14 @@ sealed partial class SecurityGroup
     private RetourAvecListErreur postCharger(GroupePersistantDico groupe)
     {
         _aliasUsersCharges.Clear();
-        _aliasUsersCharges.AddRange(groupe.GetListeString(ids.USER_GROUP_USERS_BALISE_ET_IDENTIFIANT, null));
+        _aliasUsersCharges.AddRange(groupe.GetListeString(BalisesIdentifiants.USER_GROUP_USERS_BALISE_ET_IDENTIFIANT, null));
         return new RetourAvecListErreur();
     }
 
     /// <summary>Après l'enregistrement : les identifiants des utilisateurs du groupe</summary>
     private void postEnregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
     {
-        groupe.EcrireTextes(usersInGroupList.Select(u => u.Identifiant).ToList(), ids.USER_GROUP_USERS_BALISE_ET_IDENTIFIANT);
+        groupe.EcrireTextes(usersInGroupList.Select(u => u.Identifiant).ToList(), BalisesIdentifiants.USER_GROUP_USERS_BALISE_ET_IDENTIFIANT);
     }
 
     #endregion

@@ -118,7 +118,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         {
             var groupe = new GroupePersistantDico(nom);
             groupe.SetString(cle, CLE_GROUPE);
-            groupe.SetString(Editeur.Version.ToString(), ids.VERSION_BALISE_ET_IDENTIFIANT);
+            groupe.SetString(Editeur.Version.ToString(), BalisesIdentifiants.VERSION_BALISE_ET_IDENTIFIANT);
             return groupe;
         }
 
@@ -134,7 +134,7 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
                 GroupePersistantDico groupeItem = liste.AddDictionary(GetCleItem(item));
                 if (item is Modele)
                 {
-                    groupeItem.SetString(item.Identifiant, ids.ID_BALISE_ET_IDENTIFIANT, string.Empty);
+                    groupeItem.SetString(item.Identifiant, BalisesIdentifiants.ID_BALISE_ET_IDENTIFIANT, string.Empty);
                 }
                 else
                 {

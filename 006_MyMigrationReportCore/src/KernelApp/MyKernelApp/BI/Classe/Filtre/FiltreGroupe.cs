@@ -132,23 +132,23 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
 			return EnumResultatFiltre.Executable;
 		}
 
-		internal override ej EvaluateExecution(EnumTypeExecution n, bool x = true, bool y = false)
+		internal override CompatibiliteExecution EvaluateExecution(EnumTypeExecution n, bool x = true, bool y = false)
 		{
-			List<ej> k = (from u in Liste select u.EvaluateExecution(n, x, y)).ToList();
+			List<CompatibiliteExecution> k = (from u in Liste select u.EvaluateExecution(n, x, y)).ToList();
 
-			bool u1 = k.All(u => u is ej.Ok_All or ej.OK_Calcul);
-			bool u2 = k.All(u => u is ej.Ok_All or ej.OK_Attributes);
+			bool u1 = k.All(u => u is CompatibiliteExecution.Ok_All or CompatibiliteExecution.OK_Calcul);
+			bool u2 = k.All(u => u is CompatibiliteExecution.Ok_All or CompatibiliteExecution.OK_Attributes);
 
 			if (u1 && u2)
-				return ej.Ok_All;
+				return CompatibiliteExecution.Ok_All;
 
 			if (u1)
-				return ej.OK_Calcul;
+				return CompatibiliteExecution.OK_Calcul;
 
 			if (u2)
-				return ej.OK_Attributes;
+				return CompatibiliteExecution.OK_Attributes;
 
-			return ej.Error;
+			return CompatibiliteExecution.Error;
 		}
 
 		IEnumerator<IFiltreExecutionBase> IEnumerable<IFiltreExecutionBase>.GetEnumerator() => Liste.GetEnumerator();

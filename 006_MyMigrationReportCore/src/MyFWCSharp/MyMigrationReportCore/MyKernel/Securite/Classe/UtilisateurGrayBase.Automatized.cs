@@ -46,7 +46,7 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
             var retour = new RetourAvecListErreur();
 
             Name = groupe.GetValue(StringTable2.Decode(-749959760), string.Empty);
-            IsActiveDirectory = groupe.ChargerEtObtenirLaValeur(ids.ACCOUNTINFO_ISACTIVEDIRECTORY_BALISE_ET_IDENTIFIANT, false);
+            IsActiveDirectory = groupe.ChargerEtObtenirLaValeur(BalisesIdentifiants.ACCOUNTINFO_ISACTIVEDIRECTORY_BALISE_ET_IDENTIFIANT, false);
             IsCryptedData = groupe.GetValue(isChargerDepuisGray ? StringTable2.Decode(-749943005) : StringTable2.Decode(-749986388), string.Empty);
             IsCryptedBuilder = groupe.GetValue(isChargerDepuisGray ? StringTable2.Decode(-749942844) : StringTable2.Decode(-749987306), string.Empty);
             IsCryptedViewer = groupe.GetValue(isChargerDepuisGray ? StringTable2.Decode(-749987269) : StringTable2.Decode(-749987327), string.Empty);

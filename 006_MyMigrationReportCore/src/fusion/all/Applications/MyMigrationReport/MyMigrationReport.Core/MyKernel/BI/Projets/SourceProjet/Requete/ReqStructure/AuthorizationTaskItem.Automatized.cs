@@ -10,7 +10,7 @@ internal sealed partial class AuthorizationTaskItem
     /// </summary>
     private RetourAvecListErreur ChargerBase(GroupePersistantDico groupe)
     {
-        _codeValidation = groupe.GetValue(ids.CODE_VALIDATION_BALISE_ET_IDENTIFIANT, null);
+        _codeValidation = groupe.GetValue(BalisesIdentifiants.CODE_VALIDATION_BALISE_ET_IDENTIFIANT, null);
         return new RetourAvecListErreur();
     }
 
@@ -19,7 +19,7 @@ internal sealed partial class AuthorizationTaskItem
     /// </summary>
     private void EnregistrerBase(GroupePersistantDico groupe)
     {
-        groupe.SetValue(_codeValidation, ids.CODE_VALIDATION_BALISE_ET_IDENTIFIANT, null);
+        groupe.SetValue(_codeValidation, BalisesIdentifiants.CODE_VALIDATION_BALISE_ET_IDENTIFIANT, null);
     }
 
     #endregion
