@@ -49,8 +49,8 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
 
             // aucune formule ne se compile depuis son texte : le filtre qui en a une n'est pas exécutable, et son groupe non plus
             filtre.Formule.Copy(new FormulaTextItem("[Montant] > 0", EnumLangue.Francais), CopyArgs.Defaut);
-            Assert.Equal(ej.Error, filtre.EvaluateExecution(EnumTypeExecution.Report));
-            Assert.Equal(ej.Error, groupe.EvaluateExecution(EnumTypeExecution.Report));
+            Assert.Equal(CompatibiliteExecution.Error, filtre.EvaluateExecution(EnumTypeExecution.Report));
+            Assert.Equal(CompatibiliteExecution.Error, groupe.EvaluateExecution(EnumTypeExecution.Report));
             Assert.Equal(EnumResultatFiltre.NonExecutable, Executer(groupe));
 
             filtre.IsActif = false;
