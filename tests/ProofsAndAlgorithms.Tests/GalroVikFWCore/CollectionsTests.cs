@@ -2,9 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using GalroVik.FW.Classe;
 using GalroVik.FW.Helper;
 using GalroVik.FW.Interface;
+using Microsoft.Extensions.Caching.Memory;
 using Xunit;
 
 namespace ProofsAndAlgorithms.Tests.GalroVikFWCore
@@ -61,6 +63,28 @@ namespace ProofsAndAlgorithms.Tests.GalroVikFWCore
             var memoise = carre.Memoiser();
             Assert.Equal(memoise(4), memoise(4));
             Assert.Equal(1, calculs);
+        }
+
+        /// <summary>Cache de textes dont chaque entrée a la taille donnée</summary>
+        private sealed class CacheTexte : MemoryCacheHelperTBase<string>
+        {
+            private readonly long _Taille;
+            public CacheTexte(long taille) { _Taille = taille; IsActif = true; }
+            protected override CacheItemPriority Priorite => CacheItemPriority.Normal;
+            protected override TimeSpan? Expiration => null;
+            protected override long GetTaille(string datas) => _Taille;
+        }
+
+        [Fact]
+        public async Task Cache_ViderAvantToutCacheEtEntreePlusGrandeQueLeCache_SansErreurNiBlocage()
+        {
+            // Aucun cache n'est encore créé : le cache partagé existe déjà
+            MemoryCacheHelperBase.Vider();
+
+            var tropGros = new CacheTexte(long.MaxValue / 2);
+            var ajout = Task.Run(() => tropGros.Ajouter("b", "valeur", false));
+            Assert.Same(ajout, await Task.WhenAny(ajout, Task.Delay(TimeSpan.FromSeconds(10))));
+            Assert.False(tropGros.TryGetValue("b", false).succes);
         }
     }
 }

@@ -42,6 +42,17 @@ namespace ProofsAndAlgorithms.Tests.GalroVikFWCore
         }
 
         [Fact]
+        public void FichierPlat_EnteteSeuleOuAucuneLigne_TableSansDonnees()
+        {
+            List<string> Decouper(string l) => l.Split(';').ToList();
+
+            var enteteSeule = FichierPlatHelper.ChargerFichierPlat(new[] { "Nom;Age" }, true, Decouper, Decouper).ToDonneesTableList();
+            Assert.Equal(new[] { "Nom", "Age" }, enteteSeule.Colonnes);
+            Assert.Empty(enteteSeule);
+            Assert.Empty(FichierPlatHelper.ChargerFichierPlat(new string[0], true, Decouper, Decouper).ToDonneesTableList());
+        }
+
+        [Fact]
         public void Ini_Zip_Compression_Json_Temporaire()
         {
             var ini = Path.Combine(_Dossier, "config.ini");

@@ -45,6 +45,14 @@ namespace ProofsAndAlgorithms.Tests.GalroVikFWCore
         }
 
         [Fact]
+        public void GetMessage_ExceptionJamaisLeveeAvecInterne_LesDeuxMessagesSansErreur()
+        {
+            var message = new InvalidOperationException("externe", new ArgumentException("interne")).GetMessage(true);
+            Assert.StartsWith("externe", message);
+            Assert.Contains("interne", message);
+        }
+
+        [Fact]
         public void TailleMaximum_GardeLEnteteEtLesDernieresLignes()
         {
             var dossier = Path.Combine(Path.GetTempPath(), "journal-" + Guid.NewGuid().ToString("N"));

@@ -109,6 +109,27 @@ namespace ProofsAndAlgorithms.Tests.MyDevExpressDSFW
         }
 
         [Fact]
+        public void Ecrire_ZoneNommeePuisTableauVideSurUneAutreFeuille_ZoneListeeEtFeuilleActiveRendue()
+        {
+            var chemin = Fichier(".xlsx");
+            using (var tableur = FabriqueTableur.CreerClasseur(EnumTableur.DevExpress, "Rapport", false))
+            {
+                tableur.CreerFeuille("Autre", null);
+                tableur.ActiverFeuille(tableur.GetFeuille("Rapport"));
+                var tableau = Tableau<IReadOnlyCelluleTableur>.ParLignes(new[] { new IReadOnlyCelluleTableur[] { new Cellule("Produit") }, new IReadOnlyCelluleTableur[] { new Cellule("Pomme") } });
+                Ecrire(tableur, tableur.GetRange("Rapport", "B2"), tableau, "Ventes");
+                var zone = Assert.Single(tableur.GetZones());
+                Assert.Equal(("Ventes", (string)null, "B3"), (zone.Name, zone.Feuille, zone.Range.Adresse));
+
+                Ecrire(tableur, tableur.GetRange("Autre", "A1"), new Tableau<IReadOnlyCelluleTableur>(new IReadOnlyCelluleTableur[0, 0]), null);
+                tableur.EnregistrerCopieSous(chemin);
+            }
+
+            using var classeur = new XLWorkbook(chemin);
+            Assert.Equal("Rapport", classeur.Worksheets.Single(f => f.TabActive).Name);
+        }
+
+        [Fact]
         public void ZonesEtCommentaires_DUnClasseurExterne_RegroupesParFeuille()
         {
             var chemin = Fichier(".xlsx");

@@ -4,6 +4,8 @@ using MyMigrationReportCore.MyKernel.BI.Classe;
 using MyMigrationReportCore.MyKernel.BI.Interface;
 using MyMigrationReportCore.MyKernel.BI.MyEnum;
 using MyMigrationReportCore.MyKernel.Moteur.MyEnum;
+using MyMigrationReportCore.MyKernel.Persistance.Classe;
+using MyMigrationReportCore.MyKernel.Persistance.Interface;
 using Xunit;
 
 namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
@@ -30,6 +32,22 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             Assert.Equal(EnumResultatFiltre.SaisieIncompleteOuIncorect, Executer(groupe));
             groupe.Operateur = EnumOperateurLogique.Or;
             Assert.Equal(EnumResultatFiltre.Executable, Executer(groupe));
+        }
+
+        [Fact]
+        public void FiltreEtChamp_ChargesDepuisV1_OperateurEtAgregationEnToutesLettres()
+        {
+            var groupe = new GroupePersistantDico("Filtre");
+            groupe.SetString("Ne commence pas par", "Operateur");
+            groupe.SetString("Nombre de", "Agregation");
+
+            var filtre = new Filtre("Region", new FiltreGroupe("Ventes", null));
+            filtre.Charger(groupe, EnumEnregistrerArgs.Persistance, true);
+            Assert.Equal((FilterOperator.NeCommencePasPar, EnumAgregation.NombreDe), (filtre.Operator, filtre.Agregation));
+
+            var champ = new Champ("Cha1", "REGION", "Region", null, null);
+            champ.Charger(groupe, EnumEnregistrerArgs.Persistance, true);
+            Assert.Equal(EnumAgregation.NombreDe, champ.Aggregation);
         }
 
         [Fact]

@@ -48,6 +48,22 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             Assert.Equal(1.414m, new BinaryFormule(EnumFormule.RoundTo, puissance, Entier(3)).EvaluateDecimal(_Valeurs).Retour);
         }
 
+        [Fact]
+        public void Evaluation_PositionsHorsDuTexteEtTroncature_ResultatSansException()
+        {
+            string Texte3(EnumFormule type, FormuleBase a, FormuleBase b, FormuleBase c) => new ComposedFormula(type, a, b, c).EvaluateString(_Valeurs).Retour;
+
+            // Les positions sont ramenées dans le texte, comme pour Mid
+            Assert.Equal("ordeaux", Texte3(EnumFormule.Delete, Texte("Bordeaux"), Entier(0), Entier(1)));
+            Assert.Equal("Bord", Texte3(EnumFormule.Delete, Texte("Bordeaux"), Entier(5), Entier(99)));
+            Assert.Equal("XBordeaux", Texte3(EnumFormule.Insert, Texte("X"), Texte("Bordeaux"), Entier(0)));
+            Assert.Equal("", Texte3(EnumFormule.Extract, Texte("a;b"), Texte(""), Entier(1)));
+            Assert.Equal("", Texte3(EnumFormule.Extract, Texte("a;b"), Texte(";"), Entier(0)));
+            Assert.Equal(-1, new ComposedFormula(EnumFormule.SearchFrom, Texte("o"), Texte("Bordeaux"), Entier(20)).EvaluateInt(_Valeurs).Retour);
+
+            Assert.Equal(2.78m, new BinaryFormule(EnumFormule.TruncTo, new DecimalFormula(2.789m), Entier(2)).EvaluateDecimal(_Valeurs).Retour);
+        }
+
         private static IRetourAvecErreur<FormuleBase> Compiler(string texte)
         {
             var (_, modele, _) = ReportTests.CreerReport(EnumTypeReport.Listing);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using GalroVik.FW.Interface;
 using GalroVik.FW.MyEnum;
@@ -92,6 +93,36 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             retour = lecteur.LoadProjet(new Projet(EnumProduit.Builder));
             Assert.False(retour.IsOperationReussie);
             Assert.Contains("Le groupe Builder est absent", retour.MessageErreur);
+        }
+
+        [Fact]
+        public void LoadProjet_GroupePointsVuesVide_Reussit()
+        {
+            Assert.True(new PersistanceMySystemClientEcriture(new ConfigurationMySystemLocal(_Fichier)).SaveProjet(new Projet(EnumProduit.Builder)).IsOperationReussie);
+            using (ZipArchive zip = ZipFile.Open(_Fichier, ZipArchiveMode.Update))
+            {
+                zip.GetEntry("PointsVues").Delete();
+                zip.CreateEntry("PointsVues");
+            }
+
+            using var lecteur = new PersistanceMySystemClientLecture(new ConfigurationMySystemLocal(_Fichier), new SessionToken("Projet", "Test", EnumProduit.Builder), true);
+            Assert.True(lecteur.LoadProjet(new Projet(EnumProduit.Builder)).IsOperationReussie);
+        }
+
+        [Fact]
+        public void ConfigurationEtSourceServeur_Rechargees_RestentUtilisables()
+        {
+            // La configuration rechargée garde le chemin de son fichier
+            var configuration = new ConfigurationMySystemLocal(_Fichier);
+            configuration.Charger(new GroupePersistantDico(configuration.Cle), EnumEnregistrerArgs.Persistance, false);
+            Assert.True(configuration.IsValide().IsOperationReussie);
+
+            // Une source serveur créée vide puis chargée, comme à la relecture de son groupe
+            var source = new SourceProjetServeur(EnumProduit.Builder, new ConfigurationMySystemLocal(_Fichier), "Ventes", new InfoCompte());
+            var groupe = new GroupePersistantDico(source.Cle);
+            source.Enregistrer(groupe, EnumEnregistrerArgs.Persistance);
+            var relue = (SourceProjetServeur)source.CreerInstance();
+            Assert.True(relue.Charger(groupe, EnumEnregistrerArgs.Persistance, false).IsOperationReussie);
         }
 
         internal static Projet Ouvrir(string fichier)

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using GalroVik.FW.MyEnum;
 using MyMigrationReportCore.MyBuilder.BI.Classe;
@@ -80,6 +81,33 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             Assert.Empty(report.VerifierReglesErreurs(null).Erreurs);
             report.AjouterChamp(modele.GetChampByIdentifiant<Champ>("Cha2"), ComponentKind.Ligne).Name = "Region";
             Assert.Contains("Region", Assert.Single(report.VerifierReglesErreurs(null).Erreurs).MessageErreur);
+        }
+
+        [Fact]
+        public void ChampReport_SurUnCalcule_SesChampsUtilisesEtSaFormuleQuiNeCompilePas()
+        {
+            var (report, _, marge) = CreerReport(EnumTypeReport.TableauCroise);
+            var champs = new List<Champ>();
+            report.AjouterChamp(marge, ComponentKind.Indicateur).GetChampsUtilises(champs, report, false);
+            Assert.Equal(new[] { "Cha2", "Cha3" }, champs.Select(c => c.Identifiant).OrderBy(i => i));
+
+            // Une formule qui ne compile pas : le champ est ajouté, avec son expression telle quelle
+            marge.Formula.Definir("Bidule([Cal1])", EnumLangue.Francais);
+            Assert.Equal("Bidule([Cal1])", report.AjouterChamp(marge, ComponentKind.Indicateur).Formula.Expression);
+        }
+
+        [Fact]
+        public void TriParIndicateur_EnregistrePuisRelu_GardeSonIndicateur()
+        {
+            var tri = new ItemIndicatorSort("Cha2", SortOrder.Croissant);
+            var groupe = new GroupePersistantDico(tri.Cle);
+            tri.Enregistrer(groupe, EnumEnregistrerArgs.Persistance);
+            var relu = (ItemIndicatorSort)tri.CreerInstance();
+            relu.Charger(groupe, EnumEnregistrerArgs.Persistance, false);
+
+            var reenregistre = new GroupePersistantDico(relu.Cle);
+            relu.Enregistrer(reenregistre, EnumEnregistrerArgs.Persistance);
+            Assert.Equal("Cha2", reenregistre.GetString("Indicator", string.Empty));
         }
     }
 }

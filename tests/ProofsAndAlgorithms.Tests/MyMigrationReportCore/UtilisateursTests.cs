@@ -156,6 +156,24 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
         }
 
         [Fact]
+        public void DroitEtGroupe_Copies_NePartagentPasLeursListesAvecLaSource()
+        {
+            var droit = new AccessRight();
+            var copieDroit = new AccessRight();
+            copieDroit.Copy(droit, CopyArgs.Defaut);
+            copieDroit.GroupesUtilisateur.Add(new UserRightEntry());
+            Assert.Empty(droit.GroupesUtilisateur);
+
+            var projet = new Projet(EnumProduit.Data);
+            var gestion = new GestionUtilisateurs(projet);
+            var groupe = new SecurityGroup(projet, gestion, "Commerciaux");
+            var copieGroupe = new SecurityGroup(projet, gestion);
+            copieGroupe.Copy(groupe, CopyArgs.Defaut);
+            copieGroupe.AjouterUtilisateur(Utilisateur(projet, gestion, "jdupont"));
+            Assert.Empty(groupe.ListUtilisateurs);
+        }
+
+        [Fact]
         public void UtilisateurV1_DansUnGroupeSurTousLesModeles_GardeSesModelesAutorises()
         {
             var projet = new Projet(EnumProduit.Data);
