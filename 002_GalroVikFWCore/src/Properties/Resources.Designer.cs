@@ -1,1173 +1,1207 @@
 namespace GalroVik.FW.Properties {
+    /// <summary>
+    ///   Une classe de ressource fortement typée destinée, entre autres, à la consultation des chaînes localisées.
+    /// </summary>
+    // Cette classe a été générée automatiquement par la classe StronglyTypedResourceBuilder
+    // à l'aide d'un outil, tel que ResGen ou Visual Studio.
+    // Pour ajouter ou supprimer un membre, modifiez votre fichier .ResX, puis réexécutez ResGen
+    // avec l'option /str ou régénérez votre projet VS.
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     internal partial class Resources {
         
-        internal static string rs_DescriptionGuillemet {
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal Resources() {
+        }
+        
+        /// <summary>
+        ///   Retourne l'instance de ResourceManager mise en cache utilisée par cette classe.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return ResourceManager.GetString("rs_DescriptionGuillemet", resourceCulture);
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("GalroVik.FW.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
             }
         }
         
-        internal static string rs_DescriptionHeure {
+        /// <summary>
+        ///   Remplace la propriété CurrentUICulture du thread actuel pour toutes
+        ///   les recherches de ressources à l'aide de cette classe de ressource fortement typée.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
             get {
-                return ResourceManager.GetString("rs_DescriptionHeure", resourceCulture);
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
             }
         }
         
-        internal static string rs_DescriptionHeureEnNumerique {
+        internal static string rs_10PourcentMoinsElevees {
             get {
-                return ResourceManager.GetString("rs_DescriptionHeureEnNumerique", resourceCulture);
+                return ResourceManager.GetString("rs_10PourcentMoinsElevees", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionHeureEnTexte {
+        internal static string rs_10PourcentPlusElevees {
             get {
-                return ResourceManager.GetString("rs_DescriptionHeureEnTexte", resourceCulture);
+                return ResourceManager.GetString("rs_10PourcentPlusElevees", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionHeureEntre {
+        internal static string rs_10ValeursMoinsElevees {
             get {
-                return ResourceManager.GetString("rs_DescriptionHeureEntre", resourceCulture);
+                return ResourceManager.GetString("rs_10ValeursMoinsElevees", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionInferieurA {
+        internal static string rs_10ValeursPlusElevees {
             get {
-                return ResourceManager.GetString("rs_DescriptionInferieurA", resourceCulture);
+                return ResourceManager.GetString("rs_10ValeursPlusElevees", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionInferieurOuEgalA {
+        internal static string rs_1ereValeurListe {
             get {
-                return ResourceManager.GetString("rs_DescriptionInferieurOuEgalA", resourceCulture);
+                return ResourceManager.GetString("rs_1ereValeurListe", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionInsere {
+        internal static string rs_A {
             get {
-                return ResourceManager.GetString("rs_DescriptionInsere", resourceCulture);
+                return ResourceManager.GetString("rs_A", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionJour {
+        internal static string rs_Aaccent {
             get {
-                return ResourceManager.GetString("rs_DescriptionJour", resourceCulture);
+                return ResourceManager.GetString("rs_Aaccent", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionJourDeLAnnee {
+        internal static string rs_About {
             get {
-                return ResourceManager.GetString("rs_DescriptionJourDeLAnnee", resourceCulture);
+                return ResourceManager.GetString("rs_About", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionJourDeLaSemaine {
+        internal static string rs_Abscisse {
             get {
-                return ResourceManager.GetString("rs_DescriptionJourDeLaSemaine", resourceCulture);
+                return ResourceManager.GetString("rs_Abscisse", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionJourEntre {
+        internal static string rs_AbscisseDuGraphique {
             get {
-                return ResourceManager.GetString("rs_DescriptionJourEntre", resourceCulture);
+                return ResourceManager.GetString("rs_AbscisseDuGraphique", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionJoursDansLAnnee {
+        internal static string rs_AbsenceDansXBasesSurYVoirDetail {
             get {
-                return ResourceManager.GetString("rs_DescriptionJoursDansLAnnee", resourceCulture);
+                return ResourceManager.GetString("rs_AbsenceDansXBasesSurYVoirDetail", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionJoursDansLeMois {
+        internal static string rs_Acceder {
             get {
-                return ResourceManager.GetString("rs_DescriptionJoursDansLeMois", resourceCulture);
+                return ResourceManager.GetString("rs_Acceder", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionJoursDansUneAnnee {
+        internal static string rs_AccederAAdminLicences {
             get {
-                return ResourceManager.GetString("rs_DescriptionJoursDansUneAnnee", resourceCulture);
+                return ResourceManager.GetString("rs_AccederAAdminLicences", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionJoursDansUnMois {
+        internal static string rs_AccederDictionnaireTraductions {
             get {
-                return ResourceManager.GetString("rs_DescriptionJoursDansUnMois", resourceCulture);
+                return ResourceManager.GetString("rs_AccederDictionnaireTraductions", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionLongueur {
+        internal static string rs_AccederIndexation {
             get {
-                return ResourceManager.GetString("rs_DescriptionLongueur", resourceCulture);
+                return ResourceManager.GetString("rs_AccederIndexation", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMaintenant {
+        internal static string rs_Acces {
             get {
-                return ResourceManager.GetString("rs_DescriptionMaintenant", resourceCulture);
+                return ResourceManager.GetString("rs_Acces", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMajuscule {
+        internal static string rs_AccesAApplication {
             get {
-                return ResourceManager.GetString("rs_DescriptionMajuscule", resourceCulture);
+                return ResourceManager.GetString("rs_AccesAApplication", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMax {
+        internal static string rs_AccesAuxDonnees {
             get {
-                return ResourceManager.GetString("rs_DescriptionMax", resourceCulture);
+                return ResourceManager.GetString("rs_AccesAuxDonnees", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMilieu {
+        internal static string rs_AccesPublic {
             get {
-                return ResourceManager.GetString("rs_DescriptionMilieu", resourceCulture);
+                return ResourceManager.GetString("rs_AccesPublic", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMilliSeconde {
+        internal static string rs_AccesPublicEnLecture {
             get {
-                return ResourceManager.GetString("rs_DescriptionMilliSeconde", resourceCulture);
+                return ResourceManager.GetString("rs_AccesPublicEnLecture", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMin {
+        internal static string rs_AccesPublicEnModification {
             get {
-                return ResourceManager.GetString("rs_DescriptionMin", resourceCulture);
+                return ResourceManager.GetString("rs_AccesPublicEnModification", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMinuscule {
+        internal static string rs_AccesRefusedAModelesOuChampsUtilised {
             get {
-                return ResourceManager.GetString("rs_DescriptionMinuscule", resourceCulture);
+                return ResourceManager.GetString("rs_AccesRefusedAModelesOuChampsUtilised", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMinute {
+        internal static string rs_AccesRepertoireDestinationOK {
             get {
-                return ResourceManager.GetString("rs_DescriptionMinute", resourceCulture);
+                return ResourceManager.GetString("rs_AccesRepertoireDestinationOK", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMinuteEntre {
+        internal static string rs_Access {
             get {
-                return ResourceManager.GetString("rs_DescriptionMinuteEntre", resourceCulture);
+                return ResourceManager.GetString("rs_Access", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMinutesDuJour {
+        internal static string rs_AccesServeurXYZ {
             get {
-                return ResourceManager.GetString("rs_DescriptionMinutesDuJour", resourceCulture);
+                return ResourceManager.GetString("rs_AccesServeurXYZ", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMod {
+        internal static string rs_AccessibleUtilisateurs0 {
             get {
-                return ResourceManager.GetString("rs_DescriptionMod", resourceCulture);
+                return ResourceManager.GetString("rs_AccessibleUtilisateurs0", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMois {
+        internal static string rs_AccessOleDB {
             get {
-                return ResourceManager.GetString("rs_DescriptionMois", resourceCulture);
+                return ResourceManager.GetString("rs_AccessOleDB", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionMoisEntre {
+        internal static string rs_AccesTableauBordNecessiteAuthentificationSurApplicationTierce {
             get {
-                return ResourceManager.GetString("rs_DescriptionMoisEntre", resourceCulture);
+                return ResourceManager.GetString("rs_AccesTableauBordNecessiteAuthentificationSurApplicationTierce", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNeCommencePasPar {
+        internal static string rs_AccesTempsReelDonneesFichier {
             get {
-                return ResourceManager.GetString("rs_DescriptionNeCommencePasPar", resourceCulture);
+                return ResourceManager.GetString("rs_AccesTempsReelDonneesFichier", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNeContientPas {
+        internal static string rs_Accueil {
             get {
-                return ResourceManager.GetString("rs_DescriptionNeContientPas", resourceCulture);
+                return ResourceManager.GetString("rs_Accueil", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNeFinitPasPar {
+        internal static string rs_Achat {
             get {
-                return ResourceManager.GetString("rs_DescriptionNeFinitPasPar", resourceCulture);
+                return ResourceManager.GetString("rs_Achat", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNomBaseDeDonnee {
+        internal static string rs_AcheterVersionComplete {
             get {
-                return ResourceManager.GetString("rs_DescriptionNomBaseDeDonnee", resourceCulture);
+                return ResourceManager.GetString("rs_AcheterVersionComplete", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNomCommuneDepuisCodePostal {
+        internal static string rs_ACoteDuListing {
             get {
-                return ResourceManager.GetString("rs_DescriptionNomCommuneDepuisCodePostal", resourceCulture);
+                return ResourceManager.GetString("rs_ACoteDuListing", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNomCommuneExiste {
+        internal static string rs_ACoteDuTableau {
             get {
-                return ResourceManager.GetString("rs_DescriptionNomCommuneExiste", resourceCulture);
+                return ResourceManager.GetString("rs_ACoteDuTableau", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNomConnexion {
+        internal static string rs_Actif {
             get {
-                return ResourceManager.GetString("rs_DescriptionNomConnexion", resourceCulture);
+                return ResourceManager.GetString("rs_Actif", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNomDepartementDepuisNumero {
+        internal static string rs_ActifPourGraphique {
             get {
-                return ResourceManager.GetString("rs_DescriptionNomDepartementDepuisNumero", resourceCulture);
+                return ResourceManager.GetString("rs_ActifPourGraphique", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNomDepartementExiste {
+        internal static string rs_Action {
             get {
-                return ResourceManager.GetString("rs_DescriptionNomDepartementExiste", resourceCulture);
+                return ResourceManager.GetString("rs_Action", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNomModele {
+        internal static string rs_ActionALaRecupDuReport {
             get {
-                return ResourceManager.GetString("rs_DescriptionNomModele", resourceCulture);
+                return ResourceManager.GetString("rs_ActionALaRecupDuReport", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNomModeleComplet {
+        internal static string rs_ActionDArchivage {
             get {
-                return ResourceManager.GetString("rs_DescriptionNomModeleComplet", resourceCulture);
+                return ResourceManager.GetString("rs_ActionDArchivage", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNomPaysExiste {
+        internal static string rs_ActionDemandeeEntraineraPerteParametrageActuelSouhaitezVousContinuer {
             get {
-                return ResourceManager.GetString("rs_DescriptionNomPaysExiste", resourceCulture);
+                return ResourceManager.GetString("rs_ActionDemandeeEntraineraPerteParametrageActuelSouhaitezVousContinuer", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNomPropre {
+        internal static string rs_ActionNonConformeMiseADefaut {
             get {
-                return ResourceManager.GetString("rs_DescriptionNomPropre", resourceCulture);
+                return ResourceManager.GetString("rs_ActionNonConformeMiseADefaut", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNomRegionExiste {
+        internal static string rs_Actions {
             get {
-                return ResourceManager.GetString("rs_DescriptionNomRegionExiste", resourceCulture);
+                return ResourceManager.GetString("rs_Actions", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNon {
+        internal static string rs_ActionSiNonConforme {
             get {
-                return ResourceManager.GetString("rs_DescriptionNon", resourceCulture);
+                return ResourceManager.GetString("rs_ActionSiNonConforme", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNonComprisEntre {
+        internal static string rs_ActionSurLesGroupes {
             get {
-                return ResourceManager.GetString("rs_DescriptionNonComprisEntre", resourceCulture);
+                return ResourceManager.GetString("rs_ActionSurLesGroupes", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNormalise {
+        internal static string rs_ActionSurLesUtilisateurs {
             get {
-                return ResourceManager.GetString("rs_DescriptionNormalise", resourceCulture);
+                return ResourceManager.GetString("rs_ActionSurLesUtilisateurs", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNormaliseCommune {
+        internal static string rs_Activation {
             get {
-                return ResourceManager.GetString("rs_DescriptionNormaliseCommune", resourceCulture);
+                return ResourceManager.GetString("rs_Activation", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNormaliseDepartement {
+        internal static string rs_ActivationAD {
             get {
-                return ResourceManager.GetString("rs_DescriptionNormaliseDepartement", resourceCulture);
+                return ResourceManager.GetString("rs_ActivationAD", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNormalisePays {
+        internal static string rs_ActivationEmbeddedEnAttentePublication {
             get {
-                return ResourceManager.GetString("rs_DescriptionNormalisePays", resourceCulture);
+                return ResourceManager.GetString("rs_ActivationEmbeddedEnAttentePublication", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNormaliseRegion {
+        internal static string rs_ActivationEmbeddedNecessiteEnregistrementProjetVVContinuer {
             get {
-                return ResourceManager.GetString("rs_DescriptionNormaliseRegion", resourceCulture);
+                return ResourceManager.GetString("rs_ActivationEmbeddedNecessiteEnregistrementProjetVVContinuer", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNumeriqueEnBooleen {
+        internal static string rs_ActivationLicenceEmbeddedContenu {
             get {
-                return ResourceManager.GetString("rs_DescriptionNumeriqueEnBooleen", resourceCulture);
+                return ResourceManager.GetString("rs_ActivationLicenceEmbeddedContenu", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNumeriqueEnDate {
+        internal static string rs_ActivationLicenceEmbeddedTitre {
             get {
-                return ResourceManager.GetString("rs_DescriptionNumeriqueEnDate", resourceCulture);
+                return ResourceManager.GetString("rs_ActivationLicenceEmbeddedTitre", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNumeriqueEnDateHeure {
+        internal static string rs_ActivationLicences {
             get {
-                return ResourceManager.GetString("rs_DescriptionNumeriqueEnDateHeure", resourceCulture);
+                return ResourceManager.GetString("rs_ActivationLicences", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNumeriqueEnHeure {
+        internal static string rs_ActivationManuelleDeLicence {
             get {
-                return ResourceManager.GetString("rs_DescriptionNumeriqueEnHeure", resourceCulture);
+                return ResourceManager.GetString("rs_ActivationManuelleDeLicence", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNumeriqueEnTexte {
+        internal static string rs_ActivationReussi {
             get {
-                return ResourceManager.GetString("rs_DescriptionNumeriqueEnTexte", resourceCulture);
+                return ResourceManager.GetString("rs_ActivationReussi", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNumeroDepartementDeCommune {
+        internal static string rs_ActivationSousTotaux {
             get {
-                return ResourceManager.GetString("rs_DescriptionNumeroDepartementDeCommune", resourceCulture);
+                return ResourceManager.GetString("rs_ActivationSousTotaux", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNumeroDepartementDepuisNom {
+        internal static string rs_Active {
             get {
-                return ResourceManager.GetString("rs_DescriptionNumeroDepartementDepuisNom", resourceCulture);
+                return ResourceManager.GetString("rs_Active", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNumeroDepartementExiste {
+        internal static string rs_Activer {
             get {
-                return ResourceManager.GetString("rs_DescriptionNumeroDepartementExiste", resourceCulture);
+                return ResourceManager.GetString("rs_Activer", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionNumeroLigne {
+        internal static string rs_ActiverConnexionSecurisee {
             get {
-                return ResourceManager.GetString("rs_DescriptionNumeroLigne", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverConnexionSecurisee", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionOu {
+        internal static string rs_ActiverDansReport {
             get {
-                return ResourceManager.GetString("rs_DescriptionOu", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverDansReport", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionPrefectureDeDepartement {
+        internal static string rs_ActiverGraphique {
             get {
-                return ResourceManager.GetString("rs_DescriptionPrefectureDeDepartement", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverGraphique", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionPuissance {
+        internal static string rs_ActiverJournalActivite {
             get {
-                return ResourceManager.GetString("rs_DescriptionPuissance", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverJournalActivite", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionRacineCarre {
+        internal static string rs_ActiverLesJauges {
             get {
-                return ResourceManager.GetString("rs_DescriptionRacineCarre", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverLesJauges", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionReEncodeDate {
+        internal static string rs_ActiverLicence {
             get {
-                return ResourceManager.GetString("rs_DescriptionReEncodeDate", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverLicence", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionRegExp {
+        internal static string rs_ActiverLicenceLocative {
             get {
-                return ResourceManager.GetString("rs_DescriptionRegExp", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverLicenceLocative", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionRegionDeDepartement {
+        internal static string rs_ActiverLicenceNFR {
             get {
-                return ResourceManager.GetString("rs_DescriptionRegionDeDepartement", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverLicenceNFR", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionRepeteDroite {
+        internal static string rs_ActiverLicenceNFRLocative {
             get {
-                return ResourceManager.GetString("rs_DescriptionRepeteDroite", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverLicenceNFRLocative", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionRepeteGauche {
+        internal static string rs_ActiverLicenceXSurGroupeY {
             get {
-                return ResourceManager.GetString("rs_DescriptionRepeteGauche", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverLicenceXSurGroupeY", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSeconde {
+        internal static string rs_ActiverManuellement {
             get {
-                return ResourceManager.GetString("rs_DescriptionSeconde", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverManuellement", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSecondeDeLHeure {
+        internal static string rs_ActiverModeDebug {
             get {
-                return ResourceManager.GetString("rs_DescriptionSecondeDeLHeure", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverModeDebug", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSecondeEntre {
+        internal static string rs_ActiverPodium {
             get {
-                return ResourceManager.GetString("rs_DescriptionSecondeEntre", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverPodium", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSemaine {
+        internal static string rs_ActiverQualiteDonnee {
             get {
-                return ResourceManager.GetString("rs_DescriptionSemaine", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverQualiteDonnee", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSemaineDuMois {
+        internal static string rs_ActiverRecurrence {
             get {
-                return ResourceManager.GetString("rs_DescriptionSemaineDuMois", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverRecurrence", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSemaineEntre {
+        internal static string rs_ActiverServeurNFR {
             get {
-                return ResourceManager.GetString("rs_DescriptionSemaineEntre", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverServeurNFR", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSi {
+        internal static string rs_ActiverSupportSVN {
             get {
-                return ResourceManager.GetString("rs_DescriptionSi", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverSupportSVN", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSigne {
+        internal static string rs_ActiverSynchronisationGroupe {
             get {
-                return ResourceManager.GetString("rs_DescriptionSigne", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverSynchronisationGroupe", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSiSuccessif {
+        internal static string rs_ActiverUtilisateur {
             get {
-                return ResourceManager.GetString("rs_DescriptionSiSuccessif", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverUtilisateur", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSiVideZero {
+        internal static string rs_ActiverUtilisationUnActiveDirectory {
             get {
-                return ResourceManager.GetString("rs_DescriptionSiVideZero", resourceCulture);
+                return ResourceManager.GetString("rs_ActiverUtilisationUnActiveDirectory", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSiZeroVide {
+        internal static string rs_ActiviteExtraTerritoriales {
             get {
-                return ResourceManager.GetString("rs_DescriptionSiZeroVide", resourceCulture);
+                return ResourceManager.GetString("rs_ActiviteExtraTerritoriales", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLBooleen {
+        internal static string rs_ActiviteImmobiliaires {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLBooleen", resourceCulture);
+                return ResourceManager.GetString("rs_ActiviteImmobiliaires", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLBooleenWithAggreg {
+        internal static string rs_ActiviteServicesAdministratifSoutien {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLBooleenWithAggreg", resourceCulture);
+                return ResourceManager.GetString("rs_ActiviteServicesAdministratifSoutien", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLDate {
+        internal static string rs_ActiviteSpeScientifiqueEtTechnique {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLDate", resourceCulture);
+                return ResourceManager.GetString("rs_ActiviteSpeScientifiqueEtTechnique", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLDateHeure {
+        internal static string rs_ActualisationAutomatiqueListeDesTables {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLDateHeure", resourceCulture);
+                return ResourceManager.GetString("rs_ActualisationAutomatiqueListeDesTables", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLDateHeureWithAggreg {
+        internal static string rs_ActualisationEnCours {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLDateHeureWithAggreg", resourceCulture);
+                return ResourceManager.GetString("rs_ActualisationEnCours", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLDateWithAggreg {
+        internal static string rs_ActualisationVisualisation {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLDateWithAggreg", resourceCulture);
+                return ResourceManager.GetString("rs_ActualisationVisualisation", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLDecimal {
+        internal static string rs_Actualiser {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLDecimal", resourceCulture);
+                return ResourceManager.GetString("rs_Actualiser", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLDecimalWithAggreg {
+        internal static string rs_ActualiserApercu {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLDecimalWithAggreg", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserApercu", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLEntier {
+        internal static string rs_ActualiserChampsTables {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLEntier", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserChampsTables", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLEntierWithAggreg {
+        internal static string rs_ActualiserChampTable {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLEntierWithAggreg", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserChampTable", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLHeure {
+        internal static string rs_ActualiserDonnees {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLHeure", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserDonnees", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLHeureWithAggreg {
+        internal static string rs_ActualiserLaDiapositive {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLHeureWithAggreg", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserLaDiapositive", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLTexte {
+        internal static string rs_ActualiserLaListeDesValeurs {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLTexte", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserLaListeDesValeurs", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSQLTexteWithAggreg {
+        internal static string rs_ActualiserLaPage {
             get {
-                return ResourceManager.GetString("rs_DescriptionSQLTexteWithAggreg", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserLaPage", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSubstitue {
+        internal static string rs_ActualiserLaPresentation {
             get {
-                return ResourceManager.GetString("rs_DescriptionSubstitue", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserLaPresentation", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSuperieurA {
+        internal static string rs_ActualiserLeDocument {
             get {
-                return ResourceManager.GetString("rs_DescriptionSuperieurA", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserLeDocument", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSuperieurOuEgalA {
+        internal static string rs_ActualiserLesDonneedSourceReport {
             get {
-                return ResourceManager.GetString("rs_DescriptionSuperieurOuEgalA", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserLesDonneedSourceReport", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSupprime {
+        internal static string rs_ActualiserLesTables {
             get {
-                return ResourceManager.GetString("rs_DescriptionSupprime", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserLesTables", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSupprimeEspace {
+        internal static string rs_ActualiserleX {
             get {
-                return ResourceManager.GetString("rs_DescriptionSupprimeEspace", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserleX", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSupprimeEspaceDroite {
+        internal static string rs_ActualiserListeTable {
             get {
-                return ResourceManager.GetString("rs_DescriptionSupprimeEspaceDroite", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserListeTable", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionSupprimeEspaceGauche {
+        internal static string rs_ActualiserReport {
             get {
-                return ResourceManager.GetString("rs_DescriptionSupprimeEspaceGauche", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserReport", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionTexte {
+        internal static string rs_ActualiserSelection {
             get {
-                return ResourceManager.GetString("rs_DescriptionTexte", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserSelection", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionTexteEnBooleen {
+        internal static string rs_ActualiserSource {
             get {
-                return ResourceManager.GetString("rs_DescriptionTexteEnBooleen", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserSource", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionTexteEnDate {
+        internal static string rs_ActualiserSources {
             get {
-                return ResourceManager.GetString("rs_DescriptionTexteEnDate", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserSources", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionTexteEnDateHeure {
+        internal static string rs_ActualiserStructureReporting {
             get {
-                return ResourceManager.GetString("rs_DescriptionTexteEnDateHeure", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserStructureReporting", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionTexteEnHeure {
+        internal static string rs_ActualiserValeursChamp {
             get {
-                return ResourceManager.GetString("rs_DescriptionTexteEnHeure", resourceCulture);
+                return ResourceManager.GetString("rs_ActualiserValeursChamp", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionTexteEnNumerique {
+        internal static string rs_AdaptedALaFenetre {
             get {
-                return ResourceManager.GetString("rs_DescriptionTexteEnNumerique", resourceCulture);
+                return ResourceManager.GetString("rs_AdaptedALaFenetre", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionTronque {
+        internal static string rs_AdapteeAuReport {
             get {
-                return ResourceManager.GetString("rs_DescriptionTronque", resourceCulture);
+                return ResourceManager.GetString("rs_AdapteeAuReport", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionTronqueA {
+        internal static string rs_AdapterHauteurTableauDeBord {
             get {
-                return ResourceManager.GetString("rs_DescriptionTronqueA", resourceCulture);
+                return ResourceManager.GetString("rs_AdapterHauteurTableauDeBord", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionVide {
+        internal static string rs_AdapterLaTaille {
             get {
-                return ResourceManager.GetString("rs_DescriptionVide", resourceCulture);
+                return ResourceManager.GetString("rs_AdapterLaTaille", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionVrai {
+        internal static string rs_AddActivationKey {
             get {
-                return ResourceManager.GetString("rs_DescriptionVrai", resourceCulture);
+                return ResourceManager.GetString("rs_AddActivationKey", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionZone {
+        internal static string rs_AddDiffusionToProgrammation {
             get {
-                return ResourceManager.GetString("rs_DescriptionZone", resourceCulture);
+                return ResourceManager.GetString("rs_AddDiffusionToProgrammation", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionZoneBooleen {
+        internal static string rs_AddInputLogin {
             get {
-                return ResourceManager.GetString("rs_DescriptionZoneBooleen", resourceCulture);
+                return ResourceManager.GetString("rs_AddInputLogin", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionZoneDate {
+        internal static string rs_Addition {
             get {
-                return ResourceManager.GetString("rs_DescriptionZoneDate", resourceCulture);
+                return ResourceManager.GetString("rs_Addition", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionZoneDateHeure {
+        internal static string rs_AdditionTypeRetourImpossible {
             get {
-                return ResourceManager.GetString("rs_DescriptionZoneDateHeure", resourceCulture);
+                return ResourceManager.GetString("rs_AdditionTypeRetourImpossible", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionZoneDecimal {
+        internal static string rs_AddTag {
             get {
-                return ResourceManager.GetString("rs_DescriptionZoneDecimal", resourceCulture);
+                return ResourceManager.GetString("rs_AddTag", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionZoneEntier {
+        internal static string rs_Admin {
             get {
-                return ResourceManager.GetString("rs_DescriptionZoneEntier", resourceCulture);
+                return ResourceManager.GetString("rs_Admin", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionZoneHeure {
+        internal static string rs_AdministrationPublique {
             get {
-                return ResourceManager.GetString("rs_DescriptionZoneHeure", resourceCulture);
+                return ResourceManager.GetString("rs_AdministrationPublique", resourceCulture);
             }
         }
         
-        internal static string rs_DescriptionZoneTexte {
+        internal static string rs_AdministrerLesServeurs {
             get {
-                return ResourceManager.GetString("rs_DescriptionZoneTexte", resourceCulture);
+                return ResourceManager.GetString("rs_AdministrerLesServeurs", resourceCulture);
             }
         }
         
-        internal static string rs_DeselectionDe {
+        internal static string rs_AdministrerLicencesComptes {
             get {
-                return ResourceManager.GetString("rs_DeselectionDe", resourceCulture);
+                return ResourceManager.GetString("rs_AdministrerLicencesComptes", resourceCulture);
             }
         }
         
-        internal static string rs_DeselectionnerTout {
+        internal static string rs_AdminODBC {
             get {
-                return ResourceManager.GetString("rs_DeselectionnerTout", resourceCulture);
+                return ResourceManager.GetString("rs_AdminODBC", resourceCulture);
             }
         }
         
-        internal static string rs_DesElementsMettreAJourOntPasEteRetrouves {
+        internal static string rs_AdNonAccessible {
             get {
-                return ResourceManager.GetString("rs_DesElementsMettreAJourOntPasEteRetrouves", resourceCulture);
+                return ResourceManager.GetString("rs_AdNonAccessible", resourceCulture);
             }
         }
         
-        internal static string rs_DesElementsSontVerouilledParAutreUtilisateurImportImpossible {
+        internal static string rs_AdresseAPIMalConfigure {
             get {
-                return ResourceManager.GetString("rs_DesElementsSontVerouilledParAutreUtilisateurImportImpossible", resourceCulture);
+                return ResourceManager.GetString("rs_AdresseAPIMalConfigure", resourceCulture);
             }
         }
         
-        internal static string rs_DesFiltreSontEnErreurX {
+        internal static string rs_AdresseAPINonRenseignee {
             get {
-                return ResourceManager.GetString("rs_DesFiltreSontEnErreurX", resourceCulture);
+                return ResourceManager.GetString("rs_AdresseAPINonRenseignee", resourceCulture);
             }
         }
         
-        internal static string rs_DesinstallationService {
+        internal static string rs_AdresseAuthentificationMalConfigure {
             get {
-                return ResourceManager.GetString("rs_DesinstallationService", resourceCulture);
+                return ResourceManager.GetString("rs_AdresseAuthentificationMalConfigure", resourceCulture);
             }
         }
         
-        internal static string rs_DesinstallationServiceEnCours {
+        internal static string rs_AdresseDestinataireInvalide {
             get {
-                return ResourceManager.GetString("rs_DesinstallationServiceEnCours", resourceCulture);
+                return ResourceManager.GetString("rs_AdresseDestinataireInvalide", resourceCulture);
             }
         }
         
-        internal static string rs_Desinstaller {
+        internal static string rs_AdresseDuXPasRenseignedY {
             get {
-                return ResourceManager.GetString("rs_Desinstaller", resourceCulture);
+                return ResourceManager.GetString("rs_AdresseDuXPasRenseignedY", resourceCulture);
             }
         }
         
-        internal static string rs_DesLiaisonsSemblentManquantesVVLesAjouter {
+        internal static string rs_AdresseEmailDestinatairePasValide {
             get {
-                return ResourceManager.GetString("rs_DesLiaisonsSemblentManquantesVVLesAjouter", resourceCulture);
+                return ResourceManager.GetString("rs_AdresseEmailDestinatairePasValide", resourceCulture);
             }
         }
         
-        internal static string rs_DesLicencesLlibererPasRetrouvees {
+        internal static string rs_AdresseExpediteurInvalide {
             get {
-                return ResourceManager.GetString("rs_DesLicencesLlibererPasRetrouvees", resourceCulture);
+                return ResourceManager.GetString("rs_AdresseExpediteurInvalide", resourceCulture);
             }
         }
         
-        internal static string rs_DesLignesDans {
+        internal static string rs_AdresseServeur {
             get {
-                return ResourceManager.GetString("rs_DesLignesDans", resourceCulture);
+                return ResourceManager.GetString("rs_AdresseServeur", resourceCulture);
             }
         }
         
-        internal static string rs_DesLignesParRapportA {
+        internal static string rs_ADroite {
             get {
-                return ResourceManager.GetString("rs_DesLignesParRapportA", resourceCulture);
+                return ResourceManager.GetString("rs_ADroite", resourceCulture);
             }
         }
         
-        internal static string rs_DesOperationsSontEnCours {
+        internal static string rs_AffectationCouleurs {
             get {
-                return ResourceManager.GetString("rs_DesOperationsSontEnCours", resourceCulture);
+                return ResourceManager.GetString("rs_AffectationCouleurs", resourceCulture);
             }
         }
         
-        internal static string rs_DesSerieDans {
+        internal static string rs_AffecterAdministrateurAuProjet {
             get {
-                return ResourceManager.GetString("rs_DesSerieDans", resourceCulture);
+                return ResourceManager.GetString("rs_AffecterAdministrateurAuProjet", resourceCulture);
             }
         }
         
-        internal static string rs_DesSeriesParRapportA {
+        internal static string rs_AffecterNonFiltre {
             get {
-                return ResourceManager.GetString("rs_DesSeriesParRapportA", resourceCulture);
+                return ResourceManager.GetString("rs_AffecterNonFiltre", resourceCulture);
             }
         }
         
-        internal static string rs_Dest {
+        internal static string rs_AffecterProjetCompte {
             get {
-                return ResourceManager.GetString("rs_Dest", resourceCulture);
+                return ResourceManager.GetString("rs_AffecterProjetCompte", resourceCulture);
             }
         }
         
-        internal static string rs_Destinataire {
+        internal static string rs_Affichage {
             get {
-                return ResourceManager.GetString("rs_Destinataire", resourceCulture);
+                return ResourceManager.GetString("rs_Affichage", resourceCulture);
             }
         }
         
-        internal static string rs_Destinataires {
+        internal static string rs_AffichageDesSousTotaux {
             get {
-                return ResourceManager.GetString("rs_Destinataires", resourceCulture);
+                return ResourceManager.GetString("rs_AffichageDesSousTotaux", resourceCulture);
             }
         }
         
-        internal static string rs_DestinatairesDiffusion {
+        internal static string rs_AffichageDesSparklines {
             get {
-                return ResourceManager.GetString("rs_DestinatairesDiffusion", resourceCulture);
+                return ResourceManager.GetString("rs_AffichageDesSparklines", resourceCulture);
             }
         }
         
-        internal static string rs_Destination {
+        internal static string rs_AffichageDesTotaux {
             get {
-                return ResourceManager.GetString("rs_Destination", resourceCulture);
+                return ResourceManager.GetString("rs_AffichageDesTotaux", resourceCulture);
             }
         }
         
-        internal static string rs_DestinationVariableUserNecessaire {
+        internal static string rs_AffichageDesValeursDeTri {
             get {
-                return ResourceManager.GetString("rs_DestinationVariableUserNecessaire", resourceCulture);
+                return ResourceManager.GetString("rs_AffichageDesValeursDeTri", resourceCulture);
             }
         }
         
-        internal static string rs_DesUtilisateursConnecteds {
+        internal static string rs_AffichageDuListing {
             get {
-                return ResourceManager.GetString("rs_DesUtilisateursConnecteds", resourceCulture);
+                return ResourceManager.GetString("rs_AffichageDuListing", resourceCulture);
             }
         }
         
-        internal static string rs_Detail {
+        internal static string rs_AffichageDuReport {
             get {
-                return ResourceManager.GetString("rs_Detail", resourceCulture);
+                return ResourceManager.GetString("rs_AffichageDuReport", resourceCulture);
             }
         }
         
-        internal static string rs_DetailCommentObtenirCleProduit {
+        internal static string rs_AffichageJauge {
             get {
-                return ResourceManager.GetString("rs_DetailCommentObtenirCleProduit", resourceCulture);
+                return ResourceManager.GetString("rs_AffichageJauge", resourceCulture);
             }
         }
         
-        internal static string rs_DetailConnexionServeurImpossible {
+        internal static string rs_AffichageTendance {
             get {
-                return ResourceManager.GetString("rs_DetailConnexionServeurImpossible", resourceCulture);
+                return ResourceManager.GetString("rs_AffichageTendance", resourceCulture);
             }
         }
         
-        internal static string rs_DetailError {
+        internal static string rs_AffichageTranches {
             get {
-                return ResourceManager.GetString("rs_DetailError", resourceCulture);
+                return ResourceManager.GetString("rs_AffichageTranches", resourceCulture);
             }
         }
         
-        internal static string rs_DetailETLSelectionne {
+        internal static string rs_Afficher {
             get {
-                return ResourceManager.GetString("rs_DetailETLSelectionne", resourceCulture);
+                return ResourceManager.GetString("rs_Afficher", resourceCulture);
             }
         }
         
-        internal static string rs_DetailParDiffusion {
+        internal static string rs_AfficherAlerteEnTete {
             get {
-                return ResourceManager.GetString("rs_DetailParDiffusion", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherAlerteEnTete", resourceCulture);
             }
         }
         
-        internal static string rs_DetailParLigneCommande {
+        internal static string rs_AfficherBanniere {
             get {
-                return ResourceManager.GetString("rs_DetailParLigneCommande", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherBanniere", resourceCulture);
             }
         }
         
-        internal static string rs_DetailParModele {
+        internal static string rs_AfficherBarresLaterales {
             get {
-                return ResourceManager.GetString("rs_DetailParModele", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherBarresLaterales", resourceCulture);
             }
         }
         
-        internal static string rs_Details {
+        internal static string rs_AfficherChampRecherche {
             get {
-                return ResourceManager.GetString("rs_Details", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherChampRecherche", resourceCulture);
             }
         }
         
-        internal static string rs_DetailsTechniques {
+        internal static string rs_AfficherCode {
             get {
-                return ResourceManager.GetString("rs_DetailsTechniques", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherCode", resourceCulture);
             }
         }
         
-        internal static string rs_DetectionRecuperationReport {
+        internal static string rs_AfficherDansReport {
             get {
-                return ResourceManager.GetString("rs_DetectionRecuperationReport", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherDansReport", resourceCulture);
             }
         }
         
-        internal static string rs_Deuxieme {
+        internal static string rs_AfficherDemandeEnregistrementExcel {
             get {
-                return ResourceManager.GetString("rs_Deuxieme", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherDemandeEnregistrementExcel", resourceCulture);
             }
         }
         
-        internal static string rs_DeverrouillerLaPosition {
+        internal static string rs_AfficherDonneeGraphique {
             get {
-                return ResourceManager.GetString("rs_DeverrouillerLaPosition", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherDonneeGraphique", resourceCulture);
             }
         }
         
-        internal static string rs_DevezCocherConnexionSecurisee {
+        internal static string rs_AfficherGraphiqueHTML5 {
             get {
-                return ResourceManager.GetString("rs_DevezCocherConnexionSecurisee", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherGraphiqueHTML5", resourceCulture);
             }
         }
         
-        internal static string rs_DevezDecocherConnexionSecurisee {
+        internal static string rs_AfficherImageBody {
             get {
-                return ResourceManager.GetString("rs_DevezDecocherConnexionSecurisee", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherImageBody", resourceCulture);
             }
         }
         
-        internal static string rs_DevezSelectionnerUneTable {
+        internal static string rs_AfficherImagePage {
             get {
-                return ResourceManager.GetString("rs_DevezSelectionnerUneTable", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherImagePage", resourceCulture);
             }
         }
         
-        internal static string rs_DicoDisponibleEditionSupp {
+        internal static string rs_AfficherLeLibelle {
             get {
-                return ResourceManager.GetString("rs_DicoDisponibleEditionSupp", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherLeLibelle", resourceCulture);
             }
         }
         
-        internal static string rs_Dictionnaire {
+        internal static string rs_AfficherLeLibelleDesChamps {
             get {
-                return ResourceManager.GetString("rs_Dictionnaire", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherLeLibelleDesChamps", resourceCulture);
             }
         }
         
-        internal static string rs_DictionnaireDesLangues {
+        internal static string rs_AfficherLeLibelleDesColonnes {
             get {
-                return ResourceManager.GetString("rs_DictionnaireDesLangues", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherLeLibelleDesColonnes", resourceCulture);
             }
         }
         
-        internal static string rs_Difference {
+        internal static string rs_AfficherLeLibelleDesIndicateurs {
             get {
-                return ResourceManager.GetString("rs_Difference", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherLeLibelleDesIndicateurs", resourceCulture);
             }
         }
         
-        internal static string rs_DifferenceOuVariation {
+        internal static string rs_AfficherLeLibelleDesLignes {
             get {
-                return ResourceManager.GetString("rs_DifferenceOuVariation", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherLeLibelleDesLignes", resourceCulture);
             }
         }
         
-        internal static string rs_DifferentDe {
+        internal static string rs_AfficherLeLibelleIndicateur {
             get {
-                return ResourceManager.GetString("rs_DifferentDe", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherLeLibelleIndicateur", resourceCulture);
             }
         }
         
-        internal static string rs_Diffuser {
+        internal static string rs_AfficherLesOccurencesSansValeurs {
             get {
-                return ResourceManager.GetString("rs_Diffuser", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherLesOccurencesSansValeurs", resourceCulture);
             }
         }
         
-        internal static string rs_Diffusion {
+        internal static string rs_AfficherLesPoints {
             get {
-                return ResourceManager.GetString("rs_Diffusion", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherLesPoints", resourceCulture);
             }
         }
         
-        internal static string rs_Diffusion0EnCours {
+        internal static string rs_AfficherLibelleOrdonnees {
             get {
-                return ResourceManager.GetString("rs_Diffusion0EnCours", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherLibelleOrdonnees", resourceCulture);
             }
         }
         
-        internal static string rs_Diffusion0Introuvable {
+        internal static string rs_AfficherLibelleValeurs {
             get {
-                return ResourceManager.GetString("rs_Diffusion0Introuvable", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherLibelleValeurs", resourceCulture);
             }
         }
         
-        internal static string rs_Diffusion0Termined {
+        internal static string rs_AfficherListeProjets {
             get {
-                return ResourceManager.GetString("rs_Diffusion0Termined", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherListeProjets", resourceCulture);
             }
         }
         
-        internal static string rs_DiffusionAnnuled {
+        internal static string rs_AfficherLogo {
             get {
-                return ResourceManager.GetString("rs_DiffusionAnnuled", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherLogo", resourceCulture);
             }
         }
         
-        internal static string rs_DiffusionAutreExcelDisponibleEditionSupp {
+        internal static string rs_AfficherModelesInvalides {
             get {
-                return ResourceManager.GetString("rs_DiffusionAutreExcelDisponibleEditionSupp", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherModelesInvalides", resourceCulture);
             }
         }
         
-        internal static string rs_DiffusionInvalide {
+        internal static string rs_AfficherMotDePasse {
             get {
-                return ResourceManager.GetString("rs_DiffusionInvalide", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherMotDePasse", resourceCulture);
             }
         }
         
-        internal static string rs_Diffusions {
+        internal static string rs_AfficherNombreLignes {
             get {
-                return ResourceManager.GetString("rs_Diffusions", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherNombreLignes", resourceCulture);
             }
         }
         
-        internal static string rs_DiffusionsEnCoursPar {
+        internal static string rs_AfficherNomColonnesEnLigne {
             get {
-                return ResourceManager.GetString("rs_DiffusionsEnCoursPar", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherNomColonnesEnLigne", resourceCulture);
             }
         }
         
-        internal static string rs_DiffusionsNonTrouved {
+        internal static string rs_AfficherOngletDiffusion {
             get {
-                return ResourceManager.GetString("rs_DiffusionsNonTrouved", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherOngletDiffusion", resourceCulture);
             }
         }
         
-        internal static string rs_DiffusionVerrouilled {
+        internal static string rs_AfficherOngletReporting {
             get {
-                return ResourceManager.GetString("rs_DiffusionVerrouilled", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherOngletReporting", resourceCulture);
             }
         }
         
-        internal static string rs_Dimanche {
+        internal static string rs_AfficherPlusDeGroupes {
             get {
-                return ResourceManager.GetString("rs_Dimanche", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherPlusDeGroupes", resourceCulture);
             }
         }
         
-        internal static string rs_DimensionAnalyse {
+        internal static string rs_AfficherPourcentages {
             get {
-                return ResourceManager.GetString("rs_DimensionAnalyse", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherPourcentages", resourceCulture);
             }
         }
         
-        internal static string rs_DimensionnementAutoTableX {
+        internal static string rs_AfficherUtilisateursDuGroupe {
             get {
-                return ResourceManager.GetString("rs_DimensionnementAutoTableX", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherUtilisateursDuGroupe", resourceCulture);
             }
         }
         
-        internal static string rs_DimensionnementManuelTableX {
+        internal static string rs_AfficherValeur {
             get {
-                return ResourceManager.GetString("rs_DimensionnementManuelTableX", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherValeur", resourceCulture);
             }
         }
         
-        internal static string rs_Dimensions {
+        internal static string rs_AfficherValeurCible {
             get {
-                return ResourceManager.GetString("rs_Dimensions", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherValeurCible", resourceCulture);
             }
         }
         
-        internal static string rs_DimensionsMinimales {
+        internal static string rs_AfficherValeurs {
             get {
-                return ResourceManager.GetString("rs_DimensionsMinimales", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherValeurs", resourceCulture);
             }
         }
         
-        internal static string rs_DiminuerRetrait {
+        internal static string rs_AfficherValeursChamp {
             get {
-                return ResourceManager.GetString("rs_DiminuerRetrait", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherValeursChamp", resourceCulture);
             }
         }
         
-        internal static string rs_DirectionGenerale {
+        internal static string rs_AfficherValeursChampAlerte {
             get {
-                return ResourceManager.GetString("rs_DirectionGenerale", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherValeursChampAlerte", resourceCulture);
             }
         }
         
-        internal static string rs_Disposition {
+        internal static string rs_AfficherXMLGraphique {
             get {
-                return ResourceManager.GetString("rs_Disposition", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherXMLGraphique", resourceCulture);
             }
         }
         
-        internal static string rs_DispositionDesReports {
+        internal static string rs_AfficherZero {
             get {
-                return ResourceManager.GetString("rs_DispositionDesReports", resourceCulture);
+                return ResourceManager.GetString("rs_AfficherZero", resourceCulture);
             }
         }
         
-        internal static string rs_DistinguerTitreGraphiqueDuTitreReport {
+        internal static string rs_AfinAppliquerChangementsLicencesUtilisateursPublierModifications {
             get {
-                return ResourceManager.GetString("rs_DistinguerTitreGraphiqueDuTitreReport", resourceCulture);
+                return ResourceManager.GetString("rs_AfinAppliquerChangementsLicencesUtilisateursPublierModifications", resourceCulture);
             }
         }
         
-        internal static string rs_Distributeur {
+        internal static string rs_AfinDeValiderCetteEtapeRenseignerCleActivation {
             get {
-                return ResourceManager.GetString("rs_Distributeur", resourceCulture);
+                return ResourceManager.GetString("rs_AfinDeValiderCetteEtapeRenseignerCleActivation", resourceCulture);
             }
         }
         
-        internal static string rs_Divers {
+        internal static string rs_AfinDeValiderCetteEtapeRenseignerCleDesactivation {
             get {
-                return ResourceManager.GetString("rs_Divers", resourceCulture);
+                return ResourceManager.GetString("rs_AfinDeValiderCetteEtapeRenseignerCleDesactivation", resourceCulture);
             }
         }
         
-        internal static string rs_Diviseur {
+        internal static string rs_AfinLibererLicencesPourNouveauxUtilisateursPublierModifications {
             get {
-                return ResourceManager.GetString("rs_Diviseur", resourceCulture);
+                return ResourceManager.GetString("rs_AfinLibererLicencesPourNouveauxUtilisateursPublierModifications", resourceCulture);
             }
         }
         
-        internal static string rs_DivisionZero {
+        internal static string rs_AfriqueDuSud {
             get {
-                return ResourceManager.GetString("rs_DivisionZero", resourceCulture);
+                return ResourceManager.GetString("rs_AfriqueDuSud", resourceCulture);
             }
         }
         
-        internal static string rs_Documentation {
+        internal static string rs_AGauche {
             get {
-                return ResourceManager.GetString("rs_Documentation", resourceCulture);
+                return ResourceManager.GetString("rs_AGauche", resourceCulture);
             }
         }
         
-        internal static string rs_Domaine {
+        internal static string rs_Agrandir {
             get {
-                return ResourceManager.GetString("rs_Domaine", resourceCulture);
+                return ResourceManager.GetString("rs_Agrandir", resourceCulture);
             }
         }
         
-        internal static string rs_DomaineCertificat {
+        internal static string rs_Agregation {
             get {
-                return ResourceManager.GetString("rs_DomaineCertificat", resourceCulture);
+                return ResourceManager.GetString("rs_Agregation", resourceCulture);
             }
         }
         
-        internal static string rs_DomaineCertificatInvalide {
+        internal static string rs_AgregerDonneesDuListing {
             get {
-                return ResourceManager.GetString("rs_DomaineCertificatInvalide", resourceCulture);
+                return ResourceManager.GetString("rs_AgregerDonneesDuListing", resourceCulture);
             }
         }
         
-        internal static string rs_DomaineNonRenseigne {
+        internal static string rs_AgricultureSylvicultureEtPeche {
             get {
-                return ResourceManager.GetString("rs_DomaineNonRenseigne", resourceCulture);
+                return ResourceManager.GetString("rs_AgricultureSylvicultureEtPeche", resourceCulture);
             }
         }
     }
