@@ -170,11 +170,11 @@ namespace MyDevExpressDS.FW.FW.Classe
             }
         }
 
-        private static RetourAvecErreurDisposable<TableurBase> SeConnecterAvecChemin(string cheminFichier, bool lecture, bool isCalculerFormules, EnumFiger figer, bool identifiant)
+        private static RetourAvecErreurDisposable<TableurBase> SeConnecterAvecChemin(string cheminFichier, bool isVisible, bool isLectureSeule, EnumFiger figer, bool isCalculerFormules)
         {
             try
             {
-                return new RetourAvecErreurDisposable<TableurBase>(new TableurDEDS(cheminFichier, identifiant, figer), true, null, null);
+                return new RetourAvecErreurDisposable<TableurBase>(new TableurDEDS(cheminFichier, isCalculerFormules, figer), true, null, null);
             }
             catch (FormatException s)
             {
@@ -188,11 +188,11 @@ namespace MyDevExpressDS.FW.FW.Classe
             }
         }
 
-        private static RetourAvecErreurDisposable<TableurBase> SeConnecterAvecStream(Stream stream, bool lecture, bool isCalculerFormules, EnumFiger figer, bool identifiant)
+        private static RetourAvecErreurDisposable<TableurBase> SeConnecterAvecStream(Stream stream, bool isVisible, bool isLectureSeule, EnumFiger figer, bool isCalculerFormules)
         {
             try
             {
-                return new RetourAvecErreurDisposable<TableurBase>(new TableurDEDS(stream, identifiant, figer), true, null, null);
+                return new RetourAvecErreurDisposable<TableurBase>(new TableurDEDS(stream, isCalculerFormules, figer), true, null, null);
             }
             catch (FormatException s)
             {
