@@ -51,9 +51,9 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         /// <param name="args">Données complémentaires permettant d’enregistrer</param>
         public void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
         {
-            groupe.ApresCreationDEntite(Domaine, BalisesIdentifiants.LOGIN_DOMAINE_BALISE_ET_IDENTIFIANT, string.Empty);
-            groupe.ApresCreationDEntite(Login,BalisesIdentifiants.LOGIN_LOGIN_BALISE_ET_IDENTIFIANT, string.Empty);
-            groupe.ApresCreationDEntite(PasswordCrypted,BalisesIdentifiants.LOGIN_PASSWORD_BALISE_ET_IDENTIFIANT, string.Empty);
+            groupe.SetValue(Domaine, BalisesIdentifiants.LOGIN_DOMAINE_BALISE_ET_IDENTIFIANT, string.Empty);
+            groupe.SetValue(Login,BalisesIdentifiants.LOGIN_LOGIN_BALISE_ET_IDENTIFIANT, string.Empty);
+            groupe.SetValue(PasswordCrypted,BalisesIdentifiants.LOGIN_PASSWORD_BALISE_ET_IDENTIFIANT, string.Empty);
         }
         /// <summary>Copie les propriétés d’un objet dans cet objet</summary>
         /// <param name="elementACopier">l’objet à copier</param>

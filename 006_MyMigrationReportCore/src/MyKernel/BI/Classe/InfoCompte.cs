@@ -45,12 +45,12 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         /// <param name="args">Données complémentaires permettant d’enregistrer</param>
         public void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
         {
-            groupe.ApresCreationDEntite(AccountName, BalisesIdentifiants.ACCOUNTINFO_ACCOUNTNAME_BALISE_ET_IDENTIFIANT, string.Empty);
-            groupe.ApresCreationDEntite(Id, BalisesIdentifiants.ACCOUNTINFO_ID_BALISE_ET_IDENTIFIANT, 0);
-            groupe.ApresCreationDEntite(Edition, BalisesIdentifiants.ACCOUNTINFO_EDITION_BALISE_ET_IDENTIFIANT, LicenseEdition.BusinessEvolution);
-            groupe.ApresCreationDEntite(IsActiveDirectory, BalisesIdentifiants.ACCOUNTINFO_ISACTIVEDIRECTORY_BALISE_ET_IDENTIFIANT, false);
-            groupe.ApresCreationDEntite(ActiveDirectory, BalisesIdentifiants.ACCOUNTINFO_ACTIVEDIRECTORY_BALISE_ET_IDENTIFIANT, string.Empty);
-            groupe.ApresCreationDEntite(SynchroAuto, BalisesIdentifiants.ACCOUNTINFO_SYNCHROAUTO_BALISE_ET_IDENTIFIANT, false);
+            groupe.SetValue(AccountName, BalisesIdentifiants.ACCOUNTINFO_ACCOUNTNAME_BALISE_ET_IDENTIFIANT, string.Empty);
+            groupe.SetValue(Id, BalisesIdentifiants.ACCOUNTINFO_ID_BALISE_ET_IDENTIFIANT, 0);
+            groupe.SetValue(Edition, BalisesIdentifiants.ACCOUNTINFO_EDITION_BALISE_ET_IDENTIFIANT, LicenseEdition.BusinessEvolution);
+            groupe.SetValue(IsActiveDirectory, BalisesIdentifiants.ACCOUNTINFO_ISACTIVEDIRECTORY_BALISE_ET_IDENTIFIANT, false);
+            groupe.SetValue(ActiveDirectory, BalisesIdentifiants.ACCOUNTINFO_ACTIVEDIRECTORY_BALISE_ET_IDENTIFIANT, string.Empty);
+            groupe.SetValue(SynchroAuto, BalisesIdentifiants.ACCOUNTINFO_SYNCHROAUTO_BALISE_ET_IDENTIFIANT, false);
         }
         /// <summary>Copie les propriétés d’un objet dans cet objet</summary>
         /// <param name="elementACopier">l’objet à copier</param>

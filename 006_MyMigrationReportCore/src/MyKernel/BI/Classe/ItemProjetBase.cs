@@ -210,12 +210,12 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         public virtual void Enregistrer(GroupePersistantDico groupe, EnumEnregistrerArgs args)
         {
             ChargerVersionDernierEnregistrement();
-            groupe.ApresCreationDEntite(version, BalisesIdentifiants.VERSION_BALISE_ET_IDENTIFIANT, Editeur.Version.ToString());
+            groupe.SetValue(version, BalisesIdentifiants.VERSION_BALISE_ET_IDENTIFIANT, Editeur.Version.ToString());
             if ((args != EnumEnregistrerArgs.Export) && (droit != null) && !(this is Projet) && !droit.IsEnregistrerVide())
             {
                 groupe.Enregistrer(args, droit, true, BalisesIdentifiants.AUTORISATION_BALISE_ET_IDENTIFIANT);
             }
-            groupe.ApresCreationDEntite(Identifiant, BalisesIdentifiants.ID_BALISE_ET_IDENTIFIANT, string.Empty);
+            groupe.SetValue(Identifiant, BalisesIdentifiants.ID_BALISE_ET_IDENTIFIANT, string.Empty);
         }
 
         /// <summary>Copie les propriétés d’un objet dans cet objet</summary>

@@ -277,10 +277,10 @@ namespace MyMigrationReportCore.MyKernel.BI.Classe
         {
             base.Enregistrer(groupe, args);
             groupe.SetID(CheminsDossierServeur, "ServerDestinationFolder", string.Empty);
-            groupe.GetID(SauvegardeAttributes, "Attributes");
-            groupe.GetBool(IsSVN, StringTable2.Decode(-749942362), false);
-            groupe.GetBool(IsCSVBOM, StringTable2.Decode(-749942358), true);
-            groupe.GetID(args, SmtpServer, false, "SMTPServer");
+            groupe.Write(SauvegardeAttributes, "Attributes");
+            groupe.SetValue(IsSVN, StringTable2.Decode(-749942362), false);
+            groupe.SetValue(IsCSVBOM, StringTable2.Decode(-749942358), true);
+            groupe.EnregistrerObjet(args, SmtpServer, false, "SMTPServer");
         }
 
         public override void Copy(ICopyable elementACopier, CopyArgs copyArgs)

@@ -157,8 +157,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal void SetChaineRetourChariot(String valeur, String cle, String valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
-        internal void GetBool(bool valeur, String cle, bool valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
-
         internal void Ajouter<T>(T valeur, String cle) => Ecrire(valeur, cle);
 
         internal void Ajouter<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
@@ -184,8 +182,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void AddValeur<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
         internal void AddString(String valeur, String cle, String valeurParDefaut = null) => Ecrire(valeur, cle, valeurParDefaut);
-
-        internal void ApresCreationDEntite<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
         internal void DefinirUneValeur<T>(T valeur, String cle, T valeurParDefaut) => Ecrire(valeur, cle, valeurParDefaut);
 
@@ -226,8 +222,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void Write(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
         internal void EcrireTextes(IEnumerable<String> valeurs, String cle, IEnumerable<String> valeurParDefaut = null) => Ecrire(valeurs, cle, valeurParDefaut);
-
-        internal void GetID(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
         internal void AddPersistant(IEnumerable<String> valeurs, String cle) => Ecrire(valeurs, cle);
 
@@ -309,8 +303,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
 
         internal void AddPersistant(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
-        internal void GetID(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
-
         internal void Enregistrer(EnumEnregistrerArgs args, IPersistable objet, bool isEnregistrerSiNull, String cle) => EcrireObjet(args, objet, isEnregistrerSiNull, cle);
 
         /// <summary>
@@ -342,8 +334,6 @@ namespace MyMigrationReportCore.MyKernel.Persistance.Classe
         internal void SetValeur(EnumEnregistrerArgs args, IEnumerable<IPersistable> objets, String cle) => EcrireListe(args, objets, cle);
 
         internal void SerialiserListe(EnumEnregistrerArgs args, IEnumerable<IPersistable> objets, String cle) => EcrireListe(args, objets, cle);
-
-        internal void GetID(EnumEnregistrerArgs args, IEnumerable<IPersistable> objets, String cle) => EcrireListe(args, objets, cle);
 
         internal void SaveList<T>(EnumEnregistrerArgs args, IEnumerable<T> objets, String cle) where T : IPersistable => EcrireListe(args, objets?.Cast<IPersistable>(), cle);
 

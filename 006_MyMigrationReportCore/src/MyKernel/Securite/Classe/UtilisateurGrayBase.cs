@@ -273,7 +273,7 @@ namespace MyMigrationReportCore.MyKernel.Securite.Classe
             groupe.SetID(IsCryptedPage, StringTable2.Decode(-749987139), string.Empty);
             groupe.SetID(IsCryptedCenter, StringTable2.Decode(-749987159), string.Empty);
             groupe.SetID(IsCryptedViewerBuild, StringTable2.Decode(-749987800), string.Empty);
-            groupe.GetID(args, ModeleAuthorizations, StringTable2.Decode(-749987633));
+            groupe.EnregistrerListe(args, ModeleAuthorizations, StringTable2.Decode(-749987633));
             groupe.SetID(ParentUser, StringTable2.Decode(-749987613), null);
         }
 
