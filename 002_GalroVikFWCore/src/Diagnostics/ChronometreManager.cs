@@ -145,7 +145,7 @@ namespace GalroVik.FW.Diagnostics
                 lock (_LockAppelMethode)
                 {
                     var cle = new ClasseMethode(instance.GetType(), nomMethode);
-                    return cle + " : (" + (_AppelMethodeCompteur.TryGetValue(cle, out var nbAppels) ? nbAppels : 0) + $" appels){_Durees[cle]} ms";
+                    return cle + " : (" + _AppelMethodeCompteur.GetValueOrDefault(cle) + $" appels){_Durees[cle]} ms";
                 }
             }
         }
@@ -163,7 +163,7 @@ namespace GalroVik.FW.Diagnostics
                     var builder = new StringBuilder();
 
                     foreach (var paire in _Durees.OrderByDescending(p => p.Value))
-                        builder.AppendLine(paire.Key + " : (" + (_AppelMethodeCompteur.TryGetValue(paire.Key, out var nbAppels) ? nbAppels : 0) + $" appels){paire.Value} ms");
+                        builder.AppendLine(paire.Key + " : (" + _AppelMethodeCompteur.GetValueOrDefault(paire.Key) + $" appels){paire.Value} ms");
 
                     return builder.ToString();
                 }
