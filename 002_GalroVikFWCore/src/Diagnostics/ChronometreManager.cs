@@ -145,7 +145,7 @@ namespace GalroVik.FW.Diagnostics
                 lock (_LockAppelMethode)
                 {
                     var cle = new ClasseMethode(instance.GetType(), nomMethode);
-                    return cle + " : (" + _AppelMethodeCompteur.GetValueOrDefault(cle) + $" appels){_Durees[cle]} ms";
+                    return cle + " : (" + _AppelMethodeCompteur.GetValueOrDefault(cle) + $" appels){_Durees.GetValueOrDefault(cle)} ms";
                 }
             }
         }

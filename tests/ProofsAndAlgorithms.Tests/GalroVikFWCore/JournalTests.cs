@@ -34,6 +34,9 @@ namespace ProofsAndAlgorithms.Tests.GalroVikFWCore
                 Assert.Contains(File.ReadAllLines(Fichier(dossier, "LogDiagnostics.txt")), l => l.EndsWith(": un diagnostic"));
                 Assert.Contains("un diagnostic", ConsoleHelper.Export());
                 Assert.StartsWith("System.Object - Methode : (1 appels)", ChronometreManager.Export(instance, "Methode"));
+                // Une méthode comptée sans être chronométrée : aucune durée
+                ChronometreManager.NouvelAppel(instance, "Appel");
+                Assert.Equal("System.Object - Appel : (1 appels)0 ms", ChronometreManager.Export(instance, "Appel"));
             }
             finally
             {
