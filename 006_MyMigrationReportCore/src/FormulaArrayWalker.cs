@@ -36,7 +36,7 @@ internal sealed partial class FormulaArrayWalker :FormuleBase {
       case EnumFormule.And:
       case EnumFormule.Or: return EnumChamp.Booleen;
       case EnumFormule.Max:
-      case EnumFormule.Min: if(GetOperandes()[0].GetChamp().IsIn(EnumChamp.Decimal, EnumChamp.Heure, EnumChamp.Entier))return GetOperandes()[0].GetChamp();bool hasDateHeure = false;for(int position = 0; position<GetOperandes().Length - 1; position++) {
+      case EnumFormule.Min: if(GetOperandes()[0].GetChamp().IsIn(EnumChamp.Decimal, EnumChamp.Heure, EnumChamp.Entier))return GetOperandes()[0].GetChamp();bool hasDateHeure = false;for(int position = 0; position<GetOperandes().Length; position++) {
         if(GetOperandes()[position].GetChamp() == EnumChamp.DateHeure) {
           hasDateHeure = true;
           break;
@@ -62,6 +62,7 @@ internal sealed partial class FormulaArrayWalker :FormuleBase {
       }
       return allTrue;
       case EnumFormule.CaseWhen: for(int index = 0; index<GetOperandes().Length; index++) {
+        if(index % 2 == 1 && index != GetOperandes().Length - 1) continue;
         RetourAvecErreur<bool?> result = GetOperandes()[index].EvaluateBoolean(provider);if(! result.IsOperationReussie) return result;else if(index == GetOperandes().Length - 1) return result;else if(index % 2 == 0) {
           var condition = result.Retour;if(! condition.HasValue) return RetourAvecErreurHelper.Create<bool?>((bool?)null);else if(index == GetOperandes().Length - 1) return result;else if(result.Retour.Value) return GetOperandes()[index + 1].EvaluateBoolean(provider);
         }
@@ -208,8 +209,12 @@ internal sealed partial class FormulaArrayWalker :FormuleBase {
       RetourAvecErreur<int?> hourResult = GetOperandes()[3].EvaluateInt(provider);if(! hourResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(hourResult);var hourValue = hourResult.Retour;if(! hourValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
       RetourAvecErreur<int?> minuteResult = GetOperandes()[4].EvaluateInt(provider);if(! minuteResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(minuteResult);var minuteValue = minuteResult.Retour;if(! minuteValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
       RetourAvecErreur<int?> secondResult = GetOperandes()[5].EvaluateInt(provider);if(! secondResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(secondResult);var secondValue = secondResult.Retour;if(! secondValue.HasValue) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));
-      int year = yearValue.Value;int month = monthValue.Value;int day = dayValue.Value;int hour = hourValue.Value;int minute = minuteValue.Value;return new DateTime(year , month , day , hour , minute , secondValue.Value);
-      case EnumFormule.ReEncodeDate: RetourAvecErreur<string> separatorResult = GetOperandes()[1].EvaluateString(provider);if(! separatorResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(separatorResult);var separator = Convert.ToChar(separatorResult.Retour.Substring(0, 1));RetourAvecErreur<string> textResult = GetOperandes()[0].EvaluateString(provider);if(! textResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(textResult);string[] parts = textResult.Retour.Split(separator);RetourAvecErreur<int?> yearIndex = GetOperandes()[2].EvaluateInt(provider);if(! yearIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(yearIndex);RetourAvecErreur<int?> monthIndex = GetOperandes()[3].EvaluateInt(provider);if(! monthIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(monthIndex);RetourAvecErreur<int?> dayIndex = GetOperandes()[4].EvaluateInt(provider);if(! dayIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(dayIndex);int firstPart = Convert.ToInt32(parts[0]); int secondPart = Convert.ToInt32(parts[1]); int thirdPart = Convert.ToInt32(parts[2]);int dateYear;
+      int year = yearValue.Value;int month = monthValue.Value;int day = dayValue.Value;int hour = hourValue.Value;int minute = minuteValue.Value;try {
+        return new DateTime(year , month , day , hour , minute , secondValue.Value);
+      } catch(ArgumentOutOfRangeException) {
+        return new RetourAvecErreur<DateTime?>(string.Format(Traduction.rs_DateInvalide, year , month , day), null);
+      }
+      case EnumFormule.ReEncodeDate: RetourAvecErreur<string> separatorResult = GetOperandes()[1].EvaluateString(provider);if(! separatorResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(separatorResult);var separator = Convert.ToChar(separatorResult.Retour.Substring(0, 1));RetourAvecErreur<string> textResult = GetOperandes()[0].EvaluateString(provider);if(! textResult.IsOperationReussie) return new RetourAvecErreur<DateTime?>(textResult);if(string.IsNullOrEmpty(textResult.Retour)) return RetourAvecErreurHelper.Create<DateTime?>(default(DateTime?));string[] parts = textResult.Retour.Split(separator);RetourAvecErreur<int?> yearIndex = GetOperandes()[2].EvaluateInt(provider);if(! yearIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(yearIndex);RetourAvecErreur<int?> monthIndex = GetOperandes()[3].EvaluateInt(provider);if(! monthIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(monthIndex);RetourAvecErreur<int?> dayIndex = GetOperandes()[4].EvaluateInt(provider);if(! dayIndex.IsOperationReussie) return new RetourAvecErreur<DateTime?>(dayIndex);if(parts.Length < 3 || !int.TryParse(parts[0], out int firstPart) || !int.TryParse(parts[1], out int secondPart) || !int.TryParse(parts[2], out int thirdPart)) return new RetourAvecErreur<DateTime?>(string.Format(Traduction.rs_LaValeurXNestPasConvertibleEnYE, textResult.Retour, ChampHelper.Translate(EnumChamp.Date)), null);int dateYear;
       switch(yearIndex.Retour) {
         case 1:dateYear = firstPart;break;
         case 2:dateYear = secondPart;break;

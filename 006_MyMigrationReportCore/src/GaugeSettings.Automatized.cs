@@ -130,6 +130,21 @@ internal sealed partial class GaugeSettings
     public RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
     {
         InitialiserProprietes();
+        inoAuto = groupe.ChargerEtObtenirLaValeur("InosAuto", false);
+        inoWidth = groupe.ChargerEtObtenirLaValeur("InoWidth", 200);
+        inoAfficherTexte = groupe.ChargerEtObtenirLaValeur("AfficherTexte", true);
+        inoHeight = groupe.ChargerEtObtenirLaValeur("InoHeight", 250);
+        inoGenre = groupe.ChargerEtObtenirLaValeur("InoGenre", EnumTypeJauge.Full);
+        inoPosition = groupe.ChargerEtObtenirLaValeur("InoPosition", EnumPositionGraphique.Aucun);
+        inoPositionTitre = groupe.ChargerEtObtenirLaValeur("InoPositionTitre", EnumPositionTitreGraphique.Aucun);
+        inoTitre = groupe.GetString("InoTitre", string.Empty);
+        inoAfficherValeur = groupe.ChargerEtObtenirLaValeur("InoAfficherValeur", false);
+        inoLabelAfficher = groupe.ChargerEtObtenirLaValeur("InoLabelAfficher", EnumAffichageJauge.ValeurPourcentage);
+        inoLabelFont = groupe.ChargerEtObtenirLaValeur<Color?>("InoLabelFont", null);
+        inoTitreFont = groupe.ChargerEtObtenirLaValeur<Color?>("InoTitreFont", null);
+        inoLabelTableauBordFont = groupe.ChargerEtObtenirLaValeur<Color?>("InoLabelTableauBordFont", null);
+        inoPenWidth = groupe.ChargerEtObtenirLaValeur("InoPenWidth", EnumEpaisseurBordure.Medium);
+        inoAfficherEntierJauge = groupe.ChargerEtObtenirLaValeur("InoAfficherEntierJauge", false);
         return groupe.ChargerListe(ValeursCumulatives, isChargerDepuisGray, args, "Valeurs", null, g => new GaugeItem());
     }
 

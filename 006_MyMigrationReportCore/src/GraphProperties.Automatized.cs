@@ -160,6 +160,23 @@ internal sealed partial class GraphProperties
     public RetourAvecListErreur Charger(GroupePersistantDico groupe, EnumEnregistrerArgs args, bool isChargerDepuisGray)
     {
         Initialiser();
+        IsActiveGraph = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749957261), false);
+        LargeurGraph = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749957266), 200);
+        HauteurGraph = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749957368), 400);
+        IsTransparente = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749957163), true);
+        PositionGraph = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749957173), EnumPositionGraphique.MiseEnLigne);
+        PositionTitreGraph = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749957145), EnumPositionTitreGraphique.Aucun);
+        TitreGraph = groupe.GetString(StringTable2.Decode(-749957220), string.Empty);
+        UnSeulGraphiquePourArbre = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749957235), false);
+        TypeGraph = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749957205), EnumTypeGraphique.Histogramme);
+        IsOptionCouleurAuto = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749958053), false);
+        PositionPublicationGraphique = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749958034), EnumPositionLegendeGraphique.PositionAuto);
+        IsOptionCouleurSeconde = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749958082), false);
+        CouleurBordure = groupe.ChargerEtObtenirLaValeur<Color?>(StringTable2.Decode(-749958100), null);
+        CouleurFond = groupe.ChargerEtObtenirLaValeur<Color?>(StringTable2.Decode(-749957923), null);
+        CouleurEcriture = groupe.ChargerEtObtenirLaValeur<Color?>(StringTable2.Decode(-749952096), null);
+        EpaisseurBordure = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749957942), EnumEpaisseurBordure.Fin);
+        UtiliserCouleurParDefaut = groupe.ChargerEtObtenirLaValeur(StringTable2.Decode(-749957889), false);
         return groupe.ChargerListe(TypeRegionChart, isChargerDepuisGray, args, StringTable2.Decode(-749958139), null, g => new SeriesOverride());
     }
 

@@ -121,7 +121,29 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             Assert.False(division.EvaluateDecimal(_Valeurs).IsOperationReussie);
 
             Assert.False(new ComposedFormula(EnumFormule.EncodeDate, Entier(2023), Entier(2), Entier(29)).EvaluateDateTime(_Valeurs).IsOperationReussie);
+            Assert.False(new FormulaArrayWalker(EnumFormule.EncodeDateHeure, Entier(2023), Entier(13), Entier(1), Entier(0), Entier(0), Entier(0)).EvaluateDateTime(_Valeurs).IsOperationReussie);
+
+            // Une date relue d'un texte : jour, mois, année séparés par « / »
+            RetourAvecErreur<DateTime?> Relire(string texte) => new FormulaArrayWalker(EnumFormule.ReEncodeDate, Texte(texte), Texte("/"), Entier(3), Entier(2), Entier(1)).EvaluateDateTime(_Valeurs);
+            Assert.Equal(new DateTime(2024, 12, 31), Relire("31/12/2024").Retour);
+            Assert.False(Relire("31/déc/2024").IsOperationReussie);
+            Assert.False(Relire("2024").IsOperationReussie);
+            Assert.Null(Relire(null).Retour);
             Assert.False(new ComposedFormula(EnumFormule.SearchFrom, Texte("o"), Texte("Bordeaux"), Entier(0)).EvaluateInt(_Valeurs).IsOperationReussie);
+        }
+
+        [Fact]
+        public void Operandes_MaxDontLeDernierEstDateHeureEtCasParmiQuiNEvalueQueSaBranche()
+        {
+            var dateHeure = new FormulaArrayWalker(EnumFormule.EncodeDateHeure, Entier(2024), Entier(1), Entier(2), Entier(3), Entier(4), Entier(5));
+            Assert.Equal(EnumChamp.DateHeure, new FormulaArrayWalker(EnumFormule.Max, new FormulaRecursiveWalker(EnumFormule.Date, new DateTime(2024, 1, 1)), dateHeure).GetChamp());
+
+            // La première branche, qui ne s'évalue pas, n'est pas choisie
+            FormuleBase Booleen(string valeur) => new FormulaPairWalker(EnumFormule.ZoneBoolean, valeur);
+            var echec = new BinaryFormule(EnumFormule.LessThan, Booleen("true"), Booleen("false"));
+            RetourAvecErreur<bool?> cas = new FormulaArrayWalker(EnumFormule.CaseWhen, Booleen("false"), echec, Booleen("true"), Booleen("true"), Booleen("false")).EvaluateBoolean(_Valeurs);
+            Assert.True(cas.IsOperationReussie);
+            Assert.True(cas.Retour);
         }
 
         [Fact]

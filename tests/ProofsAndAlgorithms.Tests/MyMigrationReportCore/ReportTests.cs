@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using GalroVik.FW.MyEnum;
 using MyMigrationReportCore.MyBuilder.BI.Classe;
@@ -10,6 +11,7 @@ using MyMigrationReportCore.MyKernel.BI.MyEnum;
 using MyMigrationReportCore.MyKernel.Persistance.Classe;
 using MyMigrationReportCore.MyKernel.Persistance.Interface;
 using MyMigrationReportCore.MyMessenger.Engine.Processus;
+using MyTableur.FW.FW.MyEnum;
 using Xunit;
 
 namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
@@ -94,6 +96,35 @@ namespace ProofsAndAlgorithms.Tests.MyMigrationReportCore
             // Une formule qui ne compile pas : le champ est ajouté, avec son expression telle quelle
             marge.Formula.Definir("Bidule([Cal1])", EnumLangue.Francais);
             Assert.Equal("Bidule([Cal1])", report.AjouterChamp(marge, ComponentKind.Indicateur).Formula.Expression);
+        }
+
+        [Fact]
+        public void JaugeEtGraphique_EnregistresPuisRelus_GardentLeursProprietes()
+        {
+            Report Relire(Report report)
+            {
+                var groupe = new GroupePersistantDico(report.Cle);
+                report.Enregistrer(groupe, EnumEnregistrerArgs.Persistance);
+                var relu = new Report(report.Manager, "Ventes");
+                Assert.True(relu.Charger(new GroupePersistantBinaire(groupe).AsDico(), EnumEnregistrerArgs.Persistance, false).IsOperationReussie);
+                return relu;
+            }
+
+            Report cellule = CreerReport(EnumTypeReport.Cellule).report;
+            cellule.GaugeProperties.inoWidth = 320;
+            cellule.GaugeProperties.inoGenre = EnumTypeJauge.Compteur;
+            cellule.GaugeProperties.inoTitre = "Objectif";
+            cellule.GaugeProperties.inoLabelFont = Color.Red;
+            GaugeSettings jauge = Relire(cellule).GaugeProperties;
+            Assert.Equal((320, EnumTypeJauge.Compteur, "Objectif", Color.Red.ToArgb()), (jauge.inoWidth, jauge.inoGenre, jauge.inoTitre, jauge.inoLabelFont.Value.ToArgb()));
+
+            Report croise = CreerReport(EnumTypeReport.TableauCroise).report;
+            croise.ChartProperties.IsActiveGraph = true;
+            croise.ChartProperties.LargeurGraph = 640;
+            croise.ChartProperties.TypeGraph = EnumTypeGraphique.Secteur;
+            croise.ChartProperties.CouleurFond = Color.Blue;
+            GraphProperties graphique = Relire(croise).ChartProperties;
+            Assert.Equal((true, 640, EnumTypeGraphique.Secteur, Color.Blue.ToArgb()), (graphique.IsActiveGraph, graphique.LargeurGraph, graphique.TypeGraph, graphique.CouleurFond.Value.ToArgb()));
         }
 
         [Fact]
